@@ -1,0 +1,124 @@
+using System.Windows.Forms;
+using Microsoft.Win32;
+
+namespace MyLib2018
+{
+    public partial class NetworkRelay
+    {
+        /// <summary>
+        /// Reports the failure matching the operation in progress held in eState. Only write, add,
+        /// delete and modify operations on config, timers, sequences and loops are mapped.
+        /// </summary>
+        public static void SetErrState()
+        {
+            // Reads, offline task operations and GwTaskDtSaveing have no case here, so a failure
+            // during them reports nothing. This method does not assign eState itself.
+            switch (MyLib2018.NetworkRelay.eState)
+            {
+                case BasicEnum.EState.CfgWriteing:
+                    ShowState2Windows(BasicEnum.EState.CfgWriteErr);
+                    break;
+                case BasicEnum.EState.TimeAdding:
+                    ShowState2Windows(BasicEnum.EState.TimeAddErr);
+                    break;
+                case BasicEnum.EState.TimeDeling:
+                    ShowState2Windows(BasicEnum.EState.TimeDelErr);
+                    break;
+                case BasicEnum.EState.TimeModifying:
+                    ShowState2Windows(BasicEnum.EState.TimeModifyErr);
+                    break;
+                case BasicEnum.EState.SequenceAdding:
+                    ShowState2Windows(BasicEnum.EState.SequenceAddErr);
+                    break;
+                case BasicEnum.EState.SequenceDeling:
+                    ShowState2Windows(BasicEnum.EState.SequenceDelErr);
+                    break;
+                case BasicEnum.EState.SequenceModifying:
+                    ShowState2Windows(BasicEnum.EState.SequenceModifyErr);
+                    break;
+                case BasicEnum.EState.LoopAdding:
+                    ShowState2Windows(BasicEnum.EState.LoopAddErr);
+                    break;
+                case BasicEnum.EState.LoopDeling:
+                    ShowState2Windows(BasicEnum.EState.LoopDelErr);
+                    break;
+                case BasicEnum.EState.LoopModifying:
+                    ShowState2Windows(BasicEnum.EState.LoopModifyErr);
+                    break;
+                // Any state without a case, including end or error states already reported, is a
+                // no-op.
+                default:
+                    break;
+            }
+        }
+        /// <summary>
+        /// Reports the completion matching the operation in progress held in eState. Every
+        /// in-progress state with a case in SetErrState also has one here.
+        /// </summary>
+        public static void SetEndState()
+        {
+            // When adding a new in-progress state, give it a case here and, if it can fail, in
+            // SetErrState too, or its outcome is never shown.
+            switch (MyLib2018.NetworkRelay.eState)
+            {
+                case BasicEnum.EState.CfgReading:
+                    ShowState2Windows(BasicEnum.EState.CfgReadEnd);
+                    break;
+                case BasicEnum.EState.CfgWriteing:
+                    ShowState2Windows(BasicEnum.EState.CfgWriteEnd);
+                    break;
+                case BasicEnum.EState.TimeReading:
+                    ShowState2Windows(BasicEnum.EState.TimeReadEnd);
+                    break;
+                case BasicEnum.EState.TimeAdding:
+                    ShowState2Windows(BasicEnum.EState.TimeAddEnd);
+                    break;
+                case BasicEnum.EState.TimeDeling:
+                    ShowState2Windows(BasicEnum.EState.TimeDelEnd);
+                    break;
+                case BasicEnum.EState.TimeModifying:
+                    ShowState2Windows(BasicEnum.EState.TimeModifyEnd);
+                    break;
+                case BasicEnum.EState.SequenceReading:
+                    ShowState2Windows(BasicEnum.EState.SequenceReadEnd);
+                    break;
+                case BasicEnum.EState.SequenceAdding:
+                    ShowState2Windows(BasicEnum.EState.SequenceAddEnd);
+                    break;
+                case BasicEnum.EState.SequenceDeling:
+                    ShowState2Windows(BasicEnum.EState.SequenceDelEnd);
+                    break;
+                case BasicEnum.EState.SequenceModifying:
+                    ShowState2Windows(BasicEnum.EState.SequenceModifyEnd);
+                    break;
+                case BasicEnum.EState.LoopReading:
+                    ShowState2Windows(BasicEnum.EState.LoopReadEnd);
+                    break;
+                case BasicEnum.EState.LoopAdding:
+                    ShowState2Windows(BasicEnum.EState.LoopAddEnd);
+                    break;
+                case BasicEnum.EState.LoopDeling:
+                    ShowState2Windows(BasicEnum.EState.LoopDelEnd);
+                    break;
+                case BasicEnum.EState.LoopModifying:
+                    ShowState2Windows(BasicEnum.EState.LoopModifyEnd);
+                    break;
+                case BasicEnum.EState.OfflineTasksDeling:
+                    ShowState2Windows(BasicEnum.EState.OfflineTasksDelEnd);
+                    break;
+                case BasicEnum.EState.OfflineTasksAdding:
+                    ShowState2Windows(BasicEnum.EState.OfflineTasksAddEnd);
+                    break;
+                case BasicEnum.EState.OfflineTasksReading:
+                    ShowState2Windows(BasicEnum.EState.OfflineTasksReadEnd);
+                    break;
+                case BasicEnum.EState.GwTaskDtSaveing:
+                    ShowState2Windows(BasicEnum.EState.GwTaskDtSaveEnd);
+                    break;
+                // States without an in-progress counterpart fall through without reporting.
+                default:
+                    break;
+            }
+        }
+    }
+}
