@@ -2,6 +2,7 @@
 using DebugTools.HelperClass;
 using DebugTools.modbus;
 using MyLib2018;
+using CRegEditCtl1 = MyLib2018.CRegEditCtl;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -1190,7 +1191,7 @@ namespace DebugTools
 
             // The last two bytes must equal, in order, the two bytes Crc16ByLen returns over the
             // rest of the buffer. If that byte order changes, every reply fails.
-            byte[] res = CRC1.Crc16ByLen(buf, buf.Length - 2);
+            byte[] res = CRC.Crc16ByLen(buf, buf.Length - 2);
             if (res[0] == buf[buf.Length - 2] && res[1] == buf[buf.Length - 1])
             {
                 return true;

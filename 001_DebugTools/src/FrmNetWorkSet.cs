@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DebugTools.HelperClass;
+using CRegEditCtl1 = MyLib2018.CRegEditCtl;
 
 namespace DebugTools
 {

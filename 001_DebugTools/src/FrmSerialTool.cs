@@ -1,6 +1,7 @@
 using DebugTools.HelperClass;
 using DebugTools.Properties;
 using MyLib2018;
+using CRegEditCtl1 = MyLib2018.CRegEditCtl;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -480,8 +481,8 @@ namespace DebugTools
                     }
                     kjsStr += originbytes[i].ToString("X2");
                 }
-                TranText1.Text = kjsStr;
-                txtSend.Text = TranText1.hexText;
+                MyLib2018.BasicClass.TranText.Text = kjsStr;
+                txtSend.Text = MyLib2018.BasicClass.TranText.hexText;
             }
         }
         //定时循环发送复选框选择或取消事件
@@ -575,7 +576,7 @@ namespace DebugTools
                             byte[] byteTemp = new byte[resultStr.Length];
                             for (int i = 0; i < byteTemp.Length; i++)
                             {
-                                byteTemp[i] = MyConvert1.HexStr2Byte(resultStr[i], out trans);
+                                byteTemp[i] = FrmTcpIpTool.HexStr2Byte(resultStr[i], out trans);
                                 // In loop mode a token that fails to convert unchecks the loop,
                                 // shows a message and sends nothing for this pass.
                                 if (trans)
@@ -612,7 +613,7 @@ namespace DebugTools
                             byte[] byteTemp = new byte[resultStr.Length];
                             for (int i = 0; i < byteTemp.Length; i++)
                             {
-                                byteTemp[i] = MyConvert1.HexStr2Byte(resultStr[i], out trans);
+                                byteTemp[i] = FrmTcpIpTool.HexStr2Byte(resultStr[i], out trans);
                             }
                             SendCount = SendCount + byteTemp.Length;
                             SendByte(byteTemp);
@@ -661,7 +662,7 @@ namespace DebugTools
                     byte[] byteTemp = new byte[resultStr.Length];
                     for (int i = 0; i < byteTemp.Length; i++)
                     {
-                        byteTemp[i] = MyConvert1.HexStr2Byte(resultStr[i], out trans);
+                        byteTemp[i] = FrmTcpIpTool.HexStr2Byte(resultStr[i], out trans);
                     }
                     SendCount = SendCount + byteTemp.Length;
                     // The bytes go through GB2312 text so a CRLF can be added. For example "41 42"

@@ -10,6 +10,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using DebugTools.HelperClass;
+using CRegEditCtl1 = MyLib2018.CRegEditCtl;
 
 namespace DebugTools
 {
@@ -1148,8 +1149,8 @@ namespace DebugTools
                     }
                     s = s + buf[i].ToString("X2");
                 }
-                HelperClass.TranText1.Text = s;
-                txtSend.Text = HelperClass.TranText1.hexText;
+                MyLib2018.BasicClass.TranText.Text = s;
+                txtSend.Text = MyLib2018.BasicClass.TranText.hexText;
             }
         }
         private void btnClearRecCount_Click(object sender, EventArgs e)
@@ -1346,7 +1347,7 @@ namespace DebugTools
         /// Accepts one or two hex digits. Examples: "A" gives 0x0A, and "1F" gives (1 &lt;&lt; 4) +
         /// 15 = 31. An empty token or one longer than two characters returns 0 with err still true.
         /// </summary>
-        private byte HexStr2Byte(string hexStr, out bool err)
+        public static byte HexStr2Byte(string hexStr, out bool err)
         {
             char[] hexChars = hexStr.ToCharArray();
             byte hexByte = 0;
@@ -1374,7 +1375,7 @@ namespace DebugTools
         /// Upper and lower case are both accepted. Example: 'c' and 'C' both give 12. Any other
         /// character gives 0 and sets err.
         /// </summary>
-        private byte HexChar2Byte(char c, out bool err)
+        private static byte HexChar2Byte(char c, out bool err)
         {
             err = false;
 

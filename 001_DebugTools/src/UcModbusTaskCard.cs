@@ -429,7 +429,7 @@ namespace DebugTools
 					{
 						sendData[j] = (byte)Convert.ToUInt16(buf[j], 16);
 					}
-					byte[] bytes = CRC1.Crc16ByLen(sendData, sendData.Length - 2);
+					byte[] bytes = MyLib2018.CRC.Crc16ByLen(sendData, sendData.Length - 2);
 					sendData[j++] = bytes[0];
 					sendData[j++] = bytes[1];
 					if (this.modbusCard.IsNetWork)

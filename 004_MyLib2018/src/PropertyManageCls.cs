@@ -10,7 +10,7 @@ namespace MyLib2018
 	/// <summary>
 	/// 属性框中，参数分类显示
 	/// </summary>
-	[TypeConverter(typeof(PropertySort))]  
+	[TypeConverter(typeof(PropertySorter))]  
 	public class PropertyManageCls : CollectionBase,ICustomTypeDescriptor
 	{
 		/// <summary>

@@ -214,7 +214,7 @@ namespace MyLib2018.BasicClass
             switch (str)
             {
                 case "0":
-                    switch(BasicClass.NetworkRelay.LanguageIndex)
+                    switch(NetworkRelay.LanguageIndex)
                     {
                         case 0:
                             str = "日";
@@ -231,7 +231,7 @@ namespace MyLib2018.BasicClass
                        
                     break;
                 case "1":
-                    switch (BasicClass.NetworkRelay.LanguageIndex)
+                    switch (NetworkRelay.LanguageIndex)
                     {
                         case 0:
                             str = "一";
@@ -248,7 +248,7 @@ namespace MyLib2018.BasicClass
                     break;
 
                 case "2":
-                    switch (BasicClass.NetworkRelay.LanguageIndex)
+                    switch (NetworkRelay.LanguageIndex)
                     {
                         case 0:
                             str = "二";
@@ -265,7 +265,7 @@ namespace MyLib2018.BasicClass
                     break;
 
                 case "3":
-                    switch (BasicClass.NetworkRelay.LanguageIndex)
+                    switch (NetworkRelay.LanguageIndex)
                     {
                         case 0:
                             str = "三";
@@ -283,7 +283,7 @@ namespace MyLib2018.BasicClass
                     break;
 
                 case "4":
-                    switch (BasicClass.NetworkRelay.LanguageIndex)
+                    switch (NetworkRelay.LanguageIndex)
                     {
                         case 0:
                             str = "四";
@@ -300,7 +300,7 @@ namespace MyLib2018.BasicClass
                     break;
 
                 case "5":
-                    switch (BasicClass.NetworkRelay.LanguageIndex)
+                    switch (NetworkRelay.LanguageIndex)
                     {
                         case 0:
                             str = "五";
@@ -316,7 +316,7 @@ namespace MyLib2018.BasicClass
                     }
                     break;
                 case "6":
-                    switch (BasicClass.NetworkRelay.LanguageIndex)
+                    switch (NetworkRelay.LanguageIndex)
                     {
                         case 0:
                             str = "六";
@@ -333,7 +333,7 @@ namespace MyLib2018.BasicClass
                     break;
 
                 case "7":
-                    switch (BasicClass.NetworkRelay.LanguageIndex)
+                    switch (NetworkRelay.LanguageIndex)
                     {
                         case 0:
                             str = "单次限时";
@@ -349,7 +349,7 @@ namespace MyLib2018.BasicClass
                     }
                     break;
                 case "8":
-                    switch (BasicClass.NetworkRelay.LanguageIndex)
+                    switch (NetworkRelay.LanguageIndex)
                     {
                         case 0:
                             str = "不限时";

@@ -1,0 +1,68 @@
+using System;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace NRConfigSoft.Tests
+{
+    /// <summary>
+    /// One UI thread for all tests: forms are created and driven on it, as the program's own
+    /// message loop would.
+    /// </summary>
+    public static class UiHost
+    {
+        private static readonly Control invoker;
+
+        static UiHost()
+        {
+            Environment.SetEnvironmentVariable("MONO_IOMAP", "all");
+            Control ready = null;
+            var started = new ManualResetEvent(false);
+            var thread = new Thread(() =>
+            {
+                ready = new Control();
+                ready.CreateControl();
+                var handle = ready.Handle;
+                started.Set();
+                Application.Run();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            started.WaitOne();
+            invoker = ready;
+        }
+
+        public static void Run(Action action) => invoker.Invoke(action);
+
+        public static T Run<T>(Func<T> func) => (T)invoker.Invoke(func);
+
+        /// <summary>Waits, letting the UI thread work, until the condition holds on it.</summary>
+        public static bool WaitUntil(Func<bool> condition, int timeoutMs = 10000)
+        {
+            var end = DateTime.Now.AddMilliseconds(timeoutMs);
+            while (DateTime.Now < end)
+            {
+                if (Run(condition)) return true;
+                Thread.Sleep(50);
+            }
+            return Run(condition);
+        }
+
+        /// <summary>A control or field of a form, by the name its designer gave it.</summary>
+        public static T Field<T>(object owner, string name)
+        {
+            for (var type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                var field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null) return (T)field.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        public static void Click(object owner, string buttonName) => Run(() => Field<Button>(owner, buttonName).PerformClick());
+    }
+}
