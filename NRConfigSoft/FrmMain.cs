@@ -1,8 +1,13 @@
 using System;
+using System.Collections;
+using System.IO.Ports;
+using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using DebugTools;
 using DevExpress.XtraTab;
 using MyLib2018;
+using MyLib2018.BasicEnum;
 using MyLib2018.Language;
 
 namespace NRConfigSoft
@@ -12,8 +17,6 @@ namespace NRConfigSoft
     /// </summary>
     public partial class FrmMain : Form
     {
-        private XtraTabControl xtraTabControl1;
-        private XtraTabPage tabPageDebug;
         private FrmMainTool frmMainTool;
 
         static FrmMain()
@@ -26,25 +29,25 @@ namespace NRConfigSoft
             InitializeComponent();
         }
 
-        private void InitializeComponent()
-        {
-            xtraTabControl1 = new XtraTabControl { Name = "xtraTabControl1", Dock = DockStyle.Fill };
-            tabPageDebug = new XtraTabPage { Name = "tabPageDebug", Text = "调试助手" };
-            xtraTabControl1.TabPages.Add(tabPageDebug);
-
-            Name = "FrmMain";
-            Text = "FrmMain";
-            ClientSize = new System.Drawing.Size(1200, 760);
-            StartPosition = FormStartPosition.CenterScreen;
-            Controls.Add(xtraTabControl1);
-            Load += FrmMain_Load;
-        }
-
         private void FrmMain_Load(object sender, EventArgs e)
         {
             NetworkRelay.LanguageIndex = Convert.ToInt32(MultiLanguage.GetDefaultLanguage());
+            NetworkRelay.aesKey = new CRegEditCtl("NRConfigSoft", NetworkRelay.AesDefalutKey).ReadRegedit("NRConfigSoft", "NRConfigSoft") as string ?? NetworkRelay.AesDefalutKey;
+            NetworkRelay.ShowState2Windows = ShowState2Windows;
+            NetworkRelay.DisplayMsg = DisplayMsg;
+            NetworkRelay.ShowMessage2MessageBox = msg => BeginInvoke(new Action(() => MessageBox.Show(this, msg)));
+            NetworkRelay.ShowdgvDeviceList = ShowdgvDeviceList;
+            NetworkRelay.LoadMainBar = LoadMainBar;
+            NetworkRelay.ShutSerialPort = ShutSerialPort;
+            cmbSerialPort.Items.AddRange(SerialPort.GetPortNames());
             MultiLanguage.LoadLanguage(this, NetworkRelay.LanguageIndex);
             ShowPage(tabPageDebug, frmMainTool = new FrmMainTool());
+        }
+
+        private void FrmMain_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (NetworkRelay.ShowdgvDeviceList == ShowdgvDeviceList) NetworkRelay.ShowdgvDeviceList = null;
+            if (!NetworkRelay.IsStartNet) ShutSerialPort();
         }
 
         // 子窗体嵌入标签页显示
@@ -56,5 +59,141 @@ namespace NRConfigSoft
             frm.Dock = DockStyle.Fill;
             frm.Show();
         }
+
+        #region 状态与消息
+        private void ShowState2Windows(EState state)
+        {
+            NetworkRelay.eState = state;
+            BeginInvoke(new Action(() => lblState.Text = state.ToString()));
+        }
+
+        private void DisplayMsg(string msg)
+        {
+            BeginInvoke(new Action(() => txtMsg.AppendText(msg.TrimEnd('\r', '\n') + "\r\n")));
+        }
+        #endregion
+
+        #region 设备列表
+        private void btnFindDevice_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            NetworkRelay._dicCDviceInfo.Clear();
+            NetworkRelay.startExtStatus = enExeStatus.FREE;
+            ShowdgvDeviceList(null);
+            ShowState2Windows(EState.Finding);
+            new Thread(NetworkRelay.RadioAT) { IsBackground = true }.Start();
+        }
+
+        // 设备应答后刷新在线设备列表
+        private void ShowdgvDeviceList(string mac)
+        {
+            BeginInvoke(new Action(() =>
+            {
+                var list = NetworkRelay._dicCDviceInfo.Values.ToList();
+                // 保持当前的排列顺序，新设备排在后面
+                if (NetworkRelay.AllDevList != null)
+                    list = list.OrderBy(x => { var i = NetworkRelay.AllDevList.IndexOf(x); return i < 0 ? int.MaxValue : i; }).ToList();
+                BindDeviceList(list);
+            }));
+        }
+
+        private void BindDeviceList(System.Collections.Generic.List<CDeviceInfo> list)
+        {
+            NetworkRelay.AllDevList = list;
+            gridControl1.DataSource = list;
+            gridControl1.RefreshDataSource();
+        }
+
+        private void btnByNameSort_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            BindDeviceList(NetworkRelay.AllDevList.OrderBy(x => x.DeviceName).ToList());
+        }
+
+        private void btnByIpSort_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            BindDeviceList(NetworkRelay.AllDevList.OrderBy(x => NetworkRelay.OrderbyByIP(x.IP)).ToList());
+        }
+
+        private void btnByMacSort_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            BindDeviceList(NetworkRelay.AllDevList.OrderBy(x => x.MAC).ToList());
+        }
+
+        // 选中设备
+        private void gridControl1_CurrentCellChanged(object sender, EventArgs e)
+        {
+            if (!(gridControl1.CurrentRow?.DataBoundItem is CDeviceInfo dev)) return;
+            NetworkRelay._currSelectDevInfo = dev;
+            NetworkRelay._currSelectMac = dev.MAC;
+            NetworkRelay._currSelectIP = dev.IP;
+            NetworkRelay._currSelectVer = dev.Ver;
+            NetworkRelay.aesEN = dev.EncryptyEN;
+        }
+        #endregion
+
+        #region 网络/串口切换
+        private void btnOpenSerial_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            if (!NetworkRelay.IsStartNet)
+            {
+                ShutSerialPort();
+                return;
+            }
+            try
+            {
+                var port = new SerialPort(cmbSerialPort.Text.Trim(), 115200, Parity.None, 8, StopBits.One);
+                port.Open();
+                NetworkRelay._sPort = port;
+                NetworkRelay.IsStartNet = false;
+                NetworkRelay._dicCDviceInfo.Clear();
+                ShowdgvDeviceList(null);
+                NetworkRelay.CreateRecThread();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message);
+            }
+            LoadMainBar();
+        }
+
+        // 关闭串口，回到网络通讯
+        private void ShutSerialPort()
+        {
+            NetworkRelay.IsStartNet = true;
+            NetworkRelay._sPort?.Close();
+            if (IsHandleCreated) BeginInvoke(new Action(LoadMainBar));
+        }
+
+        // 切换按钮显示将要切换到的方式
+        private void LoadMainBar()
+        {
+            Hashtable table;
+            switch (NetworkRelay.LanguageIndex)
+            {
+                case 1: table = new FrmMainEnglish().hashtable; break;
+                case 2: table = new FrmMainTradiChinae().hashtable; break;
+                default: table = new FrmMainChinese().hashtable; break;
+            }
+            btnOpenSerial.Caption = (string)table["btnOpenSerial"];
+        }
+        #endregion
+
+        #region 语言
+        private void newSubChinese_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            SetLanguage(0);
+        }
+
+        private void newSubEnglish_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            SetLanguage(1);
+        }
+
+        private void SetLanguage(int index)
+        {
+            MultiLanguage.SetDefaultLanguage(index.ToString());
+            NetworkRelay.LanguageIndex = index;
+            MultiLanguage.LoadLanguage(this, index);
+        }
+        #endregion
     }
 }

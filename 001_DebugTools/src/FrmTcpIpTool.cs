@@ -639,8 +639,8 @@ namespace DebugTools
                 UdpSocket.Client.ReceiveBufferSize = 1024 * 1024 * 10;
                 UdpReceiveThread = new Thread(ReceiveThread);
                 UdpReceiveThread.IsBackground = true;
-                UdpReceiveThread.Start(UdpSocket);
                 tcpRunFlag = true;
+                UdpReceiveThread.Start(UdpSocket);
                 Imglamp.Image = DebugTools.Properties.Resources.Open;
                 btnStart.Text = "停止";
                 ShowSendCount();
@@ -916,8 +916,8 @@ namespace DebugTools
         /// <summary>
         /// Starts TCP server mode. The listening socket is IPv4 only, so every client endpoint
         /// string has exactly one colon, which the "ip:port" splits elsewhere depend on. A failure
-        /// to parse the IP or port, or to bind, ends in the catch and leaves tcpServer as created,
-        /// so check its state before retrying.
+        /// to parse the IP or port, or to bind, ends in the catch, which closes and clears
+        /// tcpServer so that the next click starts the server again.
         /// </summary>
         private void ListenerPort()
         {
@@ -956,6 +956,8 @@ namespace DebugTools
             }
             catch (Exception ex)
             {
+                tcpServer?.Close();
+                tcpServer = null;
                 MessageBox.Show("请检查IP与端口的值！");
                 Debug.Print("异常位置：FrmTcpIpTool --->> ListenerPort，异常信息：{0}", ex.Message);
             }

@@ -425,6 +425,7 @@ namespace MyLib2018
             dicModeList.Add("单次定时", new string[3] { "单次定时", "Single timing", "單次定時" });
             dicModeList.Add("周循环(时刻)", new string[3] { "周循环(时刻)", "Weekly cycle(moment)", "周循環(時刻)" });
             dicModeList.Add("周循环(时段)", new string[3] { "周循环(时段)", "Weekly cycle(Time frame)", "周循環(時段)" });
+            dicModeList.Add("通讯超时", new string[3] { "通讯超时", "Communication timeout", "通訊超時" });
         }
         public static string GetMode(string val)
         {

@@ -214,7 +214,8 @@ namespace MyLib2018
             {
                 if (!IsStartNet)
                 {
-                    SendGetCmd("AT", ip, "AT+MAC=?\r\n", enExeStatus.RADIO);
+                    // 串口只连一台设备：AT应答后读取其MAC
+                    if (_dicCDviceInfo.Count == 0) SendGetCmd("AT", ip, "AT+MAC=?\r\n", enExeStatus.RADIO);
                     return;
                 }
                 if (_dicCDviceInfo.ContainsKey(mac)) return;

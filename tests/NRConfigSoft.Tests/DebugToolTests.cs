@@ -52,9 +52,9 @@ namespace NRConfigSoft.Tests
                 using (var client = new TcpClient("127.0.0.1", port))
                 {
                     var remoteIp = UiHost.Field<ComboBox>(tcp, "cbRemoteIp");
-                    Assert.True(UiHost.WaitUntil(() => remoteIp.Items.Count == 1));
+                    Assert.True(UiHost.WaitUntil(() => remoteIp.Items.Count == 1), "step 1");
                     client.GetStream().Write(Encoding.ASCII.GetBytes("from client"), 0, 11);
-                    Assert.True(UiHost.WaitUntil(() => txtReceive.Text.Contains("from client")));
+                    Assert.True(UiHost.WaitUntil(() => txtReceive.Text.Contains("from client")), "step 2");
                     UiHost.Run(() => txtSend.Text = "from server");
                     UiHost.Click(tcp, "btnSend");
                     Assert.Equal("from server", ReadText(client.GetStream(), 11));
@@ -74,12 +74,12 @@ namespace NRConfigSoft.Tests
                 UiHost.Click(tcp, "btnStart");
                 using (var accepted = peer.AcceptTcpClient())
                 {
-                    Assert.True(UiHost.WaitUntil(() => UiHost.Field<Button>(tcp, "btnSend").Enabled));
+                    Assert.True(UiHost.WaitUntil(() => UiHost.Field<Button>(tcp, "btnSend").Enabled), "step 3");
                     UiHost.Run(() => txtSend.Text = "to peer");
                     UiHost.Click(tcp, "btnSend");
                     Assert.Equal("to peer", ReadText(accepted.GetStream(), 7));
                     accepted.GetStream().Write(Encoding.ASCII.GetBytes("to tool"), 0, 7);
-                    Assert.True(UiHost.WaitUntil(() => txtReceive.Text.Contains("to tool")));
+                    Assert.True(UiHost.WaitUntil(() => txtReceive.Text.Contains("to tool")), "step 4");
                 }
                 UiHost.Click(tcp, "btnStart");
                 peer.Stop();
@@ -103,7 +103,7 @@ namespace NRConfigSoft.Tests
                     var from = new IPEndPoint(IPAddress.Any, 0);
                     Assert.Equal("udp out", Encoding.ASCII.GetString(udpPeer.Receive(ref from)));
                     udpPeer.Send(Encoding.ASCII.GetBytes("udp in"), 6, new IPEndPoint(IPAddress.Loopback, localPort));
-                    Assert.True(UiHost.WaitUntil(() => txtReceive.Text.Contains("udp in")));
+                    Assert.True(UiHost.WaitUntil(() => txtReceive.Text.Contains("udp in")), "step 5");
                 }
                 UiHost.Click(tcp, "btnStart");
             }
