@@ -40,6 +40,7 @@ namespace NRConfigSoft
             NetworkRelay.LoadMainBar = LoadMainBar;
             NetworkRelay.ShutSerialPort = ShutSerialPort;
             cmbSerialPort.Items.AddRange(SerialPort.GetPortNames());
+            BindDeviceList(new System.Collections.Generic.List<CDeviceInfo>());
             MultiLanguage.LoadLanguage(this, NetworkRelay.LanguageIndex);
             ShowPage(tabPageDebug, frmMainTool = new FrmMainTool());
         }
@@ -80,7 +81,13 @@ namespace NRConfigSoft
             NetworkRelay.startExtStatus = enExeStatus.FREE;
             ShowdgvDeviceList(null);
             ShowState2Windows(EState.Finding);
-            new Thread(NetworkRelay.RadioAT) { IsBackground = true }.Start();
+            new Thread(() =>
+            {
+                NetworkRelay.RadioAT();
+                // 加密搜索命令发出后再等待应答
+                Thread.Sleep(NetworkRelay.ENCRYPT_SLEEP + 500);
+                ShowState2Windows(EState.FindEnd);
+            }) { IsBackground = true }.Start();
         }
 
         // 设备应答后刷新在线设备列表
