@@ -35,7 +35,7 @@ namespace NRConfigSoft
             NetworkRelay.aesKey = new CRegEditCtl("NRConfigSoft", NetworkRelay.AesDefalutKey).ReadRegedit("NRConfigSoft", "NRConfigSoft") as string ?? NetworkRelay.AesDefalutKey;
             NetworkRelay.ShowState2Windows = ShowState2Windows;
             NetworkRelay.DisplayMsg = DisplayMsg;
-            NetworkRelay.ShowMessage2MessageBox = msg => BeginInvoke(new Action(() => MessageBox.Show(this, msg)));
+            NetworkRelay.ShowMessage2MessageBox = msg => UiInvoke(() => MessageBox.Show(this, msg));
             NetworkRelay.ShowdgvDeviceList = ShowdgvDeviceList;
             NetworkRelay.LoadMainBar = LoadMainBar;
             NetworkRelay.ShutSerialPort = ShutSerialPort;
@@ -62,15 +62,27 @@ namespace NRConfigSoft
         }
 
         #region 状态与消息
+        // 通讯线程的回调转到界面线程；窗体关闭后不再显示
+        private void UiInvoke(Action action)
+        {
+            try
+            {
+                if (IsHandleCreated && !IsDisposed) BeginInvoke(action);
+            }
+            catch (InvalidOperationException)
+            {
+            }
+        }
+
         private void ShowState2Windows(EState state)
         {
             NetworkRelay.eState = state;
-            BeginInvoke(new Action(() => lblState.Text = state.ToString()));
+            UiInvoke(() => lblState.Text = state.ToString());
         }
 
         private void DisplayMsg(string msg)
         {
-            BeginInvoke(new Action(() => txtMsg.AppendText(msg.TrimEnd('\r', '\n') + "\r\n")));
+            UiInvoke(() => txtMsg.AppendText(msg.TrimEnd('\r', '\n') + "\r\n"));
         }
         #endregion
 
@@ -93,14 +105,14 @@ namespace NRConfigSoft
         // 设备应答后刷新在线设备列表
         private void ShowdgvDeviceList(string mac)
         {
-            BeginInvoke(new Action(() =>
+            UiInvoke(() =>
             {
                 var list = NetworkRelay._dicCDviceInfo.Values.ToList();
                 // 保持当前的排列顺序，新设备排在后面
                 if (NetworkRelay.AllDevList != null)
                     list = list.OrderBy(x => { var i = NetworkRelay.AllDevList.IndexOf(x); return i < 0 ? int.MaxValue : i; }).ToList();
                 BindDeviceList(list);
-            }));
+            });
         }
 
         private void BindDeviceList(System.Collections.Generic.List<CDeviceInfo> list)
@@ -167,7 +179,7 @@ namespace NRConfigSoft
         {
             NetworkRelay.IsStartNet = true;
             NetworkRelay._sPort?.Close();
-            if (IsHandleCreated) BeginInvoke(new Action(LoadMainBar));
+            UiInvoke(LoadMainBar);
         }
 
         // 切换按钮显示将要切换到的方式
