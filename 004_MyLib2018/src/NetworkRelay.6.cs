@@ -16,7 +16,6 @@ namespace MyLib2018
     /// </summary>
     public partial class NetworkRelay
     {
-        private static Thread recThread = null;
         private static UdpClient recUdp = null;
 
         #region 辅助
@@ -49,15 +48,11 @@ namespace MyLib2018
             if (IsStartNet)
             {
                 recUdp = udp;
-                recThread = new Thread(RecUdpData);
-                recThread.IsBackground = true;
-                recThread.Start(udp);
+                new Thread(RecUdpData) { IsBackground = true }.Start(udp);
             }
             else
             {
-                recThread = new Thread(RecSerialData);
-                recThread.IsBackground = true;
-                recThread.Start(_sPort);
+                new Thread(RecSerialData) { IsBackground = true }.Start(_sPort);
             }
         }
 
@@ -65,7 +60,6 @@ namespace MyLib2018
         {
             // 旧线程在下一次接收后或旧socket关闭时退出
             recUdp = null;
-            recThread = null;
         }
 
         private static void RecUdpData(object client)
