@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using BasicEnum = MyLib2018.BasicEnum;
 
 namespace FormDll
 {
@@ -845,15 +846,15 @@ namespace FormDll
                 InitLanguage();
             }));
             NetworkRelay.ShowState2Windows(BasicEnum.EState.exe);
-            NetworkRelay.exeStatus = BasicEnum.enExeStatus.自组网参数;
-            NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, "AT+WID=?\r\n", BasicEnum.enExeStatus.自组网参数, NetworkRelay.aesEN);
+            NetworkRelay.exeStatus = BasicEnum.enExeStatus.GETNWWID;
+            NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, "AT+WID=?\r\n", BasicEnum.enExeStatus.GETNWWID, NetworkRelay.aesEN);
         }
         private void SetAdHocParm()
         {
-            NetworkRelay.ShowState2Windows(BasicEnum.EState.exeSetAdHocParam);
+            NetworkRelay.ShowState2Windows(BasicEnum.EState.AdHocWriteing);
             // SetGetNwWid is passed as the value source; called with no argument, it returns the
             // current device ID text.
-            NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, BasicEnum.enExeStatus.设置自组网参数, "WID", SetGetNwWid, NetworkRelay.aesEN);
+            NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, BasicEnum.enExeStatus.SETNWWID, "WID", SetGetNwWid, NetworkRelay.aesEN);
         }
         /// <summary>
         /// 读取自定义工作模式

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MyLib2018;
 using MyLib2018.BasicClass;
+using BasicEnum = MyLib2018.BasicEnum;
 
 namespace FormDll
 {
@@ -201,7 +202,7 @@ namespace FormDll
             NetworkRelay.ShowState2Windows(BasicEnum.EState.BatchCfging);
             // Only the DHCP command is sent here; the other values are exposed through the Bc
             // getters wired in the constructor.
-            NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, BasicEnum.enExeStatus.BatchSetDHCP, "DHCP", NetworkRelay.SetGetDHCP, NetworkRelay.aesEN);
+            NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, BasicEnum.enExeStatus.SETDHCPASK, "DHCP", NetworkRelay.SetGetDHCP, NetworkRelay.aesEN);
         }
 
         private void ShowTip(string msg)

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using MyLib2018;
+using BasicEnum = MyLib2018.BasicEnum;
+using FlagPacker = MyLib2018.FlagPacker;
 
 namespace FormDll
 {
@@ -744,19 +746,19 @@ namespace FormDll
             ckAllCh.Checked = false;
             ShowControl(false);
             LoadAllControl();
-            NetworkRelay.ShowState2Windows(BasicEnum.EState.读取DI);
+            NetworkRelay.ShowState2Windows(BasicEnum.EState.DiUploadReading);
             // A device that rejected DIUPLOAD is queried with the older OCMOD command instead.
             if (FlagPacker.CmdErrorFlag.IsDIUPLOADCmdErr)
             {
-                NetworkRelay.exeStatus = BasicEnum.enExeStatus.执行读取老开关量状态查询;
-                NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, "AT+OCMOD=?\r\n", BasicEnum.enExeStatus.执行读取老开关量状态查询, NetworkRelay.aesEN);
+                NetworkRelay.exeStatus = BasicEnum.enExeStatus.OLDGETOCMODASK;
+                NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, "AT+OCMOD=?\r\n", BasicEnum.enExeStatus.OLDGETOCMODASK, NetworkRelay.aesEN);
             }
             else
             {
                 // The per-channel query starts at channel 1.
                 NetworkRelay.DiUploadIndex = 1;
-                NetworkRelay.exeStatus = BasicEnum.enExeStatus.执行读取开关量状态查询;
-                NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, $"AT+DIUPLOAD{NetworkRelay.DiUploadIndex}\r\n", BasicEnum.enExeStatus.执行读取开关量状态查询, NetworkRelay.aesEN);
+                NetworkRelay.exeStatus = BasicEnum.enExeStatus.GETDIUPLOADASK;
+                NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, $"AT+DIUPLOAD{NetworkRelay.DiUploadIndex}\r\n", BasicEnum.enExeStatus.GETDIUPLOADASK, NetworkRelay.aesEN);
             }
         }
 
@@ -810,19 +812,19 @@ namespace FormDll
         /// </summary>
         public void WriteDiUpLoad()
         {
-            NetworkRelay.ShowState2Windows(BasicEnum.EState.设置DI);
+            NetworkRelay.ShowState2Windows(BasicEnum.EState.DiUploadWriteing);
             if (FlagPacker.CmdErrorFlag.IsDIUPLOADCmdErr)
             {
-                NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, BasicEnum.enExeStatus.执行参数下达老开关量状态查询, "OCMOD", NetworkRelay.SetGetOCMOD, NetworkRelay.aesEN);
+                NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, BasicEnum.enExeStatus.OLDSETOCMODASK, "OCMOD", NetworkRelay.SetGetOCMOD, NetworkRelay.aesEN);
             }
             else
             {
                 NetworkRelay.DiUploadIndex = 1;
-                NetworkRelay.exeStatus = BasicEnum.enExeStatus.执行参数下达开关量状态查询;
+                NetworkRelay.exeStatus = BasicEnum.enExeStatus.SETDIUPLOADASK;
                 // With null the delegate builds a command instead of parsing a reply. If Load has
                 // not run, sendMess is null.
                 string sendMess = NetworkRelay.SetGetDIUPLOAD?.Invoke(null);
-                NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, sendMess, BasicEnum.enExeStatus.执行参数下达开关量状态查询, NetworkRelay.aesEN);
+                NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, sendMess, BasicEnum.enExeStatus.SETDIUPLOADASK, NetworkRelay.aesEN);
             }
         }
 

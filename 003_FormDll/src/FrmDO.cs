@@ -4,6 +4,8 @@ using System.Windows.Forms;
 using MyLib2018;
 using System.IO.Ports;
 using DebugTools;
+using BasicEnum = MyLib2018.BasicEnum;
+using FlagPacker = MyLib2018.FlagPacker;
 
 namespace FormDll
 {
@@ -325,20 +327,20 @@ namespace FormDll
 
             if (!FlagPacker.CmdErrorFlag.IsDOUPLOADCmdErr)
             {
-                NetworkRelay.ShowState2Windows(BasicEnum.EState.wr_readdoupload);
+                NetworkRelay.ShowState2Windows(BasicEnum.EState.DoUploadReading);
                 // The read starts at channel 1. The index must be set before the command is built,
                 // because the command text embeds it and the reply handler uses it to choose the
                 // row.
                 NetworkRelay.DoUploadIndex = 1;
-                NetworkRelay.exeStatus = BasicEnum.enExeStatus.GET_DOUPLOAD;
+                NetworkRelay.exeStatus = BasicEnum.enExeStatus.GETDOUPLOADASK;
                 // For channel 1 the command text is "AT+DOUPLOAD1=?\r\n".
-                NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, $"AT+DOUPLOAD{NetworkRelay.DoUploadIndex}=?\r\n", BasicEnum.enExeStatus.GET_DOUPLOAD, NetworkRelay.aesEN);
+                NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, $"AT+DOUPLOAD{NetworkRelay.DoUploadIndex}=?\r\n", BasicEnum.enExeStatus.GETDOUPLOADASK, NetworkRelay.aesEN);
             }
             else if (!FlagPacker.CmdErrorFlag.IsKPUPLOADCmdErr)
             {
-                NetworkRelay.ShowState2Windows(BasicEnum.EState.wr_readdoupload);
-                NetworkRelay.exeStatus = BasicEnum.enExeStatus.GET_KPUPLOAD;
-                NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, $"AT+KPUPLOAD=?\r\n", BasicEnum.enExeStatus.GET_KPUPLOAD, NetworkRelay.aesEN);
+                NetworkRelay.ShowState2Windows(BasicEnum.EState.DoUploadReading);
+                NetworkRelay.exeStatus = BasicEnum.enExeStatus.GETKPUPLOADASK;
+                NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, $"AT+KPUPLOAD=?\r\n", BasicEnum.enExeStatus.GETKPUPLOADASK, NetworkRelay.aesEN);
             }
         }
         /// <summary>
@@ -346,28 +348,28 @@ namespace FormDll
         /// </summary>
         public void SetDiUpLoad()
         {
-            NetworkRelay.ShowState2Windows(BasicEnum.EState.wr_setdoupload);
+            NetworkRelay.ShowState2Windows(BasicEnum.EState.DoUploadWriteing);
             if (!FlagPacker.CmdErrorFlag.IsDOUPLOADCmdErr)
             {
                 if (NetworkRelay.DoAllChFlag)
                 {
                     // In all-channel mode, channel number 0 addresses every output in one command.
                     // The value comes from SetGetDOUPLOAD with DoAllChFlag set.
-                    NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, BasicEnum.enExeStatus.SET_DOUPLOAD, "DOUPLOAD0", NetworkRelay.SetGetDOUPLOAD, NetworkRelay.aesEN);
+                    NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, BasicEnum.enExeStatus.SETDOUPLOADASK, "DOUPLOAD0", NetworkRelay.SetGetDOUPLOAD, NetworkRelay.aesEN);
                 }
                 else
                 {
                     // A per-channel write begins at channel 1, which matches the read order in
                     // GetDoUpload.
                     NetworkRelay.DoUploadIndex = 1;
-                    NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, BasicEnum.enExeStatus.SET_DOUPLOAD, $"DOUPLOAD{NetworkRelay.DoUploadIndex}", NetworkRelay.SetGetDOUPLOAD, NetworkRelay.aesEN);
+                    NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, BasicEnum.enExeStatus.SETDOUPLOADASK, $"DOUPLOAD{NetworkRelay.DoUploadIndex}", NetworkRelay.SetGetDOUPLOAD, NetworkRelay.aesEN);
                 }
             }
             else if (!FlagPacker.CmdErrorFlag.IsKPUPLOADCmdErr)
             {
                 // The legacy write also goes through SetGetDOUPLOAD, which returns the cbKpUpload
                 // index when the per-channel flag is set.
-                NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, BasicEnum.enExeStatus.SET_KPUPLOAD, $"KPUPLOAD", NetworkRelay.SetGetDOUPLOAD, NetworkRelay.aesEN);
+                NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, BasicEnum.enExeStatus.SETKPUPLOADASK, $"KPUPLOAD", NetworkRelay.SetGetDOUPLOAD, NetworkRelay.aesEN);
             }
         }
         /// <summary>

@@ -2,6 +2,7 @@ using MyLib2018;
 using MyLib2018.BasicEnum;
 using System;
 using System.Windows.Forms;
+using FlagPacker = MyLib2018.FlagPacker;
 
 namespace FormDll
 {
@@ -14,34 +15,34 @@ namespace FormDll
         {
             LoadAllControl();
             
-            NetworkRelay.ShowState2Windows(EState.GET_DI_UPLOAD);
+            NetworkRelay.ShowState2Windows(EState.DiUploadReading);
 
             // When the device has rejected the DIUPLOAD command, this falls back to the older
             // OCMOD query instead.
             if (FlagPacker.CmdErrorFlag.IsDIUPLOADCmdErr)
             {
-                NetworkRelay.exeStatus = enExeStatus.GET_DEPLOY_OCMOD;
+                NetworkRelay.exeStatus = enExeStatus.GETOCMODASK;
                 NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP,
-                            "AT+OCMOD=?\r\n", enExeStatus.GET_DEPLOY_OCMOD, NetworkRelay.aesEN);
+                            "AT+OCMOD=?\r\n", enExeStatus.GETOCMODASK, NetworkRelay.aesEN);
             }
             else
             {
                 // Reading always starts at channel index 1, whatever index was in use before.
                 NetworkRelay.DiUploadIndex = 1;
-                NetworkRelay.exeStatus = enExeStatus.GET_DEPLOY_DIUPLOAD;
+                NetworkRelay.exeStatus = enExeStatus.GETDIUPLOADASK;
                 NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP,
-                            string.Format("AT+DIUPLOAD{0}=?\r\n", NetworkRelay.DiUploadIndex), enExeStatus.GET_DEPLOY_DIUPLOAD, NetworkRelay.aesEN);
+                            string.Format("AT+DIUPLOAD{0}=?\r\n", NetworkRelay.DiUploadIndex), enExeStatus.GETDIUPLOADASK, NetworkRelay.aesEN);
             }
         }
 
         public void SetDiUpLoad()
         {
-            NetworkRelay.ShowState2Windows(EState.SEND_DI_UPLOAD);
+            NetworkRelay.ShowState2Windows(EState.DiUploadWriteing);
 
             if (FlagPacker.CmdErrorFlag.IsDIUPLOADCmdErr)
             {
                 NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP,
-                                                enExeStatus.SET_DEPLOY_OCMOD, "OCMOD", NetworkRelay.SetGetOCMOD, NetworkRelay.aesEN);
+                                                enExeStatus.SETOCMODASK, "OCMOD", NetworkRelay.SetGetOCMOD, NetworkRelay.aesEN);
             }
             else
             {
@@ -50,13 +51,13 @@ namespace FormDll
                 if (NetworkRelay.DiAllChFlag)
                 {
                     NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP,
-                                                enExeStatus.SET_DEPLOY_DIUPLOAD, "DIUPLOAD0", NetworkRelay.SetGetDIUPLOAD, NetworkRelay.aesEN);
+                                                enExeStatus.SETDIUPLOADASK, "DIUPLOAD0", NetworkRelay.SetGetDIUPLOAD, NetworkRelay.aesEN);
                 }
                 else
                 {
                     NetworkRelay.DiUploadIndex = 1;
                     NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP,
-                                                enExeStatus.SET_DEPLOY_DIUPLOAD, string.Format("DIUPLOAD{0}", NetworkRelay.DiUploadIndex), NetworkRelay.SetGetDIUPLOAD, NetworkRelay.aesEN);
+                                                enExeStatus.SETDIUPLOADASK, string.Format("DIUPLOAD{0}", NetworkRelay.DiUploadIndex), NetworkRelay.SetGetDIUPLOAD, NetworkRelay.aesEN);
                 }
             }
         }

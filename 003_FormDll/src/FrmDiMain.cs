@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using MyLib2018;
 using DebugTools;
+using FlagPacker = MyLib2018.FlagPacker;
 namespace FormDll
 {
     public partial class FrmDiMain : Form

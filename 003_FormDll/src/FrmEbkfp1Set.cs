@@ -7,6 +7,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using BasicEnum = MyLib2018.BasicEnum;
 
 namespace FormDll
 {
@@ -155,18 +156,18 @@ namespace FormDll
             // screen.
             ClearTimeCardInfo();
             NetworkRelay.ShowState2Windows(BasicEnum.EState.正在读取);//读取状态
-            NetworkRelay.exeStatus = BasicEnum.enExeStatus.读EBKFP1;
+            NetworkRelay.exeStatus = BasicEnum.enExeStatus.GETEBKFP1ASK;
             // Only one read is made, and the index is reset to 1 so the later write looks up the
             // entry with id 1.
             NetworkRelay.CurEbkfpIndex = 1;
-            NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, $"AT+EBKFP{NetworkRelay.CurEbkfpIndex}\r\n", BasicEnum.enExeStatus.读EBKFP1, NetworkRelay.aesEN);
+            NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, $"AT+EBKFP{NetworkRelay.CurEbkfpIndex}\r\n", BasicEnum.enExeStatus.GETEBKFP1ASK, NetworkRelay.aesEN);
         }
 
         public void SetEbkfp1()
         {
             NetworkRelay.ShowState2Windows(BasicEnum.EState.正在写入);//设置状态
             NetworkRelay.CurEbkfpIndex = 1;
-            NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, BasicEnum.enExeStatus.设置EBKFP1, $"EBKFP{NetworkRelay.CurEbkfpIndex}", NetworkRelay.SetGetEbkfp1, NetworkRelay.aesEN);
+            NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, BasicEnum.enExeStatus.SETEBKFP1ASK, $"EBKFP{NetworkRelay.CurEbkfpIndex}", NetworkRelay.SetGetEbkfp1, NetworkRelay.aesEN);
         }
 
         private void AddCardInfo()

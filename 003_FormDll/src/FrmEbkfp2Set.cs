@@ -7,6 +7,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using BasicEnum = MyLib2018.BasicEnum;
 
 namespace FormDll
 {
@@ -156,18 +157,18 @@ namespace FormDll
         {   //按顺序读取全部参数（只有1条指令）
             ClearTimeCardInfo();
             NetworkRelay.ShowState2Windows(BasicEnum.EState.正在读取);//读取状态
-            NetworkRelay.exeStatus = BasicEnum.enExeStatus.读EBKFP2;
+            NetworkRelay.exeStatus = BasicEnum.enExeStatus.GETEBKFP2ASK;
             // Only one read is made, and the index is reset to 1 so the later write looks up the
             // entry with id 1.
             NetworkRelay.CurEbkfpIndex = 1;
-            NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, $"AT+EBKFP{NetworkRelay.CurEbkfpIndex}\r\n", BasicEnum.enExeStatus.读EBKFP2, NetworkRelay.aesEN);
+            NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, $"AT+EBKFP{NetworkRelay.CurEbkfpIndex}\r\n", BasicEnum.enExeStatus.GETEBKFP2ASK, NetworkRelay.aesEN);
         }
 
         public void SetEbkfp2()
         {
             NetworkRelay.ShowState2Windows(BasicEnum.EState.正在写入);//设置状态
             NetworkRelay.CurEbkfpIndex = 1;
-            NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, BasicEnum.enExeStatus.设置EBKFP2, $"EBKFP{NetworkRelay.CurEbkfpIndex}", NetworkRelay.SetGetEbkfp2, NetworkRelay.aesEN);
+            NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, BasicEnum.enExeStatus.SETEBKFP2ASK, $"EBKFP{NetworkRelay.CurEbkfpIndex}", NetworkRelay.SetGetEbkfp2, NetworkRelay.aesEN);
         }
 
         private void AddCardInfo()

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using MyLib2018;
+using BasicEnum = MyLib2018.BasicEnum;
 
 namespace FormDll
 {
@@ -99,9 +100,9 @@ namespace FormDll
             NetworkRelay.upgradeBin.EndFlag = false;
             NetworkRelay.upgradeBin.FrameNum = NetworkRelay.upgradeBin.TotalFrameNum;
             NetworkRelay._currSelectMac = currSendDevice.MAC;
-            NetworkRelay.exeStatus = BasicEnum.enExeStatus.ext_FileSendStart;
-            NetworkRelay.startExtStatus = BasicEnum.enExeStatus.ext_FileSendStart;
-            NetworkRelay.AskGetCmd(NetworkRelay.exeStatus);
+            NetworkRelay.exeStatus = BasicEnum.enExeStatus.SETDOWNFILEASK;
+            NetworkRelay.startExtStatus = BasicEnum.enExeStatus.SETDOWNFILEASK;
+            SendFileData();
             NetworkRelay.StartUpgradeTimeOutThread();
         }
 
@@ -111,7 +112,7 @@ namespace FormDll
             {
                 NetworkRelay.upgradeBin.ReSendNum = 0;
                 NetworkRelay.SendGetCmdUpgrade(NetworkRelay._currSelectMac, NetworkRelay._radioIP,
-                    NetworkRelay.upgradeBin.GetFileDataCmd(), BasicEnum.enExeStatus.ext_FileSendStart, NetworkRelay.aesEN);
+                    NetworkRelay.upgradeBin.GetFileDataCmd(), BasicEnum.enExeStatus.SETDOWNFILEASK, NetworkRelay.aesEN);
                 // When FrameNum reaches 0 the flag is set, so the next call goes to SendFileEnd
                 // instead of sending more data.
                 if (NetworkRelay.upgradeBin.FrameNum == 0)
@@ -139,9 +140,9 @@ namespace FormDll
             currSendDevice.IsUpdateEnd = true;
             // For slot 3 this yields "AT+FILEINFO3=" followed by the file info and CRLF.
             string cmd = "AT+FILEINFO" + NetworkRelay.upgradeBin.FileLocation.ToString() + "=" + NetworkRelay.upgradeBin.GetFileInfo() + "\r\n";
-            NetworkRelay.exeStatus = BasicEnum.enExeStatus.ext_FileSendEnd;
+            NetworkRelay.exeStatus = BasicEnum.enExeStatus.SETFILEINFOASK;
             NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP,
-                cmd, BasicEnum.enExeStatus.ext_FileSendEnd,NetworkRelay.aesEN);
+                cmd, BasicEnum.enExeStatus.SETFILEINFOASK,NetworkRelay.aesEN);
         }
         private void SendFile2NextDevice()
         {

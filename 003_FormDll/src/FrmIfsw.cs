@@ -208,10 +208,10 @@ namespace FormDll {
                 // Otherwise the records that arrive would get GroupIds following the old ones.
                 ClearInfo();
                 // The status is set before sending, so the reply is handled as a rule read.
-                NetworkRelay.exeStatus = enExeStatus.eReadIfsw;
-                NetworkRelay.ShowState2Windows(EState.eReadIfswCommand);
+                NetworkRelay.exeStatus = enExeStatus.GETIFSWASK;
+                NetworkRelay.ShowState2Windows(EState.IfswReading);
                 NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._currSelectIP,
-                                        "AT+IFSW=?\r\n", enExeStatus.eReadIfsw, NetworkRelay.aesEN);
+                                        "AT+IFSW=?\r\n", enExeStatus.GETIFSWASK, NetworkRelay.aesEN);
             }));
         }
 
@@ -906,15 +906,15 @@ namespace FormDll {
             mode = 2;
             NetworkRelay.ShowState2Windows(EState.eNewOrModifyIfswCommand);
             NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._currSelectIP,
-                                        enExeStatus.eWriteIfsw, "IFSW", SetGetIfsw, NetworkRelay.aesEN);
+                                        enExeStatus.SETIFSWASK, "IFSW", SetGetIfsw, NetworkRelay.aesEN);
         }
 
         private void DelInfo() {
             if (CheckData()) return;
             mode = 1;
-            NetworkRelay.ShowState2Windows(EState.eDeleteIfswCommand);
+            NetworkRelay.ShowState2Windows(EState.IfswDeling);
             NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._currSelectIP,
-                                        enExeStatus.eWriteIfsw, "IFSW", SetGetIfsw, NetworkRelay.aesEN);
+                                        enExeStatus.SETIFSWASK, "IFSW", SetGetIfsw, NetworkRelay.aesEN);
         }
 
         private void btnSave_Click(object sender, EventArgs e) {
@@ -934,9 +934,9 @@ namespace FormDll {
 
         private void btnAllDel_Click(object sender, EventArgs e) {
             mode = 0;
-            NetworkRelay.ShowState2Windows(EState.eDeleteIfswCommand);
+            NetworkRelay.ShowState2Windows(EState.IfswDeling);
             NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._currSelectIP,
-                                        enExeStatus.eWriteIfsw, "IFSW", SetGetIfsw, NetworkRelay.aesEN);
+                                        enExeStatus.SETIFSWASK, "IFSW", SetGetIfsw, NetworkRelay.aesEN);
             // The pause spaces the delete-all command from the following read.
             Thread.Sleep(300);
             GetIFSWData();

@@ -3,7 +3,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using static MyLib2018.BasicEnum;
+using MyLib2018.BasicEnum;
+using BasicClass = MyLib2018.BasicClass;
 
 namespace FormDll
 {
@@ -158,14 +159,14 @@ namespace FormDll
         /// </summary>
         public void SetKeySyncState()
         {
-            NetworkRelay.ShowState2Windows(EState.设置键盘属性);
+            NetworkRelay.ShowState2Windows(EState.KeySyncWriteing);
             // The write callback sends row KeySyncWriteIndex-1, so starting at 1 sends row 0
             // first.
             NetworkRelay.KeySyncWriteIndex = 1;
 
             //连网设置键盘属性
             NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP,
-                enExeStatus.正在设置键盘属性, $"KEYSYNC{NetworkRelay.KeySyncWriteIndex}", NetworkRelay.SetGetKeySync, NetworkRelay.aesEN);
+                enExeStatus.SETKEYSYNCASK, $"KEYSYNC{NetworkRelay.KeySyncWriteIndex}", NetworkRelay.SetGetKeySync, NetworkRelay.aesEN);
         }
 
         /// <summary>
@@ -182,13 +183,13 @@ namespace FormDll
                 SetVisableModelLang();                
             }));
 
-            NetworkRelay.ShowState2Windows(EState.读取键盘属性);
-            NetworkRelay.exeStatus = enExeStatus.正在读取键盘属性;
+            NetworkRelay.ShowState2Windows(EState.KeySyncReading);
+            NetworkRelay.exeStatus = enExeStatus.GETKEYSYNCASK;
             NetworkRelay.KeySyncReadIndex = 1;
 
             //连网读取键盘属性
             NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP,
-                $"AT+KEYSYNC{NetworkRelay.KeySyncReadIndex}=?\r\n", enExeStatus.正在读取键盘属性, NetworkRelay.aesEN);
+                $"AT+KEYSYNC{NetworkRelay.KeySyncReadIndex}=?\r\n", enExeStatus.GETKEYSYNCASK, NetworkRelay.aesEN);
         }
 
         /// <summary>

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using FormDll.UserControllers;
 using MyLib2018;
+using BasicEnum = MyLib2018.BasicEnum;
 
 namespace FormDll
 {

@@ -4,8 +4,10 @@ using System.Drawing;
 using System.Diagnostics;
 using System.Windows.Forms;
 using static MyLib2018.NetworkRelay;
-using static MyLib2018.BasicEnum;
+using MyLib2018.BasicEnum;
 using MyLib2018;
+using BasicEnum = MyLib2018.BasicEnum;
+using FlagPacker = MyLib2018.FlagPacker;
 
 
 namespace FormDll
@@ -299,9 +301,9 @@ namespace FormDll
             ShowState2Windows(EState.Query);
             DiPuEnIndex = 1;
 
-            exeStatus = enExeStatus.RD_DIPUEN;
+            exeStatus = enExeStatus.NEWGETDIPUENASK;
 
-            SendGetCmd(_currSelectMac, _radioIP, string.Format("AT+DIPUEN{0}=?\r\n", DiPuEnIndex), enExeStatus.RD_DIPUEN, aesEN);
+            SendGetCmd(_currSelectMac, _radioIP, string.Format("AT+DIPUEN{0}=?\r\n", DiPuEnIndex), enExeStatus.NEWGETDIPUENASK, aesEN);
         }
         #endregion
 
@@ -315,14 +317,14 @@ namespace FormDll
                
                 // Channel 0 carries the all-channels setting. Its value comes from cbAllNPN
                 // through NewSetGetDIPUEN.
-                SendSetCmd(_currSelectMac, _radioIP, enExeStatus.ST_MULT, "DIPUEN0", NetworkRelay.NewSetGetDIPUEN, aesEN);
+                SendSetCmd(_currSelectMac, _radioIP, enExeStatus.NEWSETDIPUENASK, "DIPUEN0", NetworkRelay.NewSetGetDIPUEN, aesEN);
             }
             else
             {
                 // Per-channel sets start at channel 1, matching the row lookup at index
                 // DiPuEnIndex - 1.
                 DiPuEnIndex = 1;
-                SendSetCmd(_currSelectMac, _radioIP, BasicEnum.enExeStatus.ST_MULT, $"DIPUEN{DiPuEnIndex}", NetworkRelay.NewSetGetDIPUEN, aesEN);
+                SendSetCmd(_currSelectMac, _radioIP, BasicEnum.enExeStatus.NEWSETDIPUENASK, $"DIPUEN{DiPuEnIndex}", NetworkRelay.NewSetGetDIPUEN, aesEN);
             }
         }
         #endregion

@@ -8,6 +8,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using FormDll.UserControllers;
+using BasicEnum = MyLib2018.BasicEnum;
 
 namespace FormDll
 {
@@ -316,10 +317,10 @@ namespace FormDll
             // The channel number and exeStatus must be set before sending, because the reply
             // handler reads them. Example command: "AT+DOKEEP1=?\r\n".
             NetworkRelay.NewDoInfoId = 1;
-            NetworkRelay.exeStatus = BasicEnum.enExeStatus.WAIT_GET_NEW_DO_KEEP;
+            NetworkRelay.exeStatus = BasicEnum.enExeStatus.GETNEWDOKEEPASK;
             NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP,
                 string.Format("AT+DOKEEP{0}=?\r\n", NetworkRelay.NewDoInfoId),
-                BasicEnum.enExeStatus.WAIT_GET_NEW_DO_KEEP, NetworkRelay.aesEN);
+                BasicEnum.enExeStatus.GETNEWDOKEEPASK, NetworkRelay.aesEN);
         }
 
         public void SetDOKEEP()
@@ -330,7 +331,7 @@ namespace FormDll
             if (NetworkRelay.DoAllChFlag)
             {
                 NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP,
-                     BasicEnum.enExeStatus.WAIT_SET_NEW_DO_KEEP,
+                     BasicEnum.enExeStatus.SETNEWDOKEEPASK,
                      "DOKEEP0",
                      NetworkRelay.NewSetGetDOKEEP, NetworkRelay.aesEN);
             }
@@ -338,7 +339,7 @@ namespace FormDll
             {
                 NetworkRelay.NewDoInfoId = 1;
                 NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP,
-                     BasicEnum.enExeStatus.WAIT_SET_NEW_DO_KEEP,
+                     BasicEnum.enExeStatus.SETNEWDOKEEPASK,
                      string.Format("DOKEEP{0}", NetworkRelay.NewDoInfoId),
                      NetworkRelay.NewSetGetDOKEEP, NetworkRelay.aesEN);
             }

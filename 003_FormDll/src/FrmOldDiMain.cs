@@ -7,6 +7,7 @@ namespace FormDll
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using MyLib2018;
+    using FlagPacker = MyLib2018.FlagPacker;
 
     public class FrmOldDiMain : Form
     {
@@ -146,8 +147,8 @@ namespace FormDll
             // the lists and combo items exist when the replies arrive.
             NetworkRelay.OldDiPuEnIndex = 1;
             this.LoadAllControl();
-            NetworkRelay.ShowState2Windows(MyLib2018.BasicEnum.EState._100_GetOldDI);
-            NetworkRelay.exeStatus = MyLib2018.BasicEnum.enExeStatus.GetOldOCMOD;
+            NetworkRelay.ShowState2Windows(MyLib2018.BasicEnum.EState.DiUploadReading);
+            NetworkRelay.exeStatus = MyLib2018.BasicEnum.enExeStatus.OLDGETOCMODASK;
             NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, "AT+OCMOD=?\r\n", NetworkRelay.exeStatus, NetworkRelay.aesEN);
         }
 
@@ -977,8 +978,8 @@ namespace FormDll
 
         public void SetDiUpLoad()
         {
-            NetworkRelay.ShowState2Windows(MyLib2018.BasicEnum.EState._103_OldDI);
-            NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, MyLib2018.BasicEnum.enExeStatus.SetOldOCMOD, "OCMOD", NetworkRelay.SetGetOCMOD, NetworkRelay.aesEN);
+            NetworkRelay.ShowState2Windows(MyLib2018.BasicEnum.EState.DiUploadWriteing);
+            NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, MyLib2018.BasicEnum.enExeStatus.OLDSETOCMODASK, "OCMOD", NetworkRelay.SetGetOCMOD, NetworkRelay.aesEN);
         }
 
         private void TextBox_KeyPress(object sender, KeyPressEventArgs e)
@@ -1004,7 +1005,7 @@ namespace FormDll
                 // device during the initial read do not raise range pop-ups. IsFirst is cleared
                 // once OldDiPuEnIndex has passed InputChNum, meaning every channel has been read,
                 // or once the DIPUEN command reports an error. Nothing here sets it back to true.
-                if ((NetworkRelay.exeStatus != MyLib2018.BasicEnum.enExeStatus.GetOldOCMOD) || this.IsFirst)
+                if ((NetworkRelay.exeStatus != MyLib2018.BasicEnum.enExeStatus.OLDGETOCMODASK) || this.IsFirst)
                 {
                     if ((NetworkRelay.OldDiPuEnIndex > NetworkRelay.InputChNum) || FlagPacker.CmdErrorFlag.IsDIPUENCmdErr)
                     {

@@ -2,6 +2,8 @@ using MyLib2018;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using BasicEnum = MyLib2018.BasicEnum;
+using FlagPacker = MyLib2018.FlagPacker;
 
 namespace FormDll
 {
@@ -178,16 +180,16 @@ namespace FormDll
             // All four boxes are reset to index 0 before the query, so the form shows index 0
             // until a reply sets another value.
             this.InitAllControl();
-            NetworkRelay.ShowState2Windows(BasicEnum.EState.GetDOUPLOAD);
-            NetworkRelay.exeStatus = BasicEnum.enExeStatus.GetDOUPLOAD_Interaction;
+            NetworkRelay.ShowState2Windows(BasicEnum.EState.DoUploadReading);
+            NetworkRelay.exeStatus = BasicEnum.enExeStatus.GETOLDKPUPLOADASK;
             NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, "AT+KPUPLOAD=?\r\n",
-                BasicEnum.enExeStatus.GetDOUPLOAD_Interaction, NetworkRelay.aesEN);
+                BasicEnum.enExeStatus.GETOLDKPUPLOADASK, NetworkRelay.aesEN);
         }
 
         public void SetDoUpLoad()
         {
-            NetworkRelay.ShowState2Windows(BasicEnum.EState.SetDOUPLOAD);
-            NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, BasicEnum.enExeStatus.SetDOUPLOAD_Interaction, "KPUPLOAD",
+            NetworkRelay.ShowState2Windows(BasicEnum.EState.DoUploadWriteing);
+            NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, BasicEnum.enExeStatus.SETOLDKPUPLOADASK, "KPUPLOAD",
                 NetworkRelay.OldSetGetDOUPLOAD, NetworkRelay.aesEN);
         }
 

@@ -38,7 +38,7 @@ namespace FormDll
         private int currGroupId = -1;
 
         //当前操作模式：初始为添加模式
-        SceneExeMode mode= SceneExeMode.Add ;
+        SceneExeMode mode= SceneExeMode.AddSingle ;
 
         //控制输出通道的dgv，是否1通道的选择框事件引起的
         private bool dgvOneSelect = false;
@@ -218,21 +218,21 @@ namespace FormDll
         {
             string sendVal = ((int)mode)+",";
 
-            if (mode == SceneExeMode.Del)//删除
+            if (mode == SceneExeMode.DeleteSingle)//删除
             {
                 sendVal += this.GetSCSWMode023(groupId);
 
             }
-            else if (mode == SceneExeMode.Add)//添加
+            else if (mode == SceneExeMode.AddSingle)//添加
             {
                 sendVal += this.GetSCSWMode1();
             }
-            else if (mode == SceneExeMode.Play)//执行
+            else if (mode == SceneExeMode.PlaySingle)//执行
             {
                 sendVal += this.GetSCSWMode023(groupId);
 
             }
-            else if (mode == SceneExeMode.Stop)//停止
+            else if (mode == SceneExeMode.StopSingle)//停止
             {
                 sendVal += this.GetSCSWMode023(groupId);
 
@@ -557,9 +557,9 @@ namespace FormDll
         /// <param name="groupId"></param>
         void DeleteCallBack(int groupId)
         {
-            mode = SceneExeMode.Del;//删除模式
+            mode = SceneExeMode.DeleteSingle;//删除模式
             currGroupId = groupId;   //组号
-            NetworkRelay.ShowState2Windows(EState.EState_SequenceDel);
+            NetworkRelay.ShowState2Windows(EState.SequenceDeling);
 
             // WriteData hands SendSetCmd the SetGetSCSW delegate, which reads mode and
             // currGroupId, so both are set before this call.
@@ -571,9 +571,9 @@ namespace FormDll
         /// <param name="groupId"></param>
         void PlayCallBack(int groupId)
         {
-            NetworkRelay.ShowState2Windows(EState.EState_SequenceExe);
+            NetworkRelay.ShowState2Windows(EState.SequencePlaying);
 
-            mode = SceneExeMode.Play;//执行模式
+            mode = SceneExeMode.PlaySingle;//执行模式
             currGroupId = groupId;   //组号
             this.WriteData();//执行状态直接发送准备数据
 
@@ -585,9 +585,9 @@ namespace FormDll
         /// <param name="groupId"></param>
         void StopCallBack(int groupId)
         {
-            NetworkRelay.ShowState2Windows(EState.EState_SequenceStop);
+            NetworkRelay.ShowState2Windows(EState.SequenceStoping);
 
-            mode = SceneExeMode.Stop;//停止模式
+            mode = SceneExeMode.StopSingle;//停止模式
             currGroupId = groupId;   //组号
             this.WriteData();//停止状态直接发送准备数据
         }
@@ -616,11 +616,11 @@ namespace FormDll
             }));
       
 
-            NetworkRelay.ShowState2Windows(EState.EState_SequenceRefresh);        //显示查询开始
+            NetworkRelay.ShowState2Windows(EState.SequenceReading);        //显示查询开始
 
-            NetworkRelay.exeStatus = enExeStatus.EXESTATUS_TASK_SCSW;
+            NetworkRelay.exeStatus = enExeStatus.GETSCSWASK;
             //发送多套SCSW数据(设为同一任务号)
-            NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, "AT+SCSW=?\r\n", enExeStatus.EXESTATUS_TASK_SCSW, NetworkRelay.aesEN);
+            NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, "AT+SCSW=?\r\n", enExeStatus.GETSCSWASK, NetworkRelay.aesEN);
 
         }
         //初始化相关的复选框
@@ -676,7 +676,7 @@ namespace FormDll
         {
             if (!this.CheckParam()) return;
 
-            NetworkRelay.ShowState2Windows(EState.EState_SequenceAdd);//添加模式
+            NetworkRelay.ShowState2Windows(EState.SequenceAdding);//添加模式
 
             AddData();
             cbAllSelected.Checked = false;
@@ -688,13 +688,13 @@ namespace FormDll
         /// </summary>
         private void AddData()
         {
-            mode = SceneExeMode.Add;//添加模式
+            mode = SceneExeMode.AddSingle;//添加模式
             this.WriteData();
         }
 
         private void WriteData()
         {
-            NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, enExeStatus.EXESTATUS_TASK_SENSOR_SCHTRIG, "SCSW", NetworkRelay.SetGetSCSW, NetworkRelay.aesEN);
+            NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, enExeStatus.SETSCSWASK, "SCSW", NetworkRelay.SetGetSCSW, NetworkRelay.aesEN);
         }
 
         private void checkBox8_CheckedChanged(object sender, EventArgs e)
@@ -937,9 +937,9 @@ namespace FormDll
             //删除所有时  弹出
             var result = MessageBox.Show("是否确定全部删除？", "提示：", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (result == DialogResult.No) return;
-            NetworkRelay.ShowState2Windows(EState.EState_SequenceDel);
+            NetworkRelay.ShowState2Windows(EState.SequenceDeling);
 
-            mode = SceneExeMode.AllDel;
+            mode = SceneExeMode.DeleteAll;
             WriteData();
         }
 
@@ -975,11 +975,11 @@ namespace FormDll
                 // An update is sent as a delete of the selected group followed by an add of the
                 // form contents. Thread.Sleep blocks the UI thread for 300 ms between the two
                 // sends.
-                mode = SceneExeMode.Del;
+                mode = SceneExeMode.DeleteSingle;
 
-                NetworkRelay.ShowState2Windows(EState.EState_SequenceUpdate);
+                NetworkRelay.ShowState2Windows(EState.SequenceModifying);
 
-                NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, enExeStatus.EXESTATUS_TASK_SENSOR_SCHTRIG, "SCSW", NetworkRelay.SetGetSCSW, NetworkRelay.aesEN);
+                NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, enExeStatus.SETSCSWASK, "SCSW", NetworkRelay.SetGetSCSW, NetworkRelay.aesEN);
 
                 Thread.Sleep(300);
 

@@ -100,10 +100,10 @@ namespace FormDll
             // defaults rather than values from the last device.
             InitAllControl();
             MyLib2018.NetworkRelay.ShowState2Windows(MyLib2018.BasicEnum.EState.QUERY);
-            MyLib2018.NetworkRelay.exeStatus = MyLib2018.BasicEnum.enExeStatus.WAIT_GET_KPKEERP;
+            MyLib2018.NetworkRelay.exeStatus = MyLib2018.BasicEnum.enExeStatus.GETSERIALKPKEEPASK;
             MyLib2018.NetworkRelay.SendGetCmd(MyLib2018.NetworkRelay._currSelectMac, MyLib2018.NetworkRelay._radioIP,
                 "AT+KPKEEP=?\r\n",
-                MyLib2018.BasicEnum.enExeStatus.WAIT_GET_KPKEERP, MyLib2018.NetworkRelay.aesEN);
+                MyLib2018.BasicEnum.enExeStatus.GETSERIALKPKEEPASK, MyLib2018.NetworkRelay.aesEN);
         }
 
         public void SetDoKeep()
@@ -112,7 +112,7 @@ namespace FormDll
             // Only KPKEEP is sent from here. Its value comes from SerialSetGetDOKEEP called with a
             // null val.
             MyLib2018.NetworkRelay.SendSetCmd(MyLib2018.NetworkRelay._currSelectMac, MyLib2018.NetworkRelay._radioIP,
-                 MyLib2018.BasicEnum.enExeStatus.WAIT_SET_KPKEERP, "KPKEEP",
+                 MyLib2018.BasicEnum.enExeStatus.SETSERIALKPKEEPASK, "KPKEEP",
                  MyLib2018.NetworkRelay.SerialSetGetDOKEEP, MyLib2018.NetworkRelay.aesEN);
         }
         #endregion

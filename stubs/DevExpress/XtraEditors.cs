@@ -11,8 +11,10 @@ namespace DevExpress.XtraEditors
     {
     }
 
-    public class GroupControl : GroupBox
+    public class GroupControl : GroupBox, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
     }
 
     public class SplitGroupPanel : Panel

@@ -133,11 +133,19 @@ namespace DevExpress.XtraGrid
             AllowUserToDeleteRows = false;
             RowHeadersVisible = false;
             SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            // a check box click is written to the bound field at once, not when the cell is left
-            CurrentCellDirtyStateChanged += (s, e) =>
+        }
+
+        // An editable check box column is read-only to the underlying grid (whose own check box
+        // editing differs between runtimes); a click on one of its cells flips the bound value.
+        protected override void OnCellClick(DataGridViewCellEventArgs e)
+        {
+            base.OnCellClick(e);
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            if (Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn col && Equals(col.Tag, true))
             {
-                if (IsCurrentCellDirty && CurrentCell is DataGridViewCheckBoxCell) CommitEdit(DataGridViewDataErrorContexts.Commit);
-            };
+                var cell = this[e.ColumnIndex, e.RowIndex];
+                cell.Value = !(cell.Value is bool b && b);
+            }
         }
 
         public BaseView MainView { get; set; }
@@ -185,7 +193,8 @@ namespace DevExpress.XtraGrid
                 col.HeaderText = c.Caption;
                 col.Width = c.Width;
                 if (c.MinWidth > 0) col.MinimumWidth = c.MinWidth;
-                col.ReadOnly = !c.OptionsColumn.AllowEdit;
+                col.ReadOnly = !c.OptionsColumn.AllowEdit || col is DataGridViewCheckBoxColumn;
+                if (col is DataGridViewCheckBoxColumn) col.Tag = c.OptionsColumn.AllowEdit;
                 if (!view.OptionsCustomization.AllowSort) col.SortMode = DataGridViewColumnSortMode.NotSortable;
                 c.Shown = col;
                 Columns.Add(col);

@@ -1,0 +1,9 @@
+// FrmDiMain.3.cs names the namespaces MyLib and MyDebugTools with a using; nothing in them is
+// called. A namespace declared in this assembly exists for the compiler even when empty.
+namespace MyLib
+{
+}
+
+namespace MyDebugTools
+{
+}
