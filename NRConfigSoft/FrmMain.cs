@@ -146,6 +146,10 @@ namespace NRConfigSoft
             NetworkRelay._currSelectIP = dev.IP;
             NetworkRelay._currSelectVer = dev.Ver;
             NetworkRelay.aesEN = dev.EncryptyEN;
+            NetworkRelay.OutPutChNum = dev.OutputChNum;
+            NetworkRelay.InputChNum = dev.InputChNum;
+            NetworkRelay.KeyboardChNum = dev.KeyboardChNum;
+            NetworkRelay.AudioChNum = dev.AudioChNum;
         }
         #endregion
 
