@@ -1531,6 +1531,8 @@ namespace DebugTools
             }
             catch (Exception ex)
             {
+                tcpServer?.Close();
+                tcpServer = null;
                 MessageBox.Show("请检查IP与端口的值！");
                 Debug.Print("异常位置：FrmTcpIpTool --->> ListenerPort，异常信息：{0}", ex.Message);
             }
@@ -1808,9 +1810,9 @@ namespace DebugTools
                 UdpSocket = new UdpClient(new IPEndPoint(IPAddress.Any, cLocalPort));
                 UdpReceiveThread = new Thread(new ParameterizedThreadStart(ReceiveThread));
                 UdpReceiveThread.IsBackground = true;
+                tcpRunFlag = true; //运行标志
                 UdpReceiveThread.Start(UdpSocket);
 
-                tcpRunFlag = true; //运行标志
                 NetImglamp.Image = Properties.Resources.Open;
                 OpenNetWorkSuccess();
             }

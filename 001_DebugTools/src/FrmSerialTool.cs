@@ -104,7 +104,7 @@ namespace DebugTools
                 string txt = txtReceive.Text;
                 if (txt.Length > 1000)
                 {
-                    txt = txt.Substring(txt.Length - 1000, 1000);
+                    txtReceive.Text = txt.Substring(txt.Length - 1000, 1000);
                 }
                 // Moves the caret to the end so the newest chunk is visible.
                 txtReceive.SelectionStart = txtReceive.Text.Length;
@@ -614,6 +614,11 @@ namespace DebugTools
                             for (int i = 0; i < byteTemp.Length; i++)
                             {
                                 byteTemp[i] = FrmTcpIpTool.HexStr2Byte(resultStr[i], out trans);
+                                if (trans)
+                                {
+                                    MessageBox.Show("发送数据异常，请检查数据！");
+                                    return;
+                                }
                             }
                             SendCount = SendCount + byteTemp.Length;
                             SendByte(byteTemp);
@@ -663,6 +668,11 @@ namespace DebugTools
                     for (int i = 0; i < byteTemp.Length; i++)
                     {
                         byteTemp[i] = FrmTcpIpTool.HexStr2Byte(resultStr[i], out trans);
+                        if (trans)
+                        {
+                            MessageBox.Show("发送数据异常，请检查数据！");
+                            return;
+                        }
                     }
                     SendCount = SendCount + byteTemp.Length;
                     // The bytes go through GB2312 text so a CRLF can be added. For example "41 42"
@@ -951,9 +961,9 @@ namespace DebugTools
                 }
                 catch (Exception exc)
                 {
-                    CloseSerialPort();
                     if (ClearSerialPortState != null)
                         ClearSerialPortState();
+                    CloseSerialPort();
                     System.Diagnostics.Debug.Print("异常位置：FrmSerialTool ---->>> while; 异常消息：{0}", exc.Message);
                     Thread.Sleep((int)temp);
                     continue;

@@ -154,10 +154,6 @@ namespace DebugTools
 				}
 				else
 				{
-					// Marks this card as the one awaiting a reply. ShowReadMsgs clears both
-					// values.
-					this.modbusTool.IsRead = true;
-					this.modbusTool.curCardId = this.modbusCard.GroupId;
 					byte slaveAddr = Convert.ToByte(this.txtSlaveAddrR.Text);
 					ushort registerAddr = Convert.ToUInt16(this.txtRegisterAddrR.Text, 16);
 					int registerNum = Convert.ToInt32(this.txtRegisterNumR.Text);
@@ -165,6 +161,10 @@ namespace DebugTools
 					// ShowReadMsgs.
 					if (this.modbusCard.IsNetWork)
 					{
+						// Marks this card as the one awaiting a reply. ShowReadMsgs clears both
+						// values.
+						this.modbusTool.IsRead = true;
+						this.modbusTool.curCardId = this.modbusCard.GroupId;
 						// Indexes 0-3 send function codes 1-4. Any other index sends nothing.
 						int selectedIndex = this.cbMode.SelectedIndex;
 						if (selectedIndex == 0)

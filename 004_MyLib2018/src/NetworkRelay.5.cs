@@ -47,7 +47,7 @@ namespace MyLib2018
         public static string _radioIP = ConfigurationManager.AppSettings["RadioIP"] ?? "127.0.0.1";
         public static string sendIp = "";
         public static UdpClient udp = null;
-        public static SerialPort _sPort = null;
+        public static SerialPort _sPort = new SerialPort();  //串口通讯所用的串口(调试助手按其端口名让出串口)
         public static bool aesEN = false;                     //选中设备是否加密
         public static string aesKey = AesDefalutKey;          //通讯密钥
         public static string curNetIp = "";                   //搜索所用网卡的IP
