@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.IO.Ports;
 using System.Linq;
 using System.Threading;
@@ -40,14 +41,13 @@ namespace NRConfigSoft
             NetworkRelay.LoadMainBar = LoadMainBar;
             NetworkRelay.ShutSerialPort = ShutSerialPort;
             cmbSerialPort.Items.AddRange(SerialPort.GetPortNames());
-            BindDeviceList(new System.Collections.Generic.List<CDeviceInfo>());
+            BindDeviceList(new List<CDeviceInfo>());
             MultiLanguage.LoadLanguage(this, NetworkRelay.LanguageIndex);
             ShowPage(tabPageDebug, frmMainTool = new FrmMainTool());
         }
 
         private void FrmMain_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (NetworkRelay.ShowdgvDeviceList == ShowdgvDeviceList) NetworkRelay.ShowdgvDeviceList = null;
             if (!NetworkRelay.IsStartNet) ShutSerialPort();
         }
 
@@ -115,7 +115,7 @@ namespace NRConfigSoft
             });
         }
 
-        private void BindDeviceList(System.Collections.Generic.List<CDeviceInfo> list)
+        private void BindDeviceList(List<CDeviceInfo> list)
         {
             NetworkRelay.AllDevList = list;
             gridControl1.DataSource = list;
