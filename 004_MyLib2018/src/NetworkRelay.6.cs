@@ -93,7 +93,7 @@ namespace MyLib2018
         private static void RecSerialData(object port)
         {
             var sPort = (System.IO.Ports.SerialPort)port;
-            var recStr = "";
+            var recBytes = new System.Collections.Generic.List<byte>();
             while (_sPort == sPort && sPort.IsOpen && !IsStartNet)
             {
                 try
@@ -105,13 +105,15 @@ namespace MyLib2018
                     }
                     var buf = new byte[sPort.BytesToRead];
                     sPort.Read(buf, 0, buf.Length);
-                    recStr += Encoding.GetEncoding("GB2312").GetString(buf);
-                    var end = recStr.LastIndexOf("\r\n", StringComparison.Ordinal);
-                    if (end < 0) continue;
-                    var recCmd = recStr.Substring(0, end + 2);
-                    recStr = recStr.Substring(end + 2);
+                    recBytes.AddRange(buf);
+                    // 最后一个回车换行之前为完整的应答
+                    var end = recBytes.Count - 1;
+                    while (end > 0 && !(recBytes[end] == '\n' && recBytes[end - 1] == '\r')) end--;
+                    if (end < 1) continue;
+                    var recCmd = recBytes.GetRange(0, end + 1).ToArray();
+                    recBytes.RemoveRange(0, end + 1);
                     if (exeStatus == enExeStatus.RADIO) recvFlag = true;
-                    RecDataHandle(Encoding.GetEncoding("GB2312").GetBytes(recCmd), sPort.PortName);
+                    RecDataHandle(recCmd, sPort.PortName);
                 }
                 catch (Exception ex)
                 {
