@@ -11,10 +11,13 @@ namespace MyLib2018
         /// </summary>
         public static void SetErrState()
         {
-            // Reads, offline task operations and GwTaskDtSaveing have no case here, so a failure
-            // during them reports nothing. This method does not assign eState itself.
+            // Other reads, offline task operations and GwTaskDtSaveing have no case here, so a
+            // failure during them reports nothing. This method does not assign eState itself.
             switch (MyLib2018.NetworkRelay.eState)
             {
+                case BasicEnum.EState.CfgReading:
+                    ShowState2Windows(BasicEnum.EState.CfgReadErr);
+                    break;
                 case BasicEnum.EState.CfgWriteing:
                     ShowState2Windows(BasicEnum.EState.CfgWriteErr);
                     break;
@@ -61,6 +64,12 @@ namespace MyLib2018
             // SetErrState too, or its outcome is never shown.
             switch (MyLib2018.NetworkRelay.eState)
             {
+                case BasicEnum.EState.SoftReseting:
+                    ShowState2Windows(BasicEnum.EState.SoftResetEnd);
+                    break;
+                case BasicEnum.EState.SetDefaulting:
+                    ShowState2Windows(BasicEnum.EState.SetDefaultEnd);
+                    break;
                 case BasicEnum.EState.CfgReading:
                     ShowState2Windows(BasicEnum.EState.CfgReadEnd);
                     break;

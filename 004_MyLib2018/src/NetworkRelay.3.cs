@@ -758,8 +758,12 @@ namespace MyLib2018
         //开始获取设备相关信息
         public static void StartGetDevInfo()
         {
-            // The reading state is shown before the first command goes out.
+            // The reading state is shown before the first command goes out. Every parameter is
+            // unread until the device answers it; WANN is tried again on each device.
             NetworkRelay.ShowState2Windows(EState.CfgReading);
+            FlagPacker.CmdErrorFlag.IsWANNCmdErr = false;
+            paramIndex = -1;
+            foreach (var p in ParamCmdList) p.CmdErr = true;
             // The branches are tested in this order, and Contains is case-sensitive. A version
             // string holding both "CAN" and one of the NR/ODM names takes the CAN branch.
             if (_currSelectVer.Contains("CAN"))

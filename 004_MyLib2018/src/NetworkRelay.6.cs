@@ -220,10 +220,18 @@ namespace MyLib2018
             }
         }
 
-        // 配置命令的应答
+        // 配置命令的应答：设备不支持的命令(ERROR)停止重发并记录错误标志，再交给各页面的命令链
         private static void CfgHandle(string recCmd)
         {
-            if (recCmd.Contains("ERROR")) SetCmdErrorFlag(exeStatus);
+            if (recCmd.Contains("ERROR"))
+            {
+                CfgGetReSend.SendFlag = false;
+                CfgGetReSend.ReSendNum = 0;
+                CfgSetReSend.SendFlag = false;
+                CfgSetReSend.ReSendNum = 0;
+                SetCmdErrorFlag(exeStatus);
+            }
+            if (ParamHandle(recCmd)) return;
         }
 
         // 设备不支持的命令：记录对应的错误标志，页面据此改用其它命令或隐藏该项
@@ -278,6 +286,7 @@ namespace MyLib2018
                         CfgGetReSend.SendFlag = false;
                         CfgGetReSend.ReSendNum = 0;
                         DisplayMsg?.Invoke(GetMode("通讯超时") + "：" + CfgGetReSend.AtCmd);
+                        exeStatus = enExeStatus.FREE;
                         SetErrState();
                     }
                 }
@@ -294,6 +303,7 @@ namespace MyLib2018
                         CfgSetReSend.ReSendNum = 0;
                         WriteTimeOutCount++;
                         DisplayMsg?.Invoke(GetMode("通讯超时") + "：" + CfgSetReSend.AtFullCmd);
+                        exeStatus = enExeStatus.FREE;
                         SetErrState();
                     }
                 }

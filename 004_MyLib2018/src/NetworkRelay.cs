@@ -680,7 +680,9 @@ namespace MyLib2018
 
         public static void CheckResult(string recCmd)
         {
-            // Any reply ends the current operation through SetEndState.
+            // Any reply ends the current operation through SetEndState; later replies find the
+            // engine free.
+            exeStatus = enExeStatus.FREE;
             SetEndState();
         }
 
