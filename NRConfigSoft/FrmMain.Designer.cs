@@ -19,6 +19,9 @@ namespace NRConfigSoft
         private BarSubItem barSubLang;
         private BarButtonItem newSubChinese;
         private BarButtonItem newSubEnglish;
+        private BarLargeButtonItem btnCfg;
+        private BarLargeButtonItem btnDefault;
+        private BarLargeButtonItem btnReset;
         private Splitter splitter1;
         private GroupBox groupBox1;
         private GridControl gridControl1;
@@ -29,6 +32,10 @@ namespace NRConfigSoft
         private GridColumn gridColIp;
         private GridColumn gridVer;
         private XtraTabControl xtraTabControl1;
+        private XtraTabPage xtraTabPage1;
+        private XtraTabControl xtraTabControl2;
+        private XtraTabPage tabPageParam;
+        private PropertyGrid propertyGrid1;
         private XtraTabPage tabPageDebug;
         private TextBox txtMsg;
         private StatusStrip statusStrip1;
@@ -46,11 +53,14 @@ namespace NRConfigSoft
             barSubLang = new BarSubItem { Name = "barSubLang", Caption = "语言" };
             newSubChinese = new BarButtonItem { Name = "newSubChinese", Caption = "中文" };
             newSubEnglish = new BarButtonItem { Name = "newSubEnglish", Caption = "英文" };
+            btnCfg = new BarLargeButtonItem { Name = "btnCfg", Caption = "参数写入" };
+            btnDefault = new BarLargeButtonItem { Name = "btnDefault", Caption = "恢复出厂设置" };
+            btnReset = new BarLargeButtonItem { Name = "btnReset", Caption = "软件复位" };
             barSubLang.AddItem(newSubChinese);
             barSubLang.AddItem(newSubEnglish);
             var barSort = new ToolStripDropDownButton("▼");
             barSort.DropDownItems.AddRange(new[] { btnByNameSort.Item, btnByIpSort.Item, btnByMacSort.Item });
-            bar1.Items.AddRange(new[] { btnFindDevice.Item, btnOpenSerial.Item, cmbSerialPort, barSort, new ToolStripSeparator(), barSubLang.Item });
+            bar1.Items.AddRange(new[] { btnFindDevice.Item, btnOpenSerial.Item, cmbSerialPort, barSort, new ToolStripSeparator(), btnCfg.Item, btnDefault.Item, btnReset.Item, new ToolStripSeparator(), barSubLang.Item });
 
             gridColEncry = new GridColumn { Name = "gridColEncry", FieldName = "EncryptyEN", Caption = "加密", Visible = true, VisibleIndex = 0, Width = 40, ColumnEdit = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit() };
             gridColEncry.OptionsColumn.AllowEdit = false;
@@ -69,8 +79,16 @@ namespace NRConfigSoft
             groupBox1 = new GroupBox { Name = "groupBox1", Text = "在线设备列表", Dock = DockStyle.Left, Width = 430 };
             groupBox1.Controls.Add(gridControl1);
 
+            propertyGrid1 = new PropertyGrid { Name = "propertyGrid1", Dock = DockStyle.Fill, ToolbarVisible = false };
+            tabPageParam = new XtraTabPage { Name = "tabPageParam", Text = "参数配置" };
+            tabPageParam.Controls.Add(propertyGrid1);
+            xtraTabControl2 = new XtraTabControl { Name = "xtraTabControl2", Dock = DockStyle.Fill };
+            xtraTabControl2.TabPages.Add(tabPageParam);
+            xtraTabPage1 = new XtraTabPage { Name = "xtraTabPage1", Text = "参数配置" };
+            xtraTabPage1.Controls.Add(xtraTabControl2);
             tabPageDebug = new XtraTabPage { Name = "tabPageDebug", Text = "调试助手" };
             xtraTabControl1 = new XtraTabControl { Name = "xtraTabControl1", Dock = DockStyle.Fill };
+            xtraTabControl1.TabPages.Add(xtraTabPage1);
             xtraTabControl1.TabPages.Add(tabPageDebug);
             txtMsg = new TextBox { Name = "txtMsg", Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical, Dock = DockStyle.Bottom, Height = 90 };
 
@@ -82,7 +100,7 @@ namespace NRConfigSoft
 
             Name = "FrmMain";
             Text = "FrmMain";
-            ClientSize = new System.Drawing.Size(1400, 800);
+            ClientSize = new System.Drawing.Size(1400, 840);
             StartPosition = FormStartPosition.CenterScreen;
             Controls.Add(xtraTabControl1);
             Controls.Add(txtMsg);
@@ -99,6 +117,11 @@ namespace NRConfigSoft
             newSubChinese.ItemClick += newSubChinese_ItemClick;
             newSubEnglish.ItemClick += newSubEnglish_ItemClick;
             gridControl1.CurrentCellChanged += gridControl1_CurrentCellChanged;
+            btnCfg.ItemClick += btnCfg_ItemClick;
+            btnDefault.ItemClick += btnDefault_ItemClick;
+            btnReset.ItemClick += btnReset_ItemClick;
+            xtraTabControl1.SelectedIndexChanged += (s, e) => ReadCurrPage();
+            xtraTabControl2.SelectedIndexChanged += (s, e) => ReadCurrPage();
             Load += FrmMain_Load;
             FormClosed += FrmMain_FormClosed;
         }

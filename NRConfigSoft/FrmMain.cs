@@ -42,7 +42,9 @@ namespace NRConfigSoft
             NetworkRelay.ShutSerialPort = ShutSerialPort;
             cmbSerialPort.Items.AddRange(SerialPort.GetPortNames());
             BindDeviceList(new List<CDeviceInfo>());
+            InitParamPage();
             MultiLanguage.LoadLanguage(this, NetworkRelay.LanguageIndex);
+            tabPageParam.Text = xtraTabPage1.Text;
             ShowPage(tabPageDebug, frmMainTool = new FrmMainTool());
         }
 
@@ -77,7 +79,13 @@ namespace NRConfigSoft
         private void ShowState2Windows(EState state)
         {
             NetworkRelay.eState = state;
-            UiInvoke(() => lblState.Text = state.ToString());
+            UiInvoke(() =>
+            {
+                lblState.Text = state.ToString();
+                if (state == EState.CfgReadEnd || state == EState.CfgReadErr) ShowParamRows();
+                // 搜索结束后才选中设备
+                if (state == EState.FindEnd) gridControl1_CurrentCellChanged(this, EventArgs.Empty);
+            });
         }
 
         private void DisplayMsg(string msg)
@@ -137,10 +145,10 @@ namespace NRConfigSoft
             BindDeviceList(NetworkRelay.AllDevList.OrderBy(x => x.MAC).ToList());
         }
 
-        // 选中设备
+        // 选中设备：读取所显示的页面
         private void gridControl1_CurrentCellChanged(object sender, EventArgs e)
         {
-            if (!(gridControl1.CurrentRow?.DataBoundItem is CDeviceInfo dev)) return;
+            if (NetworkRelay.eState == EState.Finding || !(gridControl1.CurrentRow?.DataBoundItem is CDeviceInfo dev) || dev == NetworkRelay._currSelectDevInfo) return;
             NetworkRelay._currSelectDevInfo = dev;
             NetworkRelay._currSelectMac = dev.MAC;
             NetworkRelay._currSelectIP = dev.IP;
@@ -150,6 +158,29 @@ namespace NRConfigSoft
             NetworkRelay.InputChNum = dev.InputChNum;
             NetworkRelay.KeyboardChNum = dev.KeyboardChNum;
             NetworkRelay.AudioChNum = dev.AudioChNum;
+            ReadCurrPage();
+        }
+        #endregion
+
+        #region 页面
+        // 显示中的页面：参数配置页中为其内层页面
+        private XtraTabPage CurrPage() =>
+            xtraTabControl1.SelectedTabPage == xtraTabPage1 ? xtraTabControl2.SelectedTabPage : xtraTabControl1.SelectedTabPage;
+
+        // 页面显示或选中另一台设备时读取该页面
+        private void ReadCurrPage()
+        {
+            if (NetworkRelay._currSelectDevInfo == null) return;
+            var page = CurrPage();
+            if (page == tabPageParam) ReadParam();
+        }
+
+        // 参数写入：写入显示中的页面
+        private void btnCfg_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            if (NetworkRelay._currSelectDevInfo == null) return;
+            var page = CurrPage();
+            if (page == tabPageParam) NetworkRelay.StartSetDevInfo();
         }
         #endregion
 
@@ -216,6 +247,7 @@ namespace NRConfigSoft
             MultiLanguage.SetDefaultLanguage(index.ToString());
             NetworkRelay.LanguageIndex = index;
             MultiLanguage.LoadLanguage(this, index);
+            tabPageParam.Text = xtraTabPage1.Text;
         }
         #endregion
     }

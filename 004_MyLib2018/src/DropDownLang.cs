@@ -165,6 +165,8 @@ namespace MyLib2018
             lstDropDownEn.Add("onOffKey", onOffKey);
             lstDropDownEn.Add("statusUpload", statusUpload);
             lstDropDownEn.Add("strNTPSTA", strNTPSTAEn);
+            lstDropDownEn.Add("wiganPara", cmbModBus);
+            lstDropDownEn.Add("netType", netTypeCh);
 
             // The Add order differs from block to block, so match entries across languages by key
             // and not by enumeration order.
@@ -184,8 +186,8 @@ namespace MyLib2018
             lstDropDownUk.Add("failNum", failNumUk);
             lstDropDownUk.Add("RS485Mode", RS485ModeUk);
             lstDropDownUk.Add("boolSelect", boolSelectUk);
-            // Only this dictionary and lstDropDownTrad carry wiganPara. Both reuse the cmbModBus
-            // texts, so editing one of those arrays changes what both keys show.
+            // wiganPara reuses the cmbModBus texts, so editing one of those arrays changes what both
+            // keys show.
             lstDropDownUk.Add("wiganPara", cmbModBusUk);
             lstDropDownUk.Add("wGFormat", wGFormatUk);
             lstDropDownUk.Add("WGType", WGTypeUk);
@@ -197,6 +199,7 @@ namespace MyLib2018
             lstDropDownUk.Add("onOffKey", onOffKeyUk);
             lstDropDownUk.Add("statusUpload", statusUploadUk);
             lstDropDownUk.Add("strNTPSTA", strNTPSTAUK);
+            lstDropDownUk.Add("netType", netTypeUK);
 
             lstDropDownTrad.Clear();
             lstDropDownTrad.Add("FhSelectorStr", FhSelectorStrTrad);
@@ -227,6 +230,7 @@ namespace MyLib2018
             lstDropDownTrad.Add("onOffKey", onOffKeyTrad);
             lstDropDownTrad.Add("statusUpload", statusUploadTrad);
             lstDropDownTrad.Add("strNTPSTA", strNTPSTATrad);
+            lstDropDownTrad.Add("netType", netTypeTrad);
         }
 
         public static void InNitDropDownListEn()

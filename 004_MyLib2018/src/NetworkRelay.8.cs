@@ -68,6 +68,7 @@ namespace MyLib2018
             {
                 var p = ParamCmdList[paramIndex];
                 if (!p.CmdErr) continue;   //已由起始命令读到
+                exeStatus = p.GetStatus;
                 SendGetCmd(_currSelectMac, _currSelectIP, "AT+" + p.Cmd + "=?\r\n", p.GetStatus, aesEN);
                 return;
             }
@@ -106,6 +107,7 @@ namespace MyLib2018
         public static void WriteDefault()
         {
             ShowState2Windows(EState.SetDefaulting);
+            exeStatus = enExeStatus.WriteDefault;
             SendGetCmd(_currSelectMac, _currSelectIP, "AT+DEFAULT\r\n", enExeStatus.WriteDefault, aesEN);
         }
 
@@ -113,6 +115,7 @@ namespace MyLib2018
         public static void SoftReset()
         {
             ShowState2Windows(EState.SoftReseting);
+            exeStatus = enExeStatus.RSTASK;
             SendGetCmd(_currSelectMac, _currSelectIP, "AT+RST\r\n", enExeStatus.RSTASK, aesEN);
         }
 
@@ -125,6 +128,7 @@ namespace MyLib2018
                 case enExeStatus.GETINTOCONFIGMODE:
                     // CAN设备进入配置模式后读取WANN
                     AskGetCmd(exeStatus, recCmd, "OK", null);
+                    exeStatus = enExeStatus.GETWANNASK;
                     SendGetCmd(_currSelectMac, _currSelectIP, "AT+WANN\r\n", enExeStatus.GETWANNASK, aesEN);
                     return true;
                 case enExeStatus.GETWANNASK:
@@ -146,6 +150,7 @@ namespace MyLib2018
             var get = ParamCmdList.FirstOrDefault(x => x.GetStatus == exeStatus);
             if (get != null)
             {
+                if (!err && !recCmd.Contains("+" + get.Cmd + ":")) return true;   //不是该命令的应答
                 if (!err) AskGetCmd(exeStatus, recCmd, "+" + get.Cmd + ":", get.SetGet);
                 SetParamErr(get, err);
                 // X9P 等设备以 MBADDR 开始读取(不用WANN)，其后从第一项读起

@@ -43,6 +43,7 @@ namespace DeviceStub
         public string Name { get => Get("NAME"); set => Values["NAME"] = value; }
         public string Ver { get => Get("VER"); set => Values["VER"] = value; }
 
+        readonly Dictionary<string, string> defaults;
         readonly List<string> received = new List<string>();
         readonly List<string> sent = new List<string>();
         /// <summary>Raised with each request line addressed to this board (decrypted, header included).</summary>
@@ -65,6 +66,7 @@ namespace DeviceStub
                 else Values[k] = v;
             }
             if (!Values.ContainsKey("MAC")) throw new ArgumentException("settings need MAC=");
+            defaults = Values.ToDictionary(kv => kv.Key, kv => kv.Value, StringComparer.OrdinalIgnoreCase);
         }
 
         public static RelayBoard FromFile(string path) => new RelayBoard(ReadSettings(path));
@@ -126,7 +128,14 @@ namespace DeviceStub
         public string Answer(string command)
         {
             var line = command.TrimEnd('\0', '\r', '\n');
-            if (line == "+++" || line == "AT") return "OK\r\n";
+            if (line == "+++" || line == "AT" || line.Equals("AT+RST", StringComparison.OrdinalIgnoreCase)) return "OK\r\n";
+            if (line.Equals("AT+DEFAULT", StringComparison.OrdinalIgnoreCase))
+            {
+                // factory settings: the values the board started with
+                Values.Clear();
+                foreach (var kv in defaults) Values[kv.Key] = kv.Value;
+                return "OK\r\n";
+            }
             if (!line.StartsWith("AT+", StringComparison.OrdinalIgnoreCase)) return null;
             var rest = line.Substring(3);
             int eq = rest.IndexOf('=');

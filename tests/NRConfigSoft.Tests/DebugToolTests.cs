@@ -30,7 +30,7 @@ namespace NRConfigSoft.Tests
         [Fact]
         public void NetworkToolExchangesDataAsServerClientAndUdp()
         {
-            var main = UiHost.Run(() => { var f = new FrmMain(); f.Show(); return f; });
+            var main = UiHost.OpenMain("tabPageDebug");
             try
             {
                 var tool = UiHost.Field<FrmMainTool>(main, "frmMainTool");

@@ -71,7 +71,7 @@ namespace NRConfigSoft.Tests
 
         private static void RunWithMain(Action<FrmMain> body)
         {
-            var main = UiHost.Run(() => { var f = new FrmMain(); f.Show(); return f; });
+            var main = UiHost.OpenMain("tabPageDebug");
             try
             {
                 body(main);

@@ -49,7 +49,8 @@ namespace NRConfigSoft.Tests
                 Click(main, "btnByMacSort");
                 Assert.Equal(new[] { "Zeta", "Alpha" }, ListedNames(main));
 
-                // Selecting a row selects that device.
+                // Selecting a row, once the search has ended, selects that device.
+                Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState != EState.Finding));
                 UiHost.Run(() => { var grid = UiHost.Field<DevExpress.XtraGrid.GridControl>(main, "gridControl1"); grid.CurrentCell = grid.Rows[1].Cells[1]; });
                 Assert.Equal(("AA:BB:CC:00:00:02", "127.0.0.1", "NR-R8 V1.0", false, 6), (NetworkRelay._currSelectMac, NetworkRelay._currSelectIP, NetworkRelay._currSelectVer, NetworkRelay.aesEN, NetworkRelay.InputChNum));
                 Assert.Same(NetworkRelay.AllDevList[1], NetworkRelay._currSelectDevInfo);

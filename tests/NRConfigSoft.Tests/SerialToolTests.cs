@@ -66,7 +66,7 @@ namespace NRConfigSoft.Tests
         [Fact]
         public void SerialToolSendsAndReceivesTextAndHex()
         {
-            var main = UiHost.Run(() => { var f = new FrmMain(); f.Show(); return f; });
+            var main = UiHost.OpenMain("tabPageDebug");
             FrmSerialTool fs = null;
             try
             {
@@ -131,7 +131,7 @@ namespace NRConfigSoft.Tests
         [Fact]
         public void SerialToolReturnsToClosedWhenThePortFails()
         {
-            var main = UiHost.Run(() => { var f = new FrmMain(); f.Show(); return f; });
+            var main = UiHost.OpenMain("tabPageDebug");
             FrmSerialTool fs = null;
             try
             {

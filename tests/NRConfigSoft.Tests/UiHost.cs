@@ -63,6 +63,15 @@ namespace NRConfigSoft.Tests
             throw new MissingFieldException(owner.GetType().Name, name);
         }
 
+        /// <summary>Starts the main window and brings one of its tabs into view, as a user clicks it.</summary>
+        public static FrmMain OpenMain(string tab = null) => Run(() =>
+        {
+            var main = new FrmMain();
+            main.Show();
+            if (tab != null) Field<DevExpress.XtraTab.XtraTabControl>(main, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(main, tab);
+            return main;
+        });
+
         public static void Click(object owner, string buttonName) => Run(() => Field<Button>(owner, buttonName).PerformClick());
     }
 }

@@ -889,9 +889,17 @@ namespace MyLib2018.Language
                 }
             }
         }
+        // 换成另一语言的下拉列表：已选的值换成新列表中同一序号的选项
+        private static void SetDropDownList(Property prop, DropDownListConverter cvt, object[] list)
+        {
+            var index = Array.IndexOf(cvt.m_Objects, prop.Value);
+            if (index >= 0 && index < list.Length) prop.Value = list[index];
+            cvt.m_Objects = list;
+        }
+
         /// <summary>
-        /// SelectedObject must be a PropertyManageCls, or the cast throws and a message box shows
-        /// the error. Entries are keyed by CtrlName, and the category by CtrlName plus ".Category";
+        /// A grid whose SelectedObject is not a PropertyManageCls is left as it is. Entries are
+        /// keyed by CtrlName, and the category by CtrlName plus ".Category";
         /// for example CtrlName "Speed" uses "Speed.Category". The category is only looked up when
         /// the display-name key exists.
         /// </summary>
@@ -899,8 +907,8 @@ namespace MyLib2018.Language
         {
             try
             {
-                PropertyManageCls proGridStru = new PropertyManageCls();
-                proGridStru = (PropertyManageCls)propGrid.SelectedObject;
+                // A grid that shows nothing yet (no device read) has nothing to relabel.
+                if (!(propGrid.SelectedObject is PropertyManageCls proGridStru)) return;
                 DropDownLang convert = new DropDownLang();
                 // A numeric CurrnLang also parses here but matches no case below, so dropdown
                 // lists are left unchanged while display names are still translated.
@@ -927,21 +935,21 @@ namespace MyLib2018.Language
                                 case EnumLanguage.Chinese:
                                     if (convert.lstDropDownEn.ContainsKey(cvt.Name))
                                     {
-                                        cvt.m_Objects = convert.lstDropDownEn[cvt.Name];
+                                        SetDropDownList(proGridStru[i], cvt, convert.lstDropDownEn[cvt.Name]);
                                         proGridStru[i].Converter = cvt;
                                     }
                                     break;
                                 case EnumLanguage.English:
                                     if (convert.lstDropDownUk.ContainsKey(cvt.Name))
                                     {
-                                        cvt.m_Objects = convert.lstDropDownUk[cvt.Name];
+                                        SetDropDownList(proGridStru[i], cvt, convert.lstDropDownUk[cvt.Name]);
                                         proGridStru[i].Converter = cvt;
                                     }
                                     break;
                                 case EnumLanguage.TradiChinese:
                                     if (convert.lstDropDownUk.ContainsKey(cvt.Name))
                                     {
-                                        cvt.m_Objects = convert.lstDropDownTrad[cvt.Name];
+                                        SetDropDownList(proGridStru[i], cvt, convert.lstDropDownTrad[cvt.Name]);
                                         proGridStru[i].Converter = cvt;
                                     }
                                     break;
