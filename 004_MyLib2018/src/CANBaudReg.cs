@@ -104,7 +104,7 @@ namespace MyLib2018
         }
 
         /// <summary>
-        /// 取 CIA 标准计算值
+        /// 取 CIA 标准计算值（千分比，同 CanLibrary）
         /// </summary>
         public uint CiaVal
         {
@@ -157,11 +157,11 @@ namespace MyLib2018
             tsjw = ((CANBaudSet >> 20) & 0x7);
             tbs1 = ((CANBaudSet >> 15) & 0x1F);
             tbs2 = ((CANBaudSet >> 11) & 0xF);
-            brp = (CANBaudSet & 0x3FF);
+            brp = (CANBaudSet & 0x7FF);
             baudValue = CANControllerClock / ((tsjw + tbs1 + tbs2) * brp);
-            ciaVal = (tsjw + tbs1) / (tsjw + tbs1 + tbs2);
+            ciaVal = (tsjw + tbs1) * 1000 / (tsjw + tbs1 + tbs2);
             calcClockValue = (brp * (tsjw + tbs1 + tbs2) * baudValue);
-            clockErr = 1 - CANControllerClock / calcClockValue;
+            clockErr = 1 - (double)CANControllerClock / calcClockValue;
 
             dBaudErr = this.baudValue;
             dBaudErr = Math.Abs(1 - (dBaudErr / actualCANBaudRate));

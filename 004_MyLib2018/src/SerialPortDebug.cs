@@ -176,6 +176,7 @@ namespace MyLib2018
 			lock (this.sendLock)
 			{
 				this.sp.Write(bytes, 0, bytes.Length);
+				this.SendCount += bytes.Length;
 			}
 			return true;
 		}
@@ -283,6 +284,7 @@ namespace MyLib2018
 				try
 				{
 					int nb = this.sp.Read(buffer, 0, bytes);
+					this.ReceiveCount += nb;
 				}
 				catch
 				{
