@@ -22,6 +22,8 @@ namespace NRConfigSoft
         private BarLargeButtonItem btnCfg;
         private BarLargeButtonItem btnDefault;
         private BarLargeButtonItem btnReset;
+        private BarLargeButtonItem btnExportCurrPageCfg;
+        private BarLargeButtonItem btnImportCurrPageCfg;
         private Splitter splitter1;
         private GroupBox groupBox1;
         private GridControl gridControl1;
@@ -56,11 +58,13 @@ namespace NRConfigSoft
             btnCfg = new BarLargeButtonItem { Name = "btnCfg", Caption = "参数写入" };
             btnDefault = new BarLargeButtonItem { Name = "btnDefault", Caption = "恢复出厂设置" };
             btnReset = new BarLargeButtonItem { Name = "btnReset", Caption = "软件复位" };
+            btnExportCurrPageCfg = new BarLargeButtonItem { Name = "btnExportCurrPageCfg", Caption = "保存当前页配置" };
+            btnImportCurrPageCfg = new BarLargeButtonItem { Name = "btnImportCurrPageCfg", Caption = "导入当前页配置" };
             barSubLang.AddItem(newSubChinese);
             barSubLang.AddItem(newSubEnglish);
             var barSort = new ToolStripDropDownButton("▼");
             barSort.DropDownItems.AddRange(new[] { btnByNameSort.Item, btnByIpSort.Item, btnByMacSort.Item });
-            bar1.Items.AddRange(new[] { btnFindDevice.Item, btnOpenSerial.Item, cmbSerialPort, barSort, new ToolStripSeparator(), btnCfg.Item, btnDefault.Item, btnReset.Item, new ToolStripSeparator(), barSubLang.Item });
+            bar1.Items.AddRange(new[] { btnFindDevice.Item, btnOpenSerial.Item, cmbSerialPort, barSort, new ToolStripSeparator(), btnCfg.Item, btnDefault.Item, btnReset.Item, btnExportCurrPageCfg.Item, btnImportCurrPageCfg.Item, new ToolStripSeparator(), barSubLang.Item });
 
             gridColEncry = new GridColumn { Name = "gridColEncry", FieldName = "EncryptyEN", Caption = "加密", Visible = true, VisibleIndex = 0, Width = 40, ColumnEdit = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit() };
             gridColEncry.OptionsColumn.AllowEdit = false;
@@ -120,6 +124,8 @@ namespace NRConfigSoft
             btnCfg.ItemClick += btnCfg_ItemClick;
             btnDefault.ItemClick += btnDefault_ItemClick;
             btnReset.ItemClick += btnReset_ItemClick;
+            btnExportCurrPageCfg.ItemClick += btnExportCurrPageCfg_ItemClick;
+            btnImportCurrPageCfg.ItemClick += btnImportCurrPageCfg_ItemClick;
             xtraTabControl1.SelectedIndexChanged += (s, e) => ReadCurrPage();
             xtraTabControl2.SelectedIndexChanged += (s, e) => ReadCurrPage();
             Load += FrmMain_Load;

@@ -182,6 +182,26 @@ namespace NRConfigSoft
             var page = CurrPage();
             if (page == tabPageParam) NetworkRelay.StartSetDevInfo();
         }
+
+        // 保存当前页配置：页面有 WriteCfg(文件) 时
+        private void btnExportCurrPageCfg_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            var page = CurrPage();
+            using (var dlg = new SaveFileDialog { Filter = "*.csv|*.csv" })
+            {
+                if (dlg.ShowDialog(this) != DialogResult.OK) return;
+            }
+        }
+
+        // 导入当前页配置：页面有 ReadCfg(文件) 时
+        private void btnImportCurrPageCfg_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            var page = CurrPage();
+            using (var dlg = new OpenFileDialog { Filter = "*.csv|*.csv" })
+            {
+                if (dlg.ShowDialog(this) != DialogResult.OK) return;
+            }
+        }
         #endregion
 
         #region 网络/串口切换
