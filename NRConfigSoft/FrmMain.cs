@@ -19,6 +19,7 @@ namespace NRConfigSoft
     public partial class FrmMain : Form
     {
         private FrmMainTool frmMainTool;
+        private bool binding;   //正在刷新设备列表
 
         static FrmMain()
         {
@@ -123,11 +124,16 @@ namespace NRConfigSoft
             });
         }
 
+        // 刷新列表后仍选中原来的设备
         private void BindDeviceList(List<CDeviceInfo> list)
         {
+            binding = true;
             NetworkRelay.AllDevList = list;
             gridControl1.DataSource = list;
             gridControl1.RefreshDataSource();
+            var row = list.IndexOf(NetworkRelay._currSelectDevInfo);
+            if (row >= 0 && row < gridControl1.Rows.Count) gridControl1.CurrentCell = gridControl1.Rows[row].Cells[gridControl1.CurrentCell?.ColumnIndex ?? 0];
+            binding = false;
         }
 
         private void btnByNameSort_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -148,7 +154,7 @@ namespace NRConfigSoft
         // 选中设备：读取所显示的页面
         private void gridControl1_CurrentCellChanged(object sender, EventArgs e)
         {
-            if (NetworkRelay.eState == EState.Finding || !(gridControl1.CurrentRow?.DataBoundItem is CDeviceInfo dev) || dev == NetworkRelay._currSelectDevInfo) return;
+            if (binding || NetworkRelay.eState == EState.Finding || !(gridControl1.CurrentRow?.DataBoundItem is CDeviceInfo dev) || dev == NetworkRelay._currSelectDevInfo) return;
             NetworkRelay._currSelectDevInfo = dev;
             NetworkRelay._currSelectMac = dev.MAC;
             NetworkRelay._currSelectIP = dev.IP;

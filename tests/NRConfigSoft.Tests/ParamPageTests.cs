@@ -26,9 +26,9 @@ namespace NRConfigSoft.Tests
         }
 
         // The program started with the board online: search, then the board is selected and its parameters read.
-        private static FrmMain OpenAndRead(RelayBoard board)
+        private static FrmMain OpenAndRead(params RelayBoard[] boards)
         {
-            board.StartUdp(IPAddress.Loopback);
+            foreach (var board in boards) board.StartUdp(IPAddress.Loopback);
             var main = UiHost.Run(() => { var f = new FrmMain(); f.Show(); return f; });
             UiHost.Run(() => UiHost.Field<BarItem>(main, "btnFindDevice").PerformClick());
             Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == EState.CfgReadEnd || NetworkRelay.eState == EState.CfgReadErr));
@@ -42,10 +42,14 @@ namespace NRConfigSoft.Tests
         [Fact]
         public void TheSelectedBoardIsReadWrittenAndRelabelled()
         {
-            var board = Board("AA:BB:CC:00:01:01", "Alpha");
-            var main = OpenAndRead(board);
+            var boards = new[] { Board("AA:BB:CC:00:01:01", "Alpha"), Board("AA:BB:CC:00:01:09", "Alpha") };
+            var main = OpenAndRead(boards);
+            // The board in the second row: the list refreshed by the write keeps it selected.
+            var board = boards.Single(b => b.Mac == NetworkRelay.AllDevList[1].MAC);
             try
             {
+                UiHost.Run(() => { var grid = UiHost.Field<DevExpress.XtraGrid.GridControl>(main, "gridControl1"); grid.CurrentCell = grid.Rows[1].Cells[1]; });
+                Assert.True(UiHost.WaitUntil(() => NetworkRelay._currSelectMac == board.Mac && NetworkRelay.eState == EState.CfgReadEnd));
                 Assert.Equal(("Alpha", "127.0.0.1", "502", "TCPClient", "8986001"), ((string)Row(main, "tbName").Value, (string)Row(main, "txtIP").Value,
                     (string)Row(main, "tbPort").Value, (string)Row(main, "cmbModel").Value, (string)Row(main, "cbCardId").Value));
                 Assert.True(Row(main, "tbPort").Visible);
@@ -56,7 +60,8 @@ namespace NRConfigSoft.Tests
                 UiHost.Run(() => UiHost.Field<BarItem>(main, "btnCfg").PerformClick());
                 Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == EState.CfgWriteEnd));
                 Assert.Equal(("Beta", "8080", "2", "1,8986001,25,0,60"), (board.Values["NAME"], board.Values["PORT"], board.Values["MODEL"], board.Values["SIMCARD"]));
-                Assert.True(UiHost.WaitUntil(() => NetworkRelay.AllDevList.Single().DeviceName == "Beta"));
+                Assert.True(UiHost.WaitUntil(() => NetworkRelay.AllDevList.Single(d => d.MAC == board.Mac).DeviceName == "Beta"));
+                Assert.Equal(board.Mac, NetworkRelay._currSelectMac);
                 Assert.Equal(enExeStatus.FREE, NetworkRelay.exeStatus);
 
                 UiHost.Run(() => UiHost.Field<BarItem>(main, "btnDefault").PerformClick());
@@ -72,7 +77,7 @@ namespace NRConfigSoft.Tests
             }
             finally
             {
-                board.Stop();
+                foreach (var b in boards) b.Stop();
                 UiHost.Run(() => main.Close());
             }
         }
