@@ -38,6 +38,14 @@ namespace DeviceStub
         public bool AnySet { get; set; }
         /// <summary>Print requests and replies on the console.</summary>
         public bool Verbose { get; set; } = true;
+        /// <summary>The next requests addressed to this board that are lost on the way (neither handled nor answered).</summary>
+        public int LoseRequests { get; set; }
+        /// <summary>Files received with AT+DOWNFILE&lt;n&gt; frames and confirmed by AT+FILEINFO&lt;n&gt; (length, CRC32), by n.</summary>
+        public ConcurrentDictionary<string, byte[]> Files { get; } = new ConcurrentDictionary<string, byte[]>();
+        /// <summary>The last firmware image received with AT+PRO (or AT+NEWPRO) frames.</summary>
+        public byte[] Firmware { get; private set; }
+        // frames being collected, by command (DOWNFILE1, PRO, NEWPRO): number of the last frame, the frames in order
+        readonly Dictionary<string, (int last, List<byte[]> frames)> incoming = new Dictionary<string, (int, List<byte[]>)>();
 
         public string Mac { get => Get("MAC"); set => Values["MAC"] = value; }
         public string Name { get => Get("NAME"); set => Values["NAME"] = value; }
@@ -152,6 +160,7 @@ namespace DeviceStub
             }
 
             if (name.Equals("MAC", StringComparison.OrdinalIgnoreCase)) return "ERROR\r\n";
+            if (name.StartsWith("FILEINFO", StringComparison.OrdinalIgnoreCase)) return FileInfo(name, value);
             if (!Values.TryGetValue(name, out var old) && !AnySet) return "ERROR\r\n";
             if (name.Equals("WANN", StringComparison.OrdinalIgnoreCase) && old == "@auto")
             {
@@ -170,15 +179,19 @@ namespace DeviceStub
             bool enc = IsEncrypted(data);
             if (enc != Encrypt) return null;       // encrypted boards ignore plain lines and vice versa
             string text;
-            try { text = enc ? Decrypt(data, 5, data.Length - 5) : Gb.GetString(data); }
+            byte[] raw;
+            try { raw = enc ? DecryptBytes(data, 5, data.Length - 5) : data; text = Gb.GetString(raw); }
             catch (CryptographicException) { return null; }
             text = text.TrimEnd('\0');
             var m = Header.Match(text);
             if (!m.Success) return null;
             var devMac = m.Groups[1].Value;
             if (devMac != ZeroMac && !devMac.Equals(Mac, StringComparison.OrdinalIgnoreCase)) return null;
-            LogIn(enc ? "udp/aes" : "udp", text);
-            var payload = Answer(m.Groups[3].Value);
+            if (LoseRequests > 0) { LoseRequests--; return null; }
+            // binary frames are taken from the bytes (the header before them is ASCII: its length in chars is in bytes)
+            var payload = AnswerFrame(raw, m.Groups[3].Index, out var frameHead);
+            LogIn(enc ? "udp/aes" : "udp", payload == null ? text : text.Substring(0, m.Groups[3].Index) + frameHead);
+            if (payload == null) payload = Answer(m.Groups[3].Value);
             if (payload == null) return null;
             var reply = "<" + Mac + ">,<" + m.Groups[2].Value + ">," + payload;
             LogOut(enc ? "udp/aes" : "udp", reply);
@@ -204,6 +217,89 @@ namespace DeviceStub
             if (payload == null) return null;
             LogOut("serial", head + payload);
             return head + payload;
+        }
+        #endregion
+
+        #region file and firmware frames
+        /// <summary>Answers a binary frame at raw[at..]: "AT+DOWNFILE&lt;n&gt;=first,number,length\r\n" + data;
+        /// "AT+PRO=" + first(1) + number(2) + length(1) + data + "\r\n"; "AT+NEWPRO=" likewise with a 2-byte length
+        /// (numbers high byte first). Frames count down to number 0; a first frame starts over; a frame sent again
+        /// replaces the last one. Returns null when raw is not such a frame; head is the frame's header as text.</summary>
+        string AnswerFrame(byte[] raw, int at, out string head)
+        {
+            var s = Encoding.ASCII.GetString(raw, at, Math.Min(raw.Length - at, 32));
+            int first, no, len, data;
+            string key;
+            if (s.StartsWith("AT+DOWNFILE", StringComparison.OrdinalIgnoreCase))
+            {
+                int crlf = s.IndexOf("\r\n");
+                head = crlf < 0 ? s : s.Substring(0, crlf);
+                var f = head.Split('=', ',');
+                if (crlf < 0 || f.Length != 4 || !int.TryParse(f[1], out first) || !int.TryParse(f[2], out no) || !int.TryParse(f[3], out len))
+                    return "ERROR\r\n";
+                key = f[0].Substring(3).ToUpperInvariant();
+                data = at + crlf + 2;
+            }
+            else if (s.StartsWith("AT+PRO=") || s.StartsWith("AT+NEWPRO="))
+            {
+                key = s.Substring(3, s.IndexOf('=') - 3);
+                int p = at + key.Length + 4;
+                if (raw.Length < p + 5) { head = s; return "ERROR\r\n"; }
+                first = raw[p];
+                no = raw[p + 1] << 8 | raw[p + 2];
+                len = key == "PRO" ? raw[p + 3] : raw[p + 3] << 8 | raw[p + 4];
+                data = p + (key == "PRO" ? 4 : 5);
+                head = "AT+" + key + "=" + first + "," + no + "," + len;
+                if (!Values.ContainsKey(key)) return "ERROR\r\n";     // the board has the other upgrade command
+            }
+            else { head = null; return null; }
+
+            if (data + len > raw.Length) return "ERROR\r\n";
+            var bytes = raw.Skip(data).Take(len).ToArray();
+            lock (incoming)
+            {
+                incoming.TryGetValue(key, out var c);
+                if (first == 1) c = (no, new List<byte[]>());
+                else if (c.frames == null || (no != c.last && no != c.last - 1)) return "ERROR\r\n";
+                else if (no == c.last) c.frames.RemoveAt(c.frames.Count - 1);   // the same frame again
+                c.frames.Add(bytes);
+                incoming[key] = (no, c.frames);
+                if (no == 0 && !key.StartsWith("DOWNFILE"))
+                {
+                    // the whole image: a stand-in firmware starts with its version text, ended by a line end
+                    Firmware = c.frames.SelectMany(x => x).ToArray();
+                    int end = Array.FindIndex(Firmware, b => b < 0x20);
+                    if (end > 0) Ver = Encoding.ASCII.GetString(Firmware, 0, end);
+                }
+            }
+            return "OK\r\n";
+        }
+
+        /// <summary>AT+FILEINFO&lt;n&gt;=length,crc32,name: OK when the frames of AT+DOWNFILE&lt;n&gt; are complete and match.</summary>
+        string FileInfo(string name, string value)
+        {
+            var f = value.Split(new[] { ',' }, 3);
+            byte[] file;
+            lock (incoming)
+            {
+                if (!incoming.TryGetValue("DOWNFILE" + name.Substring(8), out var c) || c.last != 0) return "ERROR\r\n";
+                file = c.frames.SelectMany(x => x).ToArray();
+            }
+            if (f.Length != 3 || f[0] != file.Length.ToString() || f[1] != Crc32(file).ToString()) return "ERROR\r\n";
+            Files[name.Substring(8)] = file;
+            Values[name] = value;
+            return "OK\r\n";
+        }
+
+        static uint Crc32(byte[] data)
+        {
+            uint crc = 0xFFFFFFFF;
+            foreach (var b in data)
+            {
+                crc ^= b;
+                for (int i = 0; i < 8; i++) crc = (crc >> 1) ^ (0xEDB88320 & (uint)-(int)(crc & 1));
+            }
+            return ~crc;
         }
         #endregion
 
@@ -236,10 +332,12 @@ namespace DeviceStub
                 return t.TransformFinalBlock(plain, 0, plain.Length);
         }
 
-        public string Decrypt(byte[] data, int offset, int count)
+        public string Decrypt(byte[] data, int offset, int count) => Gb.GetString(DecryptBytes(data, offset, count));
+
+        public byte[] DecryptBytes(byte[] data, int offset, int count)
         {
             using (var rm = NewAes()) using (var t = rm.CreateDecryptor())
-                return Gb.GetString(t.TransformFinalBlock(data, offset, count));
+                return t.TransformFinalBlock(data, offset, count);
         }
         #endregion
 
