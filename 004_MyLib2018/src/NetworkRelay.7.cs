@@ -198,9 +198,9 @@ namespace MyLib2018
         private static Thread upgradeTimeOutThread = null;
 
         /// <summary>
-        /// 文件发送的应答超时：TimeoutValue 每10毫秒加1，发送一帧时清0(ReSetTimeoutValue)；
-        /// 超时后重发当前帧，连续重发 UpgradeReSendMax 次仍无应答则报告发送出错。
-        /// 不再处于文件发送状态时线程退出
+        /// 文件发送与固件升级的应答超时：TimeoutValue 每10毫秒加1，发送一帧时清0(ReSetTimeoutValue)；
+        /// 超时后重发当前帧，连续重发 UpgradeReSendMax 次仍无应答则报告发送出错(升级出错)。
+        /// 不再处于文件发送或升级状态时线程退出
         /// </summary>
         public static void StartUpgradeTimeOutThread()
         {
@@ -210,7 +210,8 @@ namespace MyLib2018
             {
                 int reSendNum = 0;
                 int last = 0;
-                while (exeStatus == enExeStatus.SETDOWNFILEASK || exeStatus == enExeStatus.SETFILEINFOASK)
+                while (exeStatus == enExeStatus.SETDOWNFILEASK || exeStatus == enExeStatus.SETFILEINFOASK
+                    || exeStatus == enExeStatus.UpData2 || exeStatus == enExeStatus.UpData3)
                 {
                     Thread.Sleep(10);
                     if (TimeoutValue < last) reSendNum = 0;   //已收到应答并发送了下一帧
@@ -218,8 +219,9 @@ namespace MyLib2018
                     if (TimeoutValue < UpgradeTimeOutMax) continue;
                     if (reSendNum++ >= UpgradeReSendMax)
                     {
+                        var upgrading = exeStatus == enExeStatus.UpData2 || exeStatus == enExeStatus.UpData3;
                         exeStatus = enExeStatus.FREE;
-                        ShowState2Windows?.Invoke(EState.FileSendError);
+                        ShowState2Windows?.Invoke(upgrading ? EState.UpgradeError : EState.FileSendError);
                         break;
                     }
                     ReSendFileData();

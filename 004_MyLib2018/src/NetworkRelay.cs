@@ -18,7 +18,11 @@ namespace MyLib2018
         {
             // The timeout value is reset before the current file frame is sent again.
             ReSetTimeoutValue(0);
-            SendFileData?.Invoke();
+            // 未应答的帧原样重发；文件信息(最后一帧之后)由页面重发
+            if (exeStatus != enExeStatus.SETFILEINFOASK && lastFrame != null)
+                SendGetCmdUpgrade(lastFrameMac, _radioIP, lastFrame, exeStatus, lastFrameAes);
+            else
+                SendFileData?.Invoke();
         }
 
         public static void SendUpdateData()
@@ -552,14 +556,10 @@ namespace MyLib2018
             // GetSendIp runs before exeStatus is set to stat below, so routing uses the status
             // left by the previous command.
             sendIp = GetSendIp();
-            CfgGetReSend.SendFlag = true;
-            CfgGetReSend.SendTime = DateTime.Now;
-            CfgGetReSend.SendMac = mac;
-            CfgGetReSend.SendIp = ip;
-            // Only the text before the first CR is kept, plus CRLF, so the binary frame body does
-            // not become the recorded command text.
-            CfgGetReSend.AtCmd = Encoding.GetEncoding("GB2312").GetString(atCmd).Split('\r')[0] + "\r\n";
-            CfgGetReSend.ExeStatus = stat;
+            // 帧的重发由升级超时线程负责(ReSendFileData)：记下这一帧
+            lastFrame = atCmd;
+            lastFrameMac = mac;
+            lastFrameAes = aesen;
             var remoteIpe = new IPEndPoint(IPAddress.Parse(sendIp), 5000);
             string cmd = "<" + mac + ">,<" + GetLocalMAC(csni) + ">,";
             var sendBytes = Encoding.GetEncoding("GB2312").GetBytes(cmd);

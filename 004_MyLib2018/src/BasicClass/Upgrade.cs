@@ -115,9 +115,7 @@ namespace MyLib2018.BasicClass
         }
         public string GetFileName()
         {
-            // Splits on backslash only, so a path using '/' comes back whole.
-            string[] strArr = filePath.Split('\\');
-            return strArr[strArr.Length - 1];
+            return Path.GetFileName(filePath);
         }
         /// <summary>
         /// Layout: "AT+NEWPRO=", a first-frame flag byte, a two-byte frame number (high byte
