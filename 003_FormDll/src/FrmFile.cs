@@ -11,6 +11,7 @@ namespace FormDll
         public List<CDeviceInfo> deviceInfos = null;
         public Dictionary<string, CDeviceInfo> deviceInfosSelect = new Dictionary<string, CDeviceInfo>();
         public CDeviceInfo currSendDevice = null;
+        private string selectMac = "";   //打开时选中的设备，关闭时恢复
 
         public FrmFile()
         {
@@ -29,6 +30,9 @@ namespace FormDll
             gridView1.OptionsCustomization.AllowSort = false;
             gridView1.OptionsCustomization.AllowFilter = false;
             lbTip.Text = "";
+            selectMac = NetworkRelay._currSelectMac;
+            NetworkRelay.SendFileData = SendFileData;
+            NetworkRelay.SendFile2NextDevice = SendFile2NextDevice;
             
             InitCmbFileLocation();
             
@@ -85,6 +89,8 @@ namespace FormDll
             }
             if (currSendDevice == null)
             {
+                NetworkRelay.exeStatus = BasicEnum.enExeStatus.FREE;
+                NetworkRelay.ShowState2Windows?.Invoke(BasicEnum.EState.FileSendEnd);
                 // Invoke runs the UI update on the form's thread whichever thread calls this.
                 this.Invoke(new EventHandler((s, e) =>
                 {
@@ -111,8 +117,9 @@ namespace FormDll
             if (!NetworkRelay.upgradeBin.EndFlag)
             {
                 NetworkRelay.upgradeBin.ReSendNum = 0;
+                NetworkRelay.ReSetTimeoutValue(0);
                 NetworkRelay.SendGetCmdUpgrade(NetworkRelay._currSelectMac, NetworkRelay._radioIP,
-                    NetworkRelay.upgradeBin.GetFileDataCmd(), BasicEnum.enExeStatus.SETDOWNFILEASK, NetworkRelay.aesEN);
+                    NetworkRelay.upgradeBin.GetFileDataCmd(), BasicEnum.enExeStatus.SETDOWNFILEASK, currSendDevice.EncryptyEN);
                 // When FrameNum reaches 0 the flag is set, so the next call goes to SendFileEnd
                 // instead of sending more data.
                 if (NetworkRelay.upgradeBin.FrameNum == 0)
@@ -142,7 +149,7 @@ namespace FormDll
             string cmd = "AT+FILEINFO" + NetworkRelay.upgradeBin.FileLocation.ToString() + "=" + NetworkRelay.upgradeBin.GetFileInfo() + "\r\n";
             NetworkRelay.exeStatus = BasicEnum.enExeStatus.SETFILEINFOASK;
             NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP,
-                cmd, BasicEnum.enExeStatus.SETFILEINFOASK,NetworkRelay.aesEN);
+                cmd, BasicEnum.enExeStatus.SETFILEINFOASK, currSendDevice.EncryptyEN);
         }
         private void SendFile2NextDevice()
         {
@@ -190,6 +197,7 @@ namespace FormDll
 
         private void FrmFile_FormClosed(object sender, FormClosedEventArgs e)
         {
+            NetworkRelay._currSelectMac = selectMac;
             if (NetworkRelay.RestartTimingReadTaskData != null)
             {
                 NetworkRelay.RestartTimingReadTaskData();
