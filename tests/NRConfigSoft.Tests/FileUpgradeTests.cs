@@ -42,7 +42,8 @@ namespace NRConfigSoft.Tests
             foreach (var b in boards) b.StartUdp(IPAddress.Loopback);
             var main = UiHost.OpenMain("tabPageDebug");
             UiHost.Run(() => UiHost.Field<BarItem>(main, "btnFindDevice").PerformClick());
-            Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == EState.FindEnd && NetworkRelay._currSelectDevInfo != null
+            // this window's own search has ended once a device of its list is selected
+            Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == EState.FindEnd && NetworkRelay.AllDevList.Contains(NetworkRelay._currSelectDevInfo)
                 && NetworkRelay.AllDevList.Count == boards.Length && NetworkRelay.AllDevList.All(x => x.OutputChNum == 8)));
             return main;
         }
