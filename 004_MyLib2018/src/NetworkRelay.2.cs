@@ -7,7 +7,7 @@ namespace MyLib2018
     {
         /// <summary>
         /// Reports the failure matching the operation in progress held in eState. Only write, add,
-        /// delete and modify operations on config, timers, sequences and loops are mapped.
+        /// delete and modify operations on config, timers, sequences, loops and the panel (its reads too) are mapped.
         /// </summary>
         public static void SetErrState()
         {
@@ -47,6 +47,15 @@ namespace MyLib2018
                     break;
                 case BasicEnum.EState.LoopModifying:
                     ShowState2Windows(BasicEnum.EState.LoopModifyErr);
+                    break;
+                case BasicEnum.EState.PanelParamReading:
+                    ShowState2Windows(BasicEnum.EState.PanelParamReadErr);
+                    break;
+                case BasicEnum.EState.PanelParamWriteing:
+                    ShowState2Windows(BasicEnum.EState.PanelParamWriteErr);
+                    break;
+                case BasicEnum.EState.PanelParamDeling:
+                    ShowState2Windows(BasicEnum.EState.PanelParamDelErr);
                     break;
                 // Any state without a case, including end or error states already reported, is a
                 // no-op.
@@ -123,6 +132,15 @@ namespace MyLib2018
                     break;
                 case BasicEnum.EState.GwTaskDtSaveing:
                     ShowState2Windows(BasicEnum.EState.GwTaskDtSaveEnd);
+                    break;
+                case BasicEnum.EState.PanelParamReading:
+                    ShowState2Windows(BasicEnum.EState.PanelParamReadEnd);
+                    break;
+                case BasicEnum.EState.PanelParamWriteing:
+                    ShowState2Windows(BasicEnum.EState.PanelParamWriteEnd);
+                    break;
+                case BasicEnum.EState.PanelParamDeling:
+                    ShowState2Windows(BasicEnum.EState.PanelParamDelEnd);
                     break;
                 // States without an in-progress counterpart fall through without reporting.
                 default:

@@ -130,6 +130,7 @@ namespace MyLib2018
         public static void RecDataHandle(byte[] buf, string ip)
         {
             string recCmd;
+            recBuf = buf;   //二进制应答(SWEXTCONF)取原始字节
             var encrypted = buf.Length > 5 && Encoding.ASCII.GetString(buf, 0, 5) == "NiRen";
             try
             {
@@ -232,6 +233,7 @@ namespace MyLib2018
                 SetCmdErrorFlag(exeStatus);
             }
             if (ParamHandle(recCmd)) return;
+            if (PanelHandle(recCmd)) return;
         }
 
         // 设备不支持的命令：记录对应的错误标志，页面据此改用其它命令或隐藏该项

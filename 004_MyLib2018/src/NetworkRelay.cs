@@ -519,8 +519,10 @@ namespace MyLib2018
             }
             else
             {
-                var cmd = IsStartNet ? "<" + mac + ">,<" + GetLocalMAC(csni) + ">," + atCmd : atCmd;
-                var sendBytes = Encoding.GetEncoding("GB2312").GetBytes(cmd);
+                var head = IsStartNet ? "<" + mac + ">,<" + GetLocalMAC(csni) + ">," : "";
+                var cmd = head + atCmd;
+                // 帧头与字节直接拼接(同 SendGetCmdUpgrade)，不经GB2312重新编码，≥0x80的字节不变
+                var sendBytes = Encoding.GetEncoding("GB2312").GetBytes(head).Concat(bytes).ToArray();
                 Debug.Print("SendGetCmd --> exeStatus = " + exeStatus.ToString());
                 Debug.Print(string.Format("{0:yyyy-MM-dd HH:mm:ss fff}准备发送:{1}", DateTime.Now, cmd));
                 
@@ -533,7 +535,7 @@ namespace MyLib2018
                 {
                     if (IsStartNet)
                     {
-                        var encyptBytes = GetSendBytes("NiRen", cmd);
+                        var encyptBytes = GetSendBytes("NiRen", sendBytes);
                         SendData(encyptBytes, remoteIpe);
                     }
                     else
