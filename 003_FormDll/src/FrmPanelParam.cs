@@ -62,11 +62,12 @@ namespace FormDll
                     if (dgvCustomList.Rows.Count > 0) dgvCustomList.Rows.Clear();
                     if (NetworkRelay.BlockIdList.Count > 0) NetworkRelay.BlockIdList.Clear();
 
-                    NetworkRelay.ShowState2Windows(EState.GetPanelParamInfoData);
-                    NetworkRelay.exeStatus = enExeStatus.GET_PANEL_PARA;
+                    NetworkRelay.ShowState2Windows(EState.PanelParamReading);
+                    NetworkRelay.exeStatus = enExeStatus.GETSWEXTCONFASK;
                     NetworkRelay.BlockID = 1;
+                    NetworkRelay.MaxTaskNum = (NetworkRelay._currSelectVer.Contains("-2")) ? 16 : 8;
                     NetworkRelay.recHex = "";
-                    NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, string.Format("AT+SWEXTCONF{0}=?\r\n", NetworkRelay.BlockID), enExeStatus.GET_PANEL_PARA, NetworkRelay.aesEN);
+                    NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, string.Format("AT+SWEXTCONF{0}=?\r\n", NetworkRelay.BlockID), enExeStatus.GETSWEXTCONFASK, NetworkRelay.aesEN);
                 }));
             }
             catch (Exception e)
@@ -216,7 +217,7 @@ namespace FormDll
         //删除数据
         private void DelCustomDataById(string id)
         {
-            NetworkRelay.ShowState2Windows(EState.DelPanelData);
+            NetworkRelay.ShowState2Windows(EState.PanelParamDeling);
             // The delete command uses the same empty-block form as the padding in PanelParamWrite.
             // Example: id "3" gives the 14-byte "AT+SWEXTCONF3=" plus 0, 0x0d, 0x0a, which is 17
             // bytes.
@@ -233,9 +234,8 @@ namespace FormDll
             bEn[index++] = 0x0d;
             bEn[index++] = 0x0a;
 
-            NetworkRelay.exeStatus = enExeStatus.DEL_PANEL_PARA;
-            // This passes false where the other sends pass aesEN.
-            NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, Encoding.GetEncoding("GB2312").GetString(bEn), enExeStatus.DEL_PANEL_PARA, false);
+            NetworkRelay.exeStatus = enExeStatus.DELSWEXTCONFASK;
+            NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, Encoding.GetEncoding("GB2312").GetString(bEn), enExeStatus.DELSWEXTCONFASK, NetworkRelay.aesEN);
         }
 
         private void dgvCustomList_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -437,12 +437,12 @@ namespace FormDll
 
                 }
 
-                NetworkRelay.ShowState2Windows(EState.SetPanelParamInfoData);
-                NetworkRelay.exeStatus = enExeStatus.SET_PANEL_PARA;
+                NetworkRelay.ShowState2Windows(EState.PanelParamWriteing);
+                NetworkRelay.exeStatus = enExeStatus.SETSWEXTCONFASK;
                 // Only the first entry is sent here. CustomWriteIndex and CustomBytesList must
-                // already be filled before this call. The command goes out both as a GB2312 string
-                // and as the raw bytes.
-                NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, Encoding.GetEncoding("GB2312").GetString(NetworkRelay.CustomBytesList[NetworkRelay.CustomWriteIndex]), NetworkRelay.CustomBytesList[NetworkRelay.CustomWriteIndex], enExeStatus.SET_PANEL_PARA, NetworkRelay.aesEN);
+                // already be filled before this call. The raw bytes go out; the GB2312 string only
+                // fills the log and the resend record.
+                NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, Encoding.GetEncoding("GB2312").GetString(NetworkRelay.CustomBytesList[NetworkRelay.CustomWriteIndex]), NetworkRelay.CustomBytesList[NetworkRelay.CustomWriteIndex], enExeStatus.SETSWEXTCONFASK, NetworkRelay.aesEN);
             }
         }
 
