@@ -24,6 +24,7 @@ namespace NRConfigSoft
         private BarLargeButtonItem btnReset;
         private BarLargeButtonItem btnExportCurrPageCfg;
         private BarLargeButtonItem btnImportCurrPageCfg;
+        private BarLargeButtonItem btnIntelligentPanel;
         private Splitter splitter1;
         private GroupBox groupBox1;
         private GridControl gridControl1;
@@ -60,11 +61,12 @@ namespace NRConfigSoft
             btnReset = new BarLargeButtonItem { Name = "btnReset", Caption = "软件复位" };
             btnExportCurrPageCfg = new BarLargeButtonItem { Name = "btnExportCurrPageCfg", Caption = "保存当前页配置" };
             btnImportCurrPageCfg = new BarLargeButtonItem { Name = "btnImportCurrPageCfg", Caption = "导入当前页配置" };
+            btnIntelligentPanel = new BarLargeButtonItem { Name = "btnIntelligentPanel", Caption = "智能面板" };
             barSubLang.AddItem(newSubChinese);
             barSubLang.AddItem(newSubEnglish);
             var barSort = new ToolStripDropDownButton("▼");
             barSort.DropDownItems.AddRange(new[] { btnByNameSort.Item, btnByIpSort.Item, btnByMacSort.Item });
-            bar1.Items.AddRange(new[] { btnFindDevice.Item, btnOpenSerial.Item, cmbSerialPort, barSort, new ToolStripSeparator(), btnCfg.Item, btnDefault.Item, btnReset.Item, btnExportCurrPageCfg.Item, btnImportCurrPageCfg.Item, new ToolStripSeparator(), barSubLang.Item });
+            bar1.Items.AddRange(new[] { btnFindDevice.Item, btnOpenSerial.Item, cmbSerialPort, barSort, new ToolStripSeparator(), btnCfg.Item, btnDefault.Item, btnReset.Item, btnExportCurrPageCfg.Item, btnImportCurrPageCfg.Item, btnIntelligentPanel.Item, new ToolStripSeparator(), barSubLang.Item });
 
             gridColEncry = new GridColumn { Name = "gridColEncry", FieldName = "EncryptyEN", Caption = "加密", Visible = true, VisibleIndex = 0, Width = 40, ColumnEdit = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit() };
             gridColEncry.OptionsColumn.AllowEdit = false;
@@ -126,6 +128,7 @@ namespace NRConfigSoft
             btnReset.ItemClick += btnReset_ItemClick;
             btnExportCurrPageCfg.ItemClick += btnExportCurrPageCfg_ItemClick;
             btnImportCurrPageCfg.ItemClick += btnImportCurrPageCfg_ItemClick;
+            btnIntelligentPanel.ItemClick += btnIntelligentPanel_ItemClick;
             xtraTabControl1.SelectedIndexChanged += (s, e) => ReadCurrPage();
             xtraTabControl2.SelectedIndexChanged += (s, e) => ReadCurrPage();
             Load += FrmMain_Load;

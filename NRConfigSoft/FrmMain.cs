@@ -173,6 +173,7 @@ namespace NRConfigSoft
             if (NetworkRelay._currSelectDevInfo == null) return;
             var page = CurrPage();
             if (page == tabPageParam) ReadParam();
+            else if (page != null && page == tabPagePanel) NetworkRelay.GetSWEXTCONF();
         }
 
         // 参数写入：写入显示中的页面
@@ -181,6 +182,7 @@ namespace NRConfigSoft
             if (NetworkRelay._currSelectDevInfo == null) return;
             var page = CurrPage();
             if (page == tabPageParam) NetworkRelay.StartSetDevInfo();
+            else if (page != null && page == tabPagePanel) frmPanelParam.PanelParamWrite();
         }
 
         // 保存当前页配置：页面有 WriteCfg(文件) 时
@@ -190,6 +192,7 @@ namespace NRConfigSoft
             using (var dlg = new SaveFileDialog { Filter = "*.csv|*.csv" })
             {
                 if (dlg.ShowDialog(this) != DialogResult.OK) return;
+                if (page != null && page == tabPagePanel) frmPanelParam.WriteCfg(dlg.FileName);
             }
         }
 
@@ -200,6 +203,7 @@ namespace NRConfigSoft
             using (var dlg = new OpenFileDialog { Filter = "*.csv|*.csv" })
             {
                 if (dlg.ShowDialog(this) != DialogResult.OK) return;
+                if (page != null && page == tabPagePanel) frmPanelParam.ReadCfg(dlg.FileName);
             }
         }
         #endregion
@@ -268,6 +272,7 @@ namespace NRConfigSoft
             NetworkRelay.LanguageIndex = index;
             MultiLanguage.LoadLanguage(this, index);
             tabPageParam.Text = xtraTabPage1.Text;
+            if (tabPagePanel != null) tabPagePanel.Text = btnIntelligentPanel.Caption;
         }
         #endregion
     }
