@@ -178,6 +178,8 @@ namespace DeviceStub
             var devMac = m.Groups[1].Value;
             if (devMac != ZeroMac && !devMac.Equals(Mac, StringComparison.OrdinalIgnoreCase)) return null;
             LogIn(enc ? "udp/aes" : "udp", text);
+            var block = AnswerBlock(enc ? DecryptBytes(data, 5, data.Length - 5) : data, m.Groups[3].Index);
+            if (block != null) return Reply(enc, m.Groups[2].Value, block);
             var payload = Answer(m.Groups[3].Value);
             if (payload == null) return null;
             var reply = "<" + Mac + ">,<" + m.Groups[2].Value + ">," + payload;
@@ -185,6 +187,39 @@ namespace DeviceStub
             if (!enc) return Gb.GetBytes(reply);
             var c = EncryptBytes(Gb.GetBytes(reply));
             return Prefix.Concat(c).ToArray();
+        }
+
+        static readonly Regex Block = new Regex(@"^AT\+(SWEXTCONF\d+)=", RegexOptions.IgnoreCase);
+        static readonly Encoding Latin1 = Encoding.GetEncoding(28591);   // one char per byte
+
+        /// <summary>SWEXTCONF&lt;n&gt; (the intelligent panel's key blocks) are binary: held as "@hex 01 00 81 ..."
+        /// (so in the ini; "@hex" alone is an empty block), answered "+SWEXTCONFn:" + the raw bytes + "\r\nOK\r\n";
+        /// a set stores the bytes before its CRLF, "=" 00 clears. Takes the request from byte <paramref name="start"/>
+        /// (after the header); null when it is another command.</summary>
+        byte[] AnswerBlock(byte[] plain, int start)
+        {
+            var cmd = plain.Skip(start).ToArray();
+            var m = Block.Match(Latin1.GetString(cmd));
+            if (!m.Success) return null;
+            var name = m.Groups[1].Value.ToUpperInvariant();
+            var body = cmd.Skip(m.Length).Reverse().SkipWhile(b => b == 0).Reverse().ToList();   // AES zero padding
+            if (body.Count >= 2 && body[body.Count - 2] == '\r' && body[body.Count - 1] == '\n') body.RemoveRange(body.Count - 2, 2);
+            bool held = Values.TryGetValue(name, out var v);
+            if (body.Count == 1 && body[0] == '?')
+                return held ? Gb.GetBytes("+" + name + ":").Concat(HexBytes(v)).Concat(Gb.GetBytes("\r\nOK\r\n")).ToArray() : Gb.GetBytes("ERROR\r\n");
+            if (!held && !AnySet) return Gb.GetBytes("ERROR\r\n");
+            Values[name] = ("@hex " + (body.Count == 1 && body[0] == 0 ? "" : BitConverter.ToString(body.ToArray()).Replace('-', ' '))).Trim();
+            return Gb.GetBytes("OK\r\n");
+        }
+
+        static byte[] HexBytes(string v) =>
+            v.Replace("@hex", "").Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(x => Convert.ToByte(x, 16)).ToArray();
+
+        byte[] Reply(bool enc, string hostMac, byte[] payload)
+        {
+            var reply = Gb.GetBytes("<" + Mac + ">,<" + hostMac + ">,").Concat(payload).ToArray();
+            LogOut(enc ? "udp/aes" : "udp", Latin1.GetString(reply));
+            return enc ? Prefix.Concat(EncryptBytes(reply)).ToArray() : reply;
         }
 
         /// <summary>Handles one serial line (bare command, or with the MAC header); returns the reply or null.</summary>
@@ -234,6 +269,12 @@ namespace DeviceStub
         {
             using (var rm = NewAes()) using (var t = rm.CreateEncryptor())
                 return t.TransformFinalBlock(plain, 0, plain.Length);
+        }
+
+        public byte[] DecryptBytes(byte[] data, int offset, int count)
+        {
+            using (var rm = NewAes()) using (var t = rm.CreateDecryptor())
+                return t.TransformFinalBlock(data, offset, count);
         }
 
         public string Decrypt(byte[] data, int offset, int count)
