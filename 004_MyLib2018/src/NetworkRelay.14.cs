@@ -33,8 +33,8 @@ namespace MyLib2018
                     b = rm.CreateDecryptor().TransformFinalBlock(b, 5, b.Length - 5);
             }
             var s = Encoding.GetEncoding(28591).GetString(b);   //一个字节一个字符，位置与字节相同
-            var start = s.IndexOf(judge) + judge.Length;
-            var end = s.LastIndexOf("\r\nOK\r\n");
+            var start = s.IndexOf(judge, StringComparison.Ordinal) + judge.Length;
+            var end = s.LastIndexOf("\r\nOK\r\n", StringComparison.Ordinal);
             if (end < start) end = s.TrimEnd('\0', '\r', '\n').Length;
             return DECToHEX(b.Skip(start).Take(end - start).ToArray());
         }
