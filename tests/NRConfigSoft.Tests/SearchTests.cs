@@ -124,6 +124,8 @@ namespace NRConfigSoft.Tests
         {
             var messages = new List<string>();
             var (interval, max) = (CfgGetReSend.Interval, CfgGetReSend.MaxReSendNum);
+            // No command of an earlier test's chain is still waiting to be resent, in plain text.
+            (CfgGetReSend.SendFlag, CfgSetReSend.SendFlag, NetworkRelay.aesEN) = (false, false, false);
             using (var silent = new UdpClient(new IPEndPoint(IPAddress.Loopback, 5000)))
             {
                 NetworkRelay.DisplayMsg = m => { lock (messages) messages.Add(m); };
