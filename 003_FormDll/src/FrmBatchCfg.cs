@@ -18,6 +18,9 @@ namespace FormDll
         public List<CDeviceInfo> BatchCfgDeviceInfo = null;
 
         private int SendIndex = 0;
+        // 打开时选中的设备：批量配置逐台改写，关闭时恢复
+        private readonly string selectMac = NetworkRelay._currSelectMac;
+        private readonly bool selectAesEN = NetworkRelay.aesEN;
         public Dictionary<string, BatchSetInfo> BatchInfoMap = new Dictionary<string, BatchSetInfo>();
 
         public FrmBatchCfg()
@@ -200,9 +203,9 @@ namespace FormDll
             NetworkRelay.aesEN = BatchInfoMap[NetworkRelay._currSelectMac].AesEn;
 
             NetworkRelay.ShowState2Windows(BasicEnum.EState.BatchCfging);
-            // Only the DHCP command is sent here; the other values are exposed through the Bc
-            // getters wired in the constructor.
-            NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, BasicEnum.enExeStatus.SETDHCPASK, "DHCP", NetworkRelay.SetGetDHCP, NetworkRelay.aesEN);
+            // Only the DHCP command is sent here, with this dialog's value; the relay sends the other
+            // values from the Bc getters wired in the constructor.
+            NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, BasicEnum.enExeStatus.SETDHCPASK, "DHCP", v => BcSetGetDHCPEn(), NetworkRelay.aesEN);
         }
 
         private void ShowTip(string msg)
@@ -280,6 +283,12 @@ namespace FormDll
         private void FrmBatchCfg_FormClosed(object sender, FormClosedEventArgs e)
         {
             NetworkRelay.BatchCfgFlag = false;
+            // 不再回调已关闭的对话框，恢复选中的设备
+            NetworkRelay.NextDeviceCfg = null;
+            NetworkRelay.BcSetGetDHCPEn = NetworkRelay.BcSetGetDevIp = NetworkRelay.BcSetGetGateWay = NetworkRelay.BcSetGetMask = NetworkRelay.BcSetGetWorkMode = null;
+            NetworkRelay.BcSetGetDynPort = NetworkRelay.BcSetGetDevPort = NetworkRelay.BcSetGetRemoteIp = NetworkRelay.BcSetGetRemotePort = null;
+            NetworkRelay._currSelectMac = selectMac;
+            NetworkRelay.aesEN = selectAesEN;
             // The delegate may be unset.
             NetworkRelay.RestartTimingReadTaskData?.Invoke();
         }

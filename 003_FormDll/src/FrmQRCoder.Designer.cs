@@ -35,7 +35,7 @@ namespace FormDll
             this.picQRCoder.Margin = new System.Windows.Forms.Padding(4);
             this.picQRCoder.Name = "picQRCoder";
             this.picQRCoder.Size = new System.Drawing.Size(240, 230);
-            this.picQRCoder.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.picQRCoder.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.picQRCoder.TabIndex = 0;
             this.picQRCoder.TabStop = false;
             // 

@@ -1,11 +1,12 @@
 using System;
 using System.ComponentModel;
+using System.Drawing.Design;
 
 namespace MyLib2018
 {
     /// <summary>
     /// Shows one Property of a PropertyManageCls in a PropertyGrid: its label, category, read-only
-    /// flag and converter, and reads and writes its Value.
+    /// flag, converter and editor, and reads and writes its Value.
     /// </summary>
     public class CustomPropertyDescriptor : PropertyDescriptor
     {
@@ -23,6 +24,8 @@ namespace MyLib2018
         public override string Category => m_Property.Category;
         public override string Description => m_Property.DisplayName;
         public override TypeConverter Converter => m_Property.Converter ?? base.Converter;
+        public override object GetEditor(Type editorBaseType) =>
+            editorBaseType == typeof(UITypeEditor) && m_Property.Editor != null ? m_Property.Editor : base.GetEditor(editorBaseType);
         public override bool CanResetValue(object component) => false;
         public override object GetValue(object component) => m_Property.Value;
         public override void ResetValue(object component) { }

@@ -19,6 +19,7 @@ namespace MyLib2018
                     ShowState2Windows(BasicEnum.EState.CfgReadErr);
                     break;
                 case BasicEnum.EState.CfgWriteing:
+                case BasicEnum.EState.BatchCfging:
                     ShowState2Windows(BasicEnum.EState.CfgWriteErr);
                     break;
                 case BasicEnum.EState.TimeAdding:

@@ -1,10 +1,11 @@
 using System.ComponentModel;
+using System.Drawing.Design;
 
 namespace MyLib2018
 {
     /// <summary>
     /// One entry of a PropertyManageCls: a value shown as a row of a PropertyGrid. CtrlName is the
-    /// key of its label in the language tables, Converter gives the drop-down list.
+    /// key of its label in the language tables, Converter gives the drop-down list, Editor the button of the row.
     /// </summary>
     public class Property
     {
@@ -26,5 +27,6 @@ namespace MyLib2018
         public bool ReadOnly { get; set; }
         public bool Visible { get; set; } = true;
         public TypeConverter Converter { get; set; }
+        public UITypeEditor Editor { get; set; }
     }
 }

@@ -40,9 +40,10 @@ namespace FormDll.SubWindows
         {
             var tempA = tbPassword1.Text.Trim();
             var tempB = tbPassword2.Text.Trim();
-            // Both entries are trimmed before the 16-character check, so surrounding spaces don't
-            // count. Any failed check clears both boxes.
-            if (tempA.Length != 16)
+            // Both entries are trimmed before the check of 16 GB2312 bytes (the AES key), so
+            // surrounding spaces don't count. Any failed check clears both boxes.
+            var gb2312 = System.Text.Encoding.GetEncoding("GB2312");
+            if (gb2312.GetByteCount(tempA) != 16)
             {
                 MessageBox.Show(@"密码长度不是16位，请重新输入！");
                 tbPassword1.Text = "";
@@ -50,7 +51,7 @@ namespace FormDll.SubWindows
                 return;
             }
 
-            if (tempB.Length != 16)
+            if (gb2312.GetByteCount(tempB) != 16)
             {
                 MessageBox.Show(@"密码长度不是16位，请重新输入！");
                 tbPassword1.Text = "";
