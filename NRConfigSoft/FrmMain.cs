@@ -43,6 +43,7 @@ namespace NRConfigSoft
             cmbSerialPort.Items.AddRange(SerialPort.GetPortNames());
             BindDeviceList(new List<CDeviceInfo>());
             InitParamPage();
+            InitDialogs();
             MultiLanguage.LoadLanguage(this, NetworkRelay.LanguageIndex);
             tabPageParam.Text = xtraTabPage1.Text;
             ShowPage(tabPageDebug, frmMainTool = new FrmMainTool());
