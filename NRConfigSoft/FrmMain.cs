@@ -45,6 +45,7 @@ namespace NRConfigSoft
             BindDeviceList(new List<CDeviceInfo>());
             InitParamPage();
             InitFileUpgrade();
+            InitDialogs();
             MultiLanguage.LoadLanguage(this, NetworkRelay.LanguageIndex);
             tabPageParam.Text = xtraTabPage1.Text;
             ShowPage(tabPageDebug, frmMainTool = new FrmMainTool());
