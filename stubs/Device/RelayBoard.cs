@@ -142,6 +142,7 @@ namespace DeviceStub
             var name = (eq < 0 ? rest : rest.Substring(0, eq)).Trim();
             var value = eq < 0 ? "?" : rest.Substring(eq + 1);
             if (name.Length == 0) return "ERROR\r\n";
+            if (ListCmds.Contains(name.ToUpperInvariant()) && Values.ContainsKey(name)) return AnswerList(name.ToUpperInvariant(), value);
 
             if (value == "?")
             {
@@ -160,6 +161,29 @@ namespace DeviceStub
                 Values["DHCP"] = p[0]; Values["IP"] = p[1]; Values["MASK"] = p[2]; Values["GATEWAY"] = p[3];
             }
             else Values[name] = value;
+            return "OK\r\n";
+        }
+
+        /// <summary>List commands: the value holds the records separated by ';'. A query answers one
+        /// "+CMD:record" line per record, then OK; a set is "0" (clear), "1,rec" (remove), "2,rec" (append),
+        /// and for SCSW "3,rec"/"4,rec" (play/stop: OK for a record it holds).</summary>
+        static readonly string[] ListCmds = { "SCSW", "IFSW" };
+
+        string AnswerList(string name, string value)
+        {
+            var recs = Get(name).Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).ToList();
+            if (value == "?") return string.Concat(recs.Select(r => "+" + name + ":" + r + "\r\n")) + "OK\r\n";
+            var op = value.Split(new[] { ',' }, 2);
+            var rec = op.Length > 1 ? op[1] : "";
+            switch (op[0])
+            {
+                case "0": recs.Clear(); break;
+                case "1": if (!recs.Remove(rec)) return "ERROR\r\n"; break;
+                case "2": if (rec.Length == 0 || rec.Contains(';')) return "ERROR\r\n"; recs.Add(rec); break;
+                case "3": case "4": return name == "SCSW" && recs.Contains(rec) ? "OK\r\n" : "ERROR\r\n";
+                default: return "ERROR\r\n";
+            }
+            Values[name] = string.Join(";", recs);
             return "OK\r\n";
         }
 
