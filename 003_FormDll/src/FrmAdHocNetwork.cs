@@ -845,7 +845,7 @@ namespace FormDll
                 // then land on the rebuilt lists instead of being cleared by a later reset.
                 InitLanguage();
             }));
-            NetworkRelay.ShowState2Windows(BasicEnum.EState.exe);
+            NetworkRelay.ShowState2Windows(BasicEnum.EState.AdHocReading);
             NetworkRelay.exeStatus = BasicEnum.enExeStatus.GETNWWID;
             NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, "AT+WID=?\r\n", BasicEnum.enExeStatus.GETNWWID, NetworkRelay.aesEN);
         }
@@ -863,9 +863,9 @@ namespace FormDll
         /// <returns></returns>
         public bool ReadCfg(string fileName)
         {
-            // Loads WID, HOSTMOD and SLAVEMOD. For each visible row among rows 1 to 16 it also
-            // loads respChN, respIdN, actionModeN and actionDlyN. Rows 17 to 32 and hidden rows
-            // keep their current values. The method always returns true.
+            // Loads WID, HOSTMOD and SLAVEMOD. For each visible row among rows 1 to 32 it also
+            // loads respChN, respIdN, actionModeN and actionDlyN. Hidden rows keep their current
+            // values. The method always returns true.
             CSVClass.AdHocConfigCtl adHocConfigCtl = new CSVClass.AdHocConfigCtl(fileName);
 
             string txtKey = "WID";
@@ -880,7 +880,7 @@ namespace FormDll
             string txtKey2 = "respId";
             string cmbKey3 = "actionMode";
             string txtKey3 = "actionDly";
-            for (int i = 1; i <= 16; i++)
+            for (int i = 1; i <= cmbRespChs.Count; i++)
             {
                 if (!cmbRespChs[i - 1].Visible) continue;
                 CSVClass.BasicCtl.GetComboBoxIndex(adHocConfigCtl.ReadCfg(cmbKey2 + i.ToString()), cmbRespChs[i - 1]);
@@ -899,7 +899,7 @@ namespace FormDll
         /// <param name="fileName"></param>
         public void WriteCfg(string fileName)
         {
-            // Key names must match those in ReadCfg. Only visible rows among 1 to 16 are written.
+            // Key names must match those in ReadCfg. Only visible rows among 1 to 32 are written.
             // Combos are stored as index numbers rather than text, so a file reads back the same
             // whichever language is active.
             CSVClass.AdHocConfigCtl cfg = new CSVClass.AdHocConfigCtl(fileName);
@@ -916,7 +916,7 @@ namespace FormDll
             string respId = "respId";
             string actionMode = "actionMode";
             string actionDly = "actionDly";
-            for (int i = 1; i <= 16; i++)
+            for (int i = 1; i <= cmbRespChs.Count; i++)
             {
                 if (!cmbRespChs[i - 1].Visible) continue;
                 cfg.WriteCfg(respCh + i.ToString(), cmbRespChs[i - 1].SelectedIndex.ToString().Trim());

@@ -576,6 +576,7 @@ namespace FormDll {
                 dgvSensor.Rows[i].Cells["colInSt"].Value = sensorstr0;
             }
             for (int i = 0; i < senStrArray.Length; i++) {
+                if (senStrArray[i] == "") continue;   //空：没有选中的通道
                 string[] sSubstr = senStrArray[i].Split('.');
                 // Channel numbers are 1-based. A channel above the input row count throws on the
                 // row lookup. Only the channel and state parts are read.
@@ -600,6 +601,7 @@ namespace FormDll {
                 dgvEventStart.Rows[i].Cells["colOutDly1"].Value = "100000";
             }
             for (int i = 0; i < stStrArray.Length; i++) {
+                if (stStrArray[i] == "") continue;   //空：没有选中的通道
                 string[] stSubstrArray = stStrArray[i].Split('.');
                 int index = Convert.ToInt32(stSubstrArray[0]);
                 dgvEventStart.Rows[index - 1].Cells["colSelect1"].Value = true;
@@ -629,6 +631,7 @@ namespace FormDll {
                 dgvEventEnd.Rows[i].Cells["colOutDly2"].Value = "100000";
             }
             for (int i = 0; i < endStrArray.Length; i++) {
+                if (endStrArray[i] == "") continue;   //空：没有选中的通道
                 string[] endSubstrArray = endStrArray[i].Split('.');
                 int index = Convert.ToInt32(endSubstrArray[0]);
                 dgvEventEnd.Rows[index - 1].Cells["colSelect2"].Value = true;
@@ -900,11 +903,13 @@ namespace FormDll {
         private void btnAdd_Click(object sender, EventArgs e) {
             if (CheckData()) return;
             AddInfo();
+            Thread.Sleep(200);
+            GetIFSWData();
         }
 
         private void AddInfo() {
             mode = 2;
-            NetworkRelay.ShowState2Windows(EState.eNewOrModifyIfswCommand);
+            NetworkRelay.ShowState2Windows(EState.IfswAdding);
             NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._currSelectIP,
                                         enExeStatus.SETIFSWASK, "IFSW", SetGetIfsw, NetworkRelay.aesEN);
         }
@@ -918,8 +923,8 @@ namespace FormDll {
         }
 
         private void btnSave_Click(object sender, EventArgs e) {
-            //先删除，再添加，最后读取
-            if (CheckData()) return;
+            //先删除，再添加，最后读取；未选中规则时不保存
+            if (selectGroupId == 0 || CheckData()) return;
             // Save is done as delete-then-add, so the rule chosen in the list is replaced by the
             // one in the editor, and then the list is re-read. GetControllers reads mode only when
             // SetGetIfsw is called back. If a later step changes mode before an earlier callback

@@ -502,7 +502,7 @@ namespace FormDll
             if (Convert.ToInt32(c.ExeSensor) == 0)//输入启动
             {
                 cbInputStart.Checked = false;
-                cmbExeSensor.SelectedIndex = 0;
+                if (cmbExeSensor.Properties.Items.Count > 0) cmbExeSensor.SelectedIndex = 0;
             }
             else
             {
@@ -631,7 +631,7 @@ namespace FormDll
             // Items run from 1 to InputChNum, so an item's index is its channel minus 1.
             for (int i = 0; i < NetworkRelay.InputChNum; i++)
                 cmbExeSensor.Properties.Items.Add((i + 1).ToString());
-            cmbExeSensor.SelectedIndex = 0;
+            if (cmbExeSensor.Properties.Items.Count > 0) cmbExeSensor.SelectedIndex = 0;
 
             //1.移出通道数增大引起的不一致问题
 
@@ -871,6 +871,7 @@ namespace FormDll
         /// <returns></returns>
         private bool CheckSwitch()
         {
+            if (dgv.Rows.Count == 0) return false;   //尚未读取：没有通道行
             for (int i = 1; i <= 32;i++)
             {
                 string strSelected = dgv.Rows[0].Cells["col" + i.ToString()].EditedFormattedValue.ToString();

@@ -6,8 +6,8 @@ namespace MyLib2018
     public partial class NetworkRelay
     {
         /// <summary>
-        /// Reports the failure matching the operation in progress held in eState. Only write, add,
-        /// delete and modify operations on config, timers, sequences and loops are mapped.
+        /// Reports the failure matching the operation in progress held in eState. Only the
+        /// operations with a case below are mapped.
         /// </summary>
         public static void SetErrState()
         {
@@ -47,6 +47,33 @@ namespace MyLib2018
                     break;
                 case BasicEnum.EState.LoopModifying:
                     ShowState2Windows(BasicEnum.EState.LoopModifyErr);
+                    break;
+                case BasicEnum.EState.SequenceReading:
+                    ShowState2Windows(BasicEnum.EState.SequenceReadErr);
+                    break;
+                case BasicEnum.EState.SequencePlaying:
+                    ShowState2Windows(BasicEnum.EState.SequencePlayErr);
+                    break;
+                case BasicEnum.EState.SequenceStoping:
+                    ShowState2Windows(BasicEnum.EState.SequenceStopErr);
+                    break;
+                case BasicEnum.EState.IfswReading:
+                    ShowState2Windows(BasicEnum.EState.IfswReadErr);
+                    break;
+                case BasicEnum.EState.IfswAdding:
+                    ShowState2Windows(BasicEnum.EState.IfswAddErr);
+                    break;
+                case BasicEnum.EState.IfswModifying:
+                    ShowState2Windows(BasicEnum.EState.IfswModifyErr);
+                    break;
+                case BasicEnum.EState.IfswDeling:
+                    ShowState2Windows(BasicEnum.EState.IfswDelErr);
+                    break;
+                case BasicEnum.EState.AdHocReading:
+                    ShowState2Windows(BasicEnum.EState.AdHocReadErr);
+                    break;
+                case BasicEnum.EState.AdHocWriteing:
+                    ShowState2Windows(BasicEnum.EState.AdHocWriteErr);
                     break;
                 // Any state without a case, including end or error states already reported, is a
                 // no-op.
@@ -99,6 +126,30 @@ namespace MyLib2018
                     break;
                 case BasicEnum.EState.SequenceModifying:
                     ShowState2Windows(BasicEnum.EState.SequenceModifyEnd);
+                    break;
+                case BasicEnum.EState.SequencePlaying:
+                    ShowState2Windows(BasicEnum.EState.SequencePlayEnd);
+                    break;
+                case BasicEnum.EState.SequenceStoping:
+                    ShowState2Windows(BasicEnum.EState.SequenceStopEnd);
+                    break;
+                case BasicEnum.EState.IfswReading:
+                    ShowState2Windows(BasicEnum.EState.IfswReadEnd);
+                    break;
+                case BasicEnum.EState.IfswAdding:
+                    ShowState2Windows(BasicEnum.EState.IfswAddEnd);
+                    break;
+                case BasicEnum.EState.IfswModifying:
+                    ShowState2Windows(BasicEnum.EState.IfswModifyEnd);
+                    break;
+                case BasicEnum.EState.IfswDeling:
+                    ShowState2Windows(BasicEnum.EState.IfswDelEnd);
+                    break;
+                case BasicEnum.EState.AdHocReading:
+                    ShowState2Windows(BasicEnum.EState.AdHocReadEnd);
+                    break;
+                case BasicEnum.EState.AdHocWriteing:
+                    ShowState2Windows(BasicEnum.EState.AdHocWriteEnd);
                     break;
                 case BasicEnum.EState.LoopReading:
                     ShowState2Windows(BasicEnum.EState.LoopReadEnd);

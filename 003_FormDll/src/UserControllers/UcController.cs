@@ -108,9 +108,9 @@ namespace FormDll.UserControllers
             string caption = UcLanguage.GetLanguageStr("预    约");
             this.dataGridView1.Rows[idx].Cells["colCaption"].Value = caption;
             
-            // GetWeek must not be null. For example, GetWeek "Mon", ExeStTime "08:00" and
+            // Week "8" is booking off (不预约). Otherwise, for example, GetWeek "Mon", ExeStTime "08:00" and
             // ExeEndTime "09:00" give "Mon   08:00 - 09:00".
-            if(this.controllerBase.GetWeek.Contains( "不预约"))
+            if(this.controllerBase.Week == "8")
             {
                 string notReser =  UcLanguage.GetLanguageStr("不预约");
                 this.dataGridView1.Rows[idx].Cells["colText"].Value = notReser;
@@ -124,7 +124,7 @@ namespace FormDll.UserControllers
         {
             int idx = this.dataGridView1.Rows.Add();
             this.dataGridView1.Rows[idx].Cells["colCaption"].Value = "执行时间";
-            if (this.controllerBase.GetWeek.Contains("不预约"))
+            if (this.controllerBase.Week == "8")
                 this.dataGridView1.Rows[idx].Cells["colText"].Value = " ";
             else
                 this.dataGridView1.Rows[idx].Cells["colText"].Value = this.controllerBase.ExeStTime + " - " + this.controllerBase.ExeEndTime;

@@ -308,8 +308,6 @@ namespace MyLib2018.BasicEnum
         SetMult, //正在设置(DI输入使能)
         TxtCommandSending, //正在读取AI类型范围
         TxtCommandSaving, //正在设置AI类型范围
-        eNewOrModifyIfswCommand, //正在新增或修改取反
-        exe, //正在读取自组网参数
         正在读取, //正在读取(EB联动规则)
         正在写入, //正在写入(EB联动规则)
     };

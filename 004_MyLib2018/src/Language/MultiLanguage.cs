@@ -448,6 +448,14 @@ namespace MyLib2018.Language
                         }
                         textTable = frmLoopTradChine;
                         break;
+                    case "FrmIfsw":
+                        if (frmIswTradChine == null)
+                        {
+                            FrmIswTrad FrmIswTrad = new FrmIswTrad();
+                            frmIswTradChine = FrmIswTrad.hashtable;
+                        }
+                        textTable = frmIswTradChine;
+                        break;
                     case "FrmAddOfflineTask":
                         if (FrmAddOfflineTaskTradChine == null)
                         {
