@@ -43,6 +43,7 @@ namespace NRConfigSoft
             cmbSerialPort.Items.AddRange(SerialPort.GetPortNames());
             BindDeviceList(new List<CDeviceInfo>());
             InitParamPage();
+            InitTaskPages();
             MultiLanguage.LoadLanguage(this, NetworkRelay.LanguageIndex);
             tabPageParam.Text = xtraTabPage1.Text;
             ShowPage(tabPageDebug, frmMainTool = new FrmMainTool());
@@ -173,6 +174,9 @@ namespace NRConfigSoft
             if (NetworkRelay._currSelectDevInfo == null) return;
             var page = CurrPage();
             if (page == tabPageParam) ReadParam();
+            else if (page == tabPageSequence) NetworkRelay.GetSCSWData();
+            else if (page == tabPageIfsw) { frmIfsw.InitDgv(); NetworkRelay.GetIFSWData(); }   //表格按所选设备的通道数
+            else if (page == tabPageAdHocNetwork) NetworkRelay.GetAdHocParam();
         }
 
         // 参数写入：写入显示中的页面
@@ -181,6 +185,7 @@ namespace NRConfigSoft
             if (NetworkRelay._currSelectDevInfo == null) return;
             var page = CurrPage();
             if (page == tabPageParam) NetworkRelay.StartSetDevInfo();
+            else if (page == tabPageAdHocNetwork) NetworkRelay.SetAdHocParam();
         }
 
         // 保存当前页配置：页面有 WriteCfg(文件) 时
@@ -190,6 +195,7 @@ namespace NRConfigSoft
             using (var dlg = new SaveFileDialog { Filter = "*.csv|*.csv" })
             {
                 if (dlg.ShowDialog(this) != DialogResult.OK) return;
+                if (page == tabPageAdHocNetwork) frmAdHocNetwork.WriteCfg(dlg.FileName);
             }
         }
 
@@ -200,6 +206,7 @@ namespace NRConfigSoft
             using (var dlg = new OpenFileDialog { Filter = "*.csv|*.csv" })
             {
                 if (dlg.ShowDialog(this) != DialogResult.OK) return;
+                if (page == tabPageAdHocNetwork) frmAdHocNetwork.ReadCfg(dlg.FileName);
             }
         }
         #endregion
@@ -268,6 +275,7 @@ namespace NRConfigSoft
             NetworkRelay.LanguageIndex = index;
             MultiLanguage.LoadLanguage(this, index);
             tabPageParam.Text = xtraTabPage1.Text;
+            LoadTaskPagesLanguage();
         }
         #endregion
     }
