@@ -46,6 +46,7 @@ namespace NRConfigSoft
             InitParamPage();
             InitFileUpgrade();
             InitDialogs();
+            InitTaskPages();
             MultiLanguage.LoadLanguage(this, NetworkRelay.LanguageIndex);
             tabPageParam.Text = xtraTabPage1.Text;
             ShowPage(tabPageDebug, frmMainTool = new FrmMainTool());
@@ -182,6 +183,9 @@ namespace NRConfigSoft
             var page = CurrPage();
             if (page == tabPageParam) ReadParam();
             else if (page != null && page == tabPagePanel) NetworkRelay.GetSWEXTCONF();
+            else if (page == tabPageSequence) NetworkRelay.GetSCSWData();
+            else if (page == tabPageIfsw) { frmIfsw.InitDgv(); NetworkRelay.GetIFSWData(); }   //表格按所选设备的通道数
+            else if (page == tabPageAdHocNetwork) NetworkRelay.GetAdHocParam();
         }
 
         // 参数写入：写入显示中的页面
@@ -191,6 +195,7 @@ namespace NRConfigSoft
             var page = CurrPage();
             if (page == tabPageParam) NetworkRelay.StartSetDevInfo();
             else if (page != null && page == tabPagePanel) frmPanelParam.PanelParamWrite();
+            else if (page == tabPageAdHocNetwork) NetworkRelay.SetAdHocParam();
         }
 
         // 保存当前页配置：页面有 WriteCfg(文件) 时
@@ -201,6 +206,7 @@ namespace NRConfigSoft
             {
                 if (dlg.ShowDialog(this) != DialogResult.OK) return;
                 if (page != null && page == tabPagePanel) frmPanelParam.WriteCfg(dlg.FileName);
+                if (page == tabPageAdHocNetwork) frmAdHocNetwork.WriteCfg(dlg.FileName);
             }
         }
 
@@ -212,6 +218,7 @@ namespace NRConfigSoft
             {
                 if (dlg.ShowDialog(this) != DialogResult.OK) return;
                 if (page != null && page == tabPagePanel) frmPanelParam.ReadCfg(dlg.FileName);
+                if (page == tabPageAdHocNetwork) frmAdHocNetwork.ReadCfg(dlg.FileName);
             }
         }
         #endregion
@@ -281,6 +288,7 @@ namespace NRConfigSoft
             MultiLanguage.LoadLanguage(this, index);
             tabPageParam.Text = xtraTabPage1.Text;
             if (tabPagePanel != null) tabPagePanel.Text = btnIntelligentPanel.Caption;
+            LoadTaskPagesLanguage();
         }
         #endregion
     }

@@ -6,8 +6,8 @@ namespace MyLib2018
     public partial class NetworkRelay
     {
         /// <summary>
-        /// Reports the failure matching the operation in progress held in eState. Only write, add,
-        /// delete and modify operations on config, timers, sequences, loops and the panel (its reads too) are mapped.
+        /// Reports the failure matching the operation in progress held in eState. Only the
+        /// operations with a case below are mapped.
         /// </summary>
         public static void SetErrState()
         {
@@ -57,6 +57,33 @@ namespace MyLib2018
                     break;
                 case BasicEnum.EState.PanelParamDeling:
                     ShowState2Windows(BasicEnum.EState.PanelParamDelErr);
+                    break;
+                case BasicEnum.EState.SequenceReading:
+                    ShowState2Windows(BasicEnum.EState.SequenceReadErr);
+                    break;
+                case BasicEnum.EState.SequencePlaying:
+                    ShowState2Windows(BasicEnum.EState.SequencePlayErr);
+                    break;
+                case BasicEnum.EState.SequenceStoping:
+                    ShowState2Windows(BasicEnum.EState.SequenceStopErr);
+                    break;
+                case BasicEnum.EState.IfswReading:
+                    ShowState2Windows(BasicEnum.EState.IfswReadErr);
+                    break;
+                case BasicEnum.EState.IfswAdding:
+                    ShowState2Windows(BasicEnum.EState.IfswAddErr);
+                    break;
+                case BasicEnum.EState.IfswModifying:
+                    ShowState2Windows(BasicEnum.EState.IfswModifyErr);
+                    break;
+                case BasicEnum.EState.IfswDeling:
+                    ShowState2Windows(BasicEnum.EState.IfswDelErr);
+                    break;
+                case BasicEnum.EState.AdHocReading:
+                    ShowState2Windows(BasicEnum.EState.AdHocReadErr);
+                    break;
+                case BasicEnum.EState.AdHocWriteing:
+                    ShowState2Windows(BasicEnum.EState.AdHocWriteErr);
                     break;
                 // Any state without a case, including end or error states already reported, is a
                 // no-op.
@@ -109,6 +136,30 @@ namespace MyLib2018
                     break;
                 case BasicEnum.EState.SequenceModifying:
                     ShowState2Windows(BasicEnum.EState.SequenceModifyEnd);
+                    break;
+                case BasicEnum.EState.SequencePlaying:
+                    ShowState2Windows(BasicEnum.EState.SequencePlayEnd);
+                    break;
+                case BasicEnum.EState.SequenceStoping:
+                    ShowState2Windows(BasicEnum.EState.SequenceStopEnd);
+                    break;
+                case BasicEnum.EState.IfswReading:
+                    ShowState2Windows(BasicEnum.EState.IfswReadEnd);
+                    break;
+                case BasicEnum.EState.IfswAdding:
+                    ShowState2Windows(BasicEnum.EState.IfswAddEnd);
+                    break;
+                case BasicEnum.EState.IfswModifying:
+                    ShowState2Windows(BasicEnum.EState.IfswModifyEnd);
+                    break;
+                case BasicEnum.EState.IfswDeling:
+                    ShowState2Windows(BasicEnum.EState.IfswDelEnd);
+                    break;
+                case BasicEnum.EState.AdHocReading:
+                    ShowState2Windows(BasicEnum.EState.AdHocReadEnd);
+                    break;
+                case BasicEnum.EState.AdHocWriteing:
+                    ShowState2Windows(BasicEnum.EState.AdHocWriteEnd);
                     break;
                 case BasicEnum.EState.LoopReading:
                     ShowState2Windows(BasicEnum.EState.LoopReadEnd);
