@@ -24,6 +24,10 @@ namespace FormDll
         public int panelW = 670; //定义单个panel的宽度
         public int panelH = 62;//定义单个panel的高度
         private IContainer components = null;
+        // 分组：FrmEbkfp0Set 为第0组。第n组的分组类别与勾选信息为第2n、2n+1个字段
+        protected int group = 1;
+        protected BasicEnum.enExeStatus getStatus = BasicEnum.enExeStatus.GETEBKFP1ASK;
+        protected BasicEnum.enExeStatus setStatus = BasicEnum.enExeStatus.SETEBKFP1ASK;
 
         public FrmEbkfp1Set()
         {
@@ -31,7 +35,7 @@ namespace FormDll
             this.Load += FrmEbkfp1Set_Load;
         }
 
-        private void FrmEbkfp1Set_Load(object sender, EventArgs e)
+        protected virtual void FrmEbkfp1Set_Load(object sender, EventArgs e)
         {
             // NetworkRelay only reaches this form through these delegates, so reads and writes
             // cannot be routed here until the form has loaded.
@@ -44,7 +48,7 @@ namespace FormDll
         /// A non-null val is a read reply and adds one entry. A null val asks for the write command
         /// of entry CurEbkfpIndex. An exception, including one raised inside Invoke, returns "".
         /// </summary>
-        private string SetGetEbkfp1(string val)
+        protected string SetGetEbkfp1(string val)
         {     //处理 本地-》读取-》串口-》设置  的响应
             try
             {
@@ -58,7 +62,7 @@ namespace FormDll
                         string[] arrVal = val.Split(':');
                         int groupId = Convert.ToInt32(arrVal[0]);
                         string recCmd = arrVal[1];
-                        keyFuncGroupInfos.Add(new KeyFuncGroupInfo { GroupId = 1, KeyFuncId = groupId, DisplayFlag = false, RecCmd = recCmd});//添加新的卡配置信息
+                        keyFuncGroupInfos.Add(new KeyFuncGroupInfo { GroupId = group, KeyFuncId = groupId, DisplayFlag = false, RecCmd = recCmd});//添加新的卡配置信息
                         AddCardInfo();
                         // Scrolling to the end keeps the newest entry in view.
                         pMain.VerticalScroll.Value = pMain.VerticalScroll.Maximum;//滚动条滚动到最底部
@@ -80,10 +84,10 @@ namespace FormDll
                         {
                             case 0:
                                 string[] arrStr0 = keyFuncGroupInfo.RecCmd.Split(',');
-                                // In group 1 the grouping mode is comma field 2 and its data is
-                                // field 3. Mode 0 carries no data, so it is written as "0".
-                                arrStr0[2] = "0";//设置分组类别为0
-                                arrStr0[3] = "0";//设置分组勾选信息为0
+                                // In group n the grouping mode is comma field 2n and its data is
+                                // field 2n+1. Mode 0 carries no data, so it is written as "0".
+                                arrStr0[2 * group] = "0";//设置分组类别为0
+                                arrStr0[2 * group + 1] = "0";//设置分组勾选信息为0
                                 keyFuncGroupInfo.RecCmd = string.Join(",", arrStr0);
                                 break;
                             case 1:
@@ -97,8 +101,8 @@ namespace FormDll
                                         str0 += $"{i}|";
                                 }
                                 string[] arrStr1 = keyFuncGroupInfo.RecCmd.Split(',');
-                                arrStr1[2] = "1";//设置分组类别为1
-                                arrStr1[3] = str0.TrimEnd('|');//设置分组勾选信息为1
+                                arrStr1[2 * group] = "1";//设置分组类别为1
+                                arrStr1[2 * group + 1] = str0.TrimEnd('|');//设置分组勾选信息为1
                                 keyFuncGroupInfo.RecCmd = string.Join(",", arrStr1);
                                 break;
                             case 2:
@@ -110,8 +114,8 @@ namespace FormDll
                                         str2 += $"{i}|";
                                 }
                                 string[] arrStr2 = keyFuncGroupInfo.RecCmd.Split(',');
-                                arrStr2[2] = "2";//设置分组类别为2
-                                arrStr2[3] = str2.TrimEnd('|');//设置分组勾选信息为2
+                                arrStr2[2 * group] = "2";//设置分组类别为2
+                                arrStr2[2 * group + 1] = str2.TrimEnd('|');//设置分组勾选信息为2
                                 keyFuncGroupInfo.RecCmd = string.Join(",", arrStr2);
                                 break;
                             case 3:
@@ -123,18 +127,18 @@ namespace FormDll
                                         str3 += $"{i}|";
                                 }
                                 string[] arrStr3 = keyFuncGroupInfo.RecCmd.Split(',');
-                                arrStr3[2] = "3";//设置分组类别为3
-                                arrStr3[3] = str3.TrimEnd('|');//设置分组勾选信息为3
+                                arrStr3[2 * group] = "3";//设置分组类别为3
+                                arrStr3[2 * group + 1] = str3.TrimEnd('|');//设置分组勾选信息为3
                                 keyFuncGroupInfo.RecCmd = string.Join(",", arrStr3);
                                 break;
                             case 4:
                                 Panel pType4 = groupBox.Controls["pType4"] as Panel;
                                 ComboBox cbDoCh = pType4.Controls["cbDoCh"] as ComboBox;
                                 string[] arrStr = keyFuncGroupInfo.RecCmd.Split(',');
-                                arrStr[2] = "4";//设置分组类别为4
+                                arrStr[2 * group] = "4";//设置分组类别为4
                                 // The channel is 1-based: the first list item (index 0) is sent as
                                 // "1".
-                                arrStr[3] = (cbDoCh.SelectedIndex + 1).ToString();//设置分组勾选信息为4
+                                arrStr[2 * group + 1] = (cbDoCh.SelectedIndex + 1).ToString();//设置分组勾选信息为4
                                 keyFuncGroupInfo.RecCmd = string.Join(",", arrStr);
                                 break;
                         }
@@ -156,18 +160,18 @@ namespace FormDll
             // screen.
             ClearTimeCardInfo();
             NetworkRelay.ShowState2Windows(BasicEnum.EState.正在读取);//读取状态
-            NetworkRelay.exeStatus = BasicEnum.enExeStatus.GETEBKFP1ASK;
+            NetworkRelay.exeStatus = getStatus;
             // Only one read is made, and the index is reset to 1 so the later write looks up the
             // entry with id 1.
             NetworkRelay.CurEbkfpIndex = 1;
-            NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, $"AT+EBKFP{NetworkRelay.CurEbkfpIndex}\r\n", BasicEnum.enExeStatus.GETEBKFP1ASK, NetworkRelay.aesEN);
+            NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, $"AT+EBKFP{NetworkRelay.CurEbkfpIndex}\r\n", getStatus, NetworkRelay.aesEN);
         }
 
         public void SetEbkfp1()
         {
             NetworkRelay.ShowState2Windows(BasicEnum.EState.正在写入);//设置状态
             NetworkRelay.CurEbkfpIndex = 1;
-            NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, BasicEnum.enExeStatus.SETEBKFP1ASK, $"EBKFP{NetworkRelay.CurEbkfpIndex}", NetworkRelay.SetGetEbkfp1, NetworkRelay.aesEN);
+            NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, setStatus, $"EBKFP{NetworkRelay.CurEbkfpIndex}", SetGetEbkfp1, NetworkRelay.aesEN);
         }
 
         private void AddCardInfo()

@@ -178,21 +178,21 @@ namespace FormDll
                 }));
             }
 
-            NetworkRelay.ShowState2Windows(EState.EState_AT_EBDIP);
-            NetworkRelay.exeStatus = enExeStatus.EBDIP;
+            NetworkRelay.ShowState2Windows(EState.正在读取);
+            NetworkRelay.exeStatus = enExeStatus.GETEBDIPASK;
             // Reading always starts at channel 1; the command text is AT+EBDIP1 followed by CRLF.
             NetworkRelay.CurEbDipIndex = 1;
-            NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, $@"AT+EBDIP{NetworkRelay.CurEbDipIndex}{"\r\n"}", enExeStatus.EBDIP, NetworkRelay.aesEN);
+            NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, $@"AT+EBDIP{NetworkRelay.CurEbDipIndex}{"\r\n"}", enExeStatus.GETEBDIPASK, NetworkRelay.aesEN);
         }
 
         public void SetEbDiP()
         {
             if (NetworkRelay.InputChNum == 0) return;
-            NetworkRelay.ShowState2Windows(EState.EState_AT_ebdip);
+            NetworkRelay.ShowState2Windows(EState.正在写入);
             NetworkRelay.CurEbDipIndex = 1;
             // The set path calls SetGetEbDiP with null to build the values from the card of the
             // current channel.
-            NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, enExeStatus.ebdip, $"EBDIP{NetworkRelay.DiUploadIndex}", NetworkRelay.SetGetEbDiP, NetworkRelay.aesEN);
+            NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, enExeStatus.SETEBDIPASK, $"EBDIP{NetworkRelay.CurEbDipIndex}", NetworkRelay.SetGetEbDiP, NetworkRelay.aesEN);
         }
 
         private void AddCardInfo()

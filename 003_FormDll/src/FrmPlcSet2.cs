@@ -159,7 +159,7 @@ namespace FormDll
             {
                 case "node1":
                     // 正在读取参数时，直接返回，不允许进行切换操作
-                    if (MyLib2018.NetworkRelay.exeStatus.Equals(MyLib2018.BasicEnum.enExeStatus.GetEbkfp0Ok))
+                    if (MyLib2018.NetworkRelay.exeStatus.Equals(MyLib2018.BasicEnum.enExeStatus.GETEBKFP0ASK))
                         return;
                     // Every click builds a fresh page, and Form2ParentWindows drops the previous
                     // one. ?. turns the read request into a no-op while no handler is registered
@@ -251,9 +251,9 @@ namespace FormDll
             // exeStatus is set before the command is sent. The reply handler passed along is
             // whatever is in the SetGetEbDef slot, which is this form's SetGetEbDef once it has
             // loaded.
-            MyLib2018.NetworkRelay.exeStatus = MyLib2018.BasicEnum.enExeStatus.SetEbDefGo;
+            MyLib2018.NetworkRelay.exeStatus = MyLib2018.BasicEnum.enExeStatus.SETEBDEFASK;
             MyLib2018.NetworkRelay.SendSetCmd(MyLib2018.NetworkRelay._currSelectMac, MyLib2018.NetworkRelay._radioIP
-                , MyLib2018.BasicEnum.enExeStatus.SetEbDefGo, "EBDEF", MyLib2018.NetworkRelay.SetGetEbDef, MyLib2018.NetworkRelay.aesEN);
+                , MyLib2018.BasicEnum.enExeStatus.SETEBDEFASK, "EBDEF", MyLib2018.NetworkRelay.SetGetEbDef, MyLib2018.NetworkRelay.aesEN);
         }
         #endregion
 
@@ -275,8 +275,9 @@ namespace FormDll
 
         public void EbInfoWrite()
         {// 执行电箱写入
-            // Needs a selected node, and a null SelectedNode throws here. Only the page that is
-            // currently selected is written.
+            // Only the page that is currently selected is written; before any node was selected
+            // there is nothing to write.
+            if (treeView1.SelectedNode == null) return;
             string tag = treeView1.SelectedNode.Name;
             switch (tag)
             {
@@ -323,13 +324,14 @@ namespace FormDll
         /// </summary>
         public void RefCurParamPage()
         {
-            // Keyed on the selected node rather than a clicked one. Unlike the tree click handler,
-            // it does not disable anything itself.
+            // Keyed on the selected node rather than a clicked one (the first node before any was
+            // selected). Unlike the tree click handler, it does not disable anything itself.
+            if (treeView1.SelectedNode == null) treeView1.SelectedNode = treeView1.Nodes[0];
             string tag = treeView1.SelectedNode.Name;
             switch (tag)
             {
                 case "node1":// 键盘参数
-                    if (MyLib2018.NetworkRelay.exeStatus.Equals(MyLib2018.BasicEnum.enExeStatus.GetEbkfp0Ok))
+                    if (MyLib2018.NetworkRelay.exeStatus.Equals(MyLib2018.BasicEnum.enExeStatus.GETEBKFP0ASK))
                         return;
                     FrmEbkfp0Set frmKfp = new FrmEbkfp0Set();
                     Form2ParentWindows(frmKfp, pMain);

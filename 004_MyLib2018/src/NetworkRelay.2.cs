@@ -48,6 +48,15 @@ namespace MyLib2018
                 case BasicEnum.EState.LoopModifying:
                     ShowState2Windows(BasicEnum.EState.LoopModifyErr);
                     break;
+                // 电箱页面：失败后左侧树可再用
+                case BasicEnum.EState.正在读取:
+                    ShowState2Windows(BasicEnum.EState.CfgReadErr);
+                    EnabledTreeView?.Invoke();
+                    break;
+                case BasicEnum.EState.正在写入:
+                    ShowState2Windows(BasicEnum.EState.CfgWriteErr);
+                    EnabledTreeView?.Invoke();
+                    break;
                 // Any state without a case, including end or error states already reported, is a
                 // no-op.
                 default:
@@ -123,6 +132,15 @@ namespace MyLib2018
                     break;
                 case BasicEnum.EState.GwTaskDtSaveing:
                     ShowState2Windows(BasicEnum.EState.GwTaskDtSaveEnd);
+                    break;
+                // 电箱页面：结束后左侧树可再用
+                case BasicEnum.EState.正在读取:
+                    ShowState2Windows(BasicEnum.EState.CfgReadEnd);
+                    EnabledTreeView?.Invoke();
+                    break;
+                case BasicEnum.EState.正在写入:
+                    ShowState2Windows(BasicEnum.EState.CfgWriteEnd);
+                    EnabledTreeView?.Invoke();
                     break;
                 // States without an in-progress counterpart fall through without reporting.
                 default:

@@ -623,8 +623,8 @@ namespace MyLib2018
                     case enExeStatus.GETEBKFP1ASK:
                     case enExeStatus.GETEBKFP2ASK:
                         // Index 1 exists because the reply was just checked to contain JudgeStr.
-                        // The value is everything after its first occurrence in the trimmed reply.
-                        var str = recCmd.Trim().Split(new[] { JudgeStr }, StringSplitOptions.None)[1];
+                        // The value is the text after its first occurrence, up to the line end.
+                        var str = recCmd.Trim().Split(new[] { JudgeStr }, StringSplitOptions.None)[1].Split('\r')[0];
                         if (showDisplay != null) showDisplay(str);
                         break;
                     default:

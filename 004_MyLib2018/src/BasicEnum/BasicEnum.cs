@@ -863,6 +863,8 @@ namespace MyLib2018.BasicEnum
        //系统日志
        GETNRCDASK,              //读取系统日志
        SETNRCDASK,              //清除系统日志
+       GetEbkoMoOk,             //电箱DI参数读取中(FrmPlcSet2 的检查，无命令使用)
+       GetEbkoMoSubOnOk,        //电箱DI参数读取中(同上)
        //AI类型范围(FrmNewAiMain)
        SingleGet,               //读取AI类型范围
        Repeat,                  //刷新AI类型范围
