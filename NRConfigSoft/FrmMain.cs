@@ -46,6 +46,7 @@ namespace NRConfigSoft
             MultiLanguage.LoadLanguage(this, NetworkRelay.LanguageIndex);
             tabPageParam.Text = xtraTabPage1.Text;
             ShowPage(tabPageDebug, frmMainTool = new FrmMainTool());
+            InitEBoxPage();
         }
 
         private void FrmMain_FormClosed(object sender, FormClosedEventArgs e)
@@ -173,6 +174,7 @@ namespace NRConfigSoft
             if (NetworkRelay._currSelectDevInfo == null) return;
             var page = CurrPage();
             if (page == tabPageParam) ReadParam();
+            else if (page == tabPageEBox) ReadEBox();
         }
 
         // 参数写入：写入显示中的页面
@@ -181,6 +183,7 @@ namespace NRConfigSoft
             if (NetworkRelay._currSelectDevInfo == null) return;
             var page = CurrPage();
             if (page == tabPageParam) NetworkRelay.StartSetDevInfo();
+            else if (page == tabPageEBox) frmPlcSet2.EbInfoWrite();
         }
 
         // 保存当前页配置：页面有 WriteCfg(文件) 时

@@ -153,6 +153,12 @@ namespace DeviceStub
 
             if (name.Equals("MAC", StringComparison.OrdinalIgnoreCase)) return "ERROR\r\n";
             if (!Values.TryGetValue(name, out var old) && !AnySet) return "ERROR\r\n";
+            if (name.Equals("EBDEF", StringComparison.OrdinalIgnoreCase))
+            {
+                // electric box: restore its own (EB*) settings to the values the board started with
+                foreach (var kv in defaults.Where(kv => kv.Key.StartsWith("EB", StringComparison.OrdinalIgnoreCase))) Values[kv.Key] = kv.Value;
+                return "OK\r\n";
+            }
             if (name.Equals("WANN", StringComparison.OrdinalIgnoreCase) && old == "@auto")
             {
                 var p = value.Split(',');
