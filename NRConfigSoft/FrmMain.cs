@@ -50,6 +50,7 @@ namespace NRConfigSoft
             MultiLanguage.LoadLanguage(this, NetworkRelay.LanguageIndex);
             tabPageParam.Text = xtraTabPage1.Text;
             ShowPage(tabPageDebug, frmMainTool = new FrmMainTool());
+            InitEBoxPage();
         }
 
         private void FrmMain_FormClosed(object sender, FormClosedEventArgs e)
@@ -186,6 +187,7 @@ namespace NRConfigSoft
             else if (page == tabPageSequence) NetworkRelay.GetSCSWData();
             else if (page == tabPageIfsw) { frmIfsw.InitDgv(); NetworkRelay.GetIFSWData(); }   //表格按所选设备的通道数
             else if (page == tabPageAdHocNetwork) NetworkRelay.GetAdHocParam();
+            else if (page == tabPageEBox) ReadEBox();
         }
 
         // 参数写入：写入显示中的页面
@@ -196,6 +198,7 @@ namespace NRConfigSoft
             if (page == tabPageParam) NetworkRelay.StartSetDevInfo();
             else if (page != null && page == tabPagePanel) frmPanelParam.PanelParamWrite();
             else if (page == tabPageAdHocNetwork) NetworkRelay.SetAdHocParam();
+            else if (page == tabPageEBox) frmPlcSet2.EbInfoWrite();
         }
 
         // 保存当前页配置：页面有 WriteCfg(文件) 时
