@@ -142,6 +142,9 @@ namespace DeviceStub
             var name = (eq < 0 ? rest : rest.Substring(0, eq)).Trim();
             var value = eq < 0 ? "?" : rest.Substring(eq + 1);
             if (name.Length == 0) return "ERROR\r\n";
+            if (name.Equals("AUTOCONT", StringComparison.OrdinalIgnoreCase) && Values.ContainsKey("AUTOCONT")) return AnswerAutoCont(value);
+            if (name.Equals("OFLTASKMEM", StringComparison.OrdinalIgnoreCase) && value == "?" && Values.TryGetValue(name, out var total))
+                return "+OFLTASKMEM:" + total + "," + (int.Parse(total) - AutoCont().Count) + "\r\nOK\r\n";
 
             if (value == "?")
             {
@@ -160,6 +163,43 @@ namespace DeviceStub
                 Values["DHCP"] = p[0]; Values["IP"] = p[1]; Values["MASK"] = p[2]; Values["GATEWAY"] = p[3];
             }
             else Values[name] = value;
+            return "OK\r\n";
+        }
+
+        /// <summary>Offline tasks (AUTOCONT=): one record per task chunk, "name,[SEG],...,[N:total,index]", kept in
+        /// Values["AUTOCONT"] separated by ';'. OFLTASKMEM=total answers "total,free" (free = total - records).</summary>
+        public List<string> AutoCont() => Get("AUTOCONT").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).ToList();
+
+        /// <summary>Task control codes (3 start .. 7 exit) last sent per task name.</summary>
+        public ConcurrentDictionary<string, string> TaskControl { get; } = new ConcurrentDictionary<string, string>();
+
+        // "?" one "+AUTOCONT:rec" line per record, then OK; "1" clears, "1,name" removes the task,
+        // "2,name,...,[N:t,0]" replaces it (index > 0 appends a chunk), "3..7,name" controls a task the board holds
+        string AnswerAutoCont(string value)
+        {
+            var list = AutoCont();
+            if (value == "?") return string.Concat(list.Select(r => "+AUTOCONT:" + r + "\r\n")) + "OK\r\n";
+            var f = value.Split(new[] { ',' }, 3);
+            var task = f.Length > 1 ? f[1] + "," : null;
+            switch (f[0])
+            {
+                case "1":
+                    list.RemoveAll(r => task == null || r.StartsWith(task));
+                    break;
+                case "2":
+                    var n = Regex.Match(value, @",\[N:\d+,(\d+)\]$");
+                    if (f.Length < 3 || !n.Success) return "ERROR\r\n";
+                    if (n.Groups[1].Value == "0") list.RemoveAll(r => r.StartsWith(task));
+                    list.Add(value.Substring(2));
+                    break;
+                case "3": case "4": case "5": case "6": case "7":
+                    if (task == null || !list.Any(r => r.StartsWith(task))) return "ERROR\r\n";
+                    TaskControl[f[1]] = f[0];
+                    break;
+                default:
+                    return "ERROR\r\n";
+            }
+            Values["AUTOCONT"] = string.Join(";", list);
             return "OK\r\n";
         }
 
