@@ -11,7 +11,7 @@ namespace MyLib2018
         /// </summary>
         public static void SetErrState()
         {
-            // Other reads, offline task operations and GwTaskDtSaveing have no case here, so a
+            // Other reads, the offline task controls and GwTaskDtSaveing have no case here, so a
             // failure during them reports nothing. This method does not assign eState itself.
             switch (MyLib2018.NetworkRelay.eState)
             {
@@ -47,6 +47,15 @@ namespace MyLib2018
                     break;
                 case BasicEnum.EState.LoopModifying:
                     ShowState2Windows(BasicEnum.EState.LoopModifyErr);
+                    break;
+                case BasicEnum.EState.OfflineTasksReading:
+                    ShowState2Windows(BasicEnum.EState.OfflineTasksReadErr);
+                    break;
+                case BasicEnum.EState.OfflineTasksDeling:
+                    ShowState2Windows(BasicEnum.EState.OfflineTasksDelErr);
+                    break;
+                case BasicEnum.EState.OfflineTasksAdding:
+                    ShowState2Windows(BasicEnum.EState.OfflineTasksAddErr);
                     break;
                 // Any state without a case, including end or error states already reported, is a
                 // no-op.
