@@ -81,18 +81,22 @@ namespace FormDll
             if (cbDoAMode.Items.Count > 0) cbDoAMode.Items.Clear();
             // A LanguageIndex other than 0~2 leaves both mode lists empty. The Designer items are
             // cleared first either way.
+            // cbModel also lists the cycle mode (index 4, id 6); cbDoAMode's index is the DODY mode id.
             switch (NetworkRelay.LanguageIndex)
             {
                 case 0:
                     cbModel.Items.AddRange(ModelChineseList);
+                    cbModel.Items.Add("循环");
                     cbDoAMode.Items.AddRange(ModelChineseList);
                     break;
                 case 1:
                     cbModel.Items.AddRange(ModelEnglishList);
+                    cbModel.Items.Add("Cycle");
                     cbDoAMode.Items.AddRange(ModelEnglishList);
                     break;
                 case 2:
                     cbModel.Items.AddRange(ModelTradList);
+                    cbModel.Items.Add("循環");
                     cbDoAMode.Items.AddRange(ModelTradList);
                     break;
             }

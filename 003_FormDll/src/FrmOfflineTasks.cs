@@ -10,6 +10,7 @@ using System.Text;
 using System.Windows.Forms;
 using MyLib2018;
 using DevExpress.XtraEditors;
+using BasicEnum = MyLib2018.BasicEnum;
 
 namespace FormDll
 {
@@ -42,10 +43,10 @@ namespace FormDll
             this.Invoke(new EventHandler((object e, EventArgs s) =>
             {
                 ClearTaskContent();
-                NetworkRelay.ShowState2Windows(BasicEnum.EState.GetOfflineTaskMsg);
-                NetworkRelay.exeStatus = BasicEnum.enExeStatus.GetOfflineTaskMsg;
+                NetworkRelay.ShowState2Windows(BasicEnum.EState.OfflineTasksReading);
+                NetworkRelay.exeStatus = BasicEnum.enExeStatus.GETOFLTASKMEMASK;
                 NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._currSelectIP,
-                    "AT+OFLTASKMEM=?\r\n", BasicEnum.enExeStatus.GetOfflineTaskMsg, NetworkRelay.aesEN);
+                    "AT+OFLTASKMEM=?\r\n", BasicEnum.enExeStatus.GETOFLTASKMEMASK, NetworkRelay.aesEN);
             }));
         }
         /// <summary>
@@ -428,10 +429,10 @@ namespace FormDll
         /// </summary>
         private void DeleteCallBack(string taskName)
         {
-            NetworkRelay.ShowState2Windows(BasicEnum.EState.DeleteAutocontMsg);
-            NetworkRelay.exeStatus = BasicEnum.enExeStatus.DeleteAutocontMsg;
+            NetworkRelay.ShowState2Windows(BasicEnum.EState.OfflineTasksDeling);
+            NetworkRelay.exeStatus = BasicEnum.enExeStatus.NEWDELAUTOCONT;
             NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP,
-                "AT+AUTOCONT=1," + taskName + "\r\n", BasicEnum.enExeStatus.DeleteAutocontMsg, false);
+                "AT+AUTOCONT=1," + taskName + "\r\n", BasicEnum.enExeStatus.NEWDELAUTOCONT, NetworkRelay.aesEN);
         }
         /// <summary>
         /// 双击编辑某一条规则信息
@@ -456,45 +457,45 @@ namespace FormDll
         {
             if (dgvDevice.Rows.Count == 0) return;
             string tasksName = dgvDevice.Rows[curRowIndex].Cells["cTaskName"].Value.ToString();
-            NetworkRelay.exeStatus = BasicEnum.enExeStatus.StartOfflineTask;
+            NetworkRelay.exeStatus = BasicEnum.enExeStatus.STARTTASK;
             NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP,
-                "AT+AUTOCONT=3," + tasksName + "\r\n", BasicEnum.enExeStatus.StartOfflineTask, false);
+                "AT+AUTOCONT=3," + tasksName + "\r\n", BasicEnum.enExeStatus.STARTTASK, NetworkRelay.aesEN);
         }
 
         private void btnRestartTask_Click(object sender, EventArgs e)
         {
             if (dgvDevice.Rows.Count == 0) return;
             string tasksName = dgvDevice.Rows[curRowIndex].Cells["cTaskName"].Value.ToString();
-            NetworkRelay.exeStatus = BasicEnum.enExeStatus.RestartOfflineTask;
+            NetworkRelay.exeStatus = BasicEnum.enExeStatus.RESTARTTASK;
             NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP,
-                "AT+AUTOCONT=4," + tasksName + "\r\n", BasicEnum.enExeStatus.RestartOfflineTask, false);
+                "AT+AUTOCONT=4," + tasksName + "\r\n", BasicEnum.enExeStatus.RESTARTTASK, NetworkRelay.aesEN);
         }
 
         private void btnWaitStopTask_Click(object sender, EventArgs e)
         {
             if (dgvDevice.Rows.Count == 0) return;
             string tasksName = dgvDevice.Rows[curRowIndex].Cells["cTaskName"].Value.ToString();
-            NetworkRelay.exeStatus = BasicEnum.enExeStatus.WaitStopOfflineTask;
+            NetworkRelay.exeStatus = BasicEnum.enExeStatus.WAITSTOPTASK;
             NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP,
-                "AT+AUTOCONT=5," + tasksName + "\r\n", BasicEnum.enExeStatus.WaitStopOfflineTask, false);
+                "AT+AUTOCONT=5," + tasksName + "\r\n", BasicEnum.enExeStatus.WAITSTOPTASK, NetworkRelay.aesEN);
         }
 
         private void btnStopTask_Click(object sender, EventArgs e)
         {
             if (dgvDevice.Rows.Count == 0) return;
             string tasksName = dgvDevice.Rows[curRowIndex].Cells["cTaskName"].Value.ToString();
-            NetworkRelay.exeStatus = BasicEnum.enExeStatus.StopOfflineTask;
+            NetworkRelay.exeStatus = BasicEnum.enExeStatus.STOPTASK;
             NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP,
-                "AT+AUTOCONT=6," + tasksName + "\r\n", BasicEnum.enExeStatus.StopOfflineTask, false);
+                "AT+AUTOCONT=6," + tasksName + "\r\n", BasicEnum.enExeStatus.STOPTASK, NetworkRelay.aesEN);
         }
 
         private void btnExitTask_Click(object sender, EventArgs e)
         {
             if (dgvDevice.Rows.Count == 0) return;
             string tasksName = dgvDevice.Rows[curRowIndex].Cells["cTaskName"].Value.ToString();
-            NetworkRelay.exeStatus = BasicEnum.enExeStatus.ExitOfflineTask;
+            NetworkRelay.exeStatus = BasicEnum.enExeStatus.EXITTASK;
             NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP,
-                "AT+AUTOCONT=7," + tasksName + "\r\n", BasicEnum.enExeStatus.ExitOfflineTask, false);
+                "AT+AUTOCONT=7," + tasksName + "\r\n", BasicEnum.enExeStatus.EXITTASK, NetworkRelay.aesEN);
         }
         /// <summary>
         /// 导出离线任务配置信息
@@ -606,81 +607,84 @@ namespace FormDll
                 string cell = "";
                 for (int i = 0; i < dgvDevice.Rows.Count; i++)
                 {
-                    // curTaskList holds the chunks of the current row only.
-                    if (curTaskList.Count > 0)
-                        curTaskList.Clear();
                     string taskName = dgvDevice.Rows[i].Cells[1].Value.ToString();
-                    string msg = "AT+AUTOCONT=2," + taskName + ",";
                     // cRecMsg holds "name,[seg],[seg],". The trailing comma and the "name," prefix
                     // are removed, leaving only the bracketed segments.
-                    cell = dgvDevice.Rows[i].Cells[4].Value.ToString().TrimEnd(new char[] { ',' }).Replace(taskName + ",", "");
-
-                    byte[] data = Encoding.GetEncoding("GB2312").GetBytes(cell);
-
-                    // Splitting "[V:a,b],[T:x]" on ']' yields "[V:a,b", ",[T:x" and a final empty
-                    // string. Every element but the last gets its ']' back below.
-                    string[] tasks = cell.Split(new char[] { ']' });
-                    string strTask = string.Empty;
-                    int idx = 0;
-                    for (int k = 0; k < tasks.Length; k++)
-                    {
-                        // The last element is the empty text after the final ']'. A pending chunk
-                        // is flushed here, and an empty one is never queued.
-                        if (k == tasks.Length - 1)
-                        {
-                            strTask += tasks[k];
-                            if (string.IsNullOrEmpty(strTask))
-                                break;
-                        }
-                        else
-                        {
-                            strTask += tasks[k] + "]";
-                        }
-                        data = Encoding.GetEncoding("GB2312").GetBytes(strTask);
-                        // A chunk is closed only after the segment that crosses the limit has been
-                        // added, so one command can exceed 400 bytes of GB2312 by up to one
-                        // segment. Example: segments of 150 bytes give 150, 300 and then 450, so
-                        // the first chunk holds three segments and 450 bytes.
-                        if (data.Length > 400 || (k + 1) == tasks.Length)
-                        {
-                            // The first chunk starts with "[", so it follows msg with its trailing
-                            // comma. Later chunks start with ",[" left by the split on ']', so
-                            // that comma is dropped from msg to avoid a doubled one. Both forms
-                            // read "AT+AUTOCONT=2,name,[...]".
-                            if (idx > 0)
-                                curTaskList.Add(msg.Substring(0, msg.Length - 1) + strTask);
-                            else
-                                curTaskList.Add(msg + strTask);
-                            idx++;
-                            strTask = "";
-                        }
-                    }
-                    int total = curTaskList.Count;
-                    //同一个任务N配置相同
-                    //[N:同一个任务配置总数(1，2，3)，当前配置的序号(0，1，2)]
-                    for (int n = 0; n < curTaskList.Count; n++)
-                    {
-                        // Every chunk of a task gets [N:total,index], so two chunks end in [N:2,0]
-                        // and [N:2,1]. SetGetAutocont reads the index back: 0 replaces the row,
-                        // and any other value appends to it.
-                        curTaskList[n] += string.Format(",[N:{0},{1}]", total, n);
-                    }
-                    for (int n = 0; n < curTaskList.Count; n++)
-                    {
-                        NetworkRelay.offlineTaskList.Add(curTaskList[n]);
-                    }
+                    cell = dgvDevice.Rows[i].Cells[4].Value.ToString().TrimEnd(new char[] { ',' }).Substring(taskName.Length + 1);
+                    NetworkRelay.offlineTaskList.AddRange(TaskChunks(taskName, cell));
                 }
-                NetworkRelay.ShowState2Windows(BasicEnum.EState.SetOfflineTaskAll);
-                NetworkRelay.exeStatus = BasicEnum.enExeStatus.SetOfflineTaskAll;
+                NetworkRelay.ShowState2Windows(BasicEnum.EState.OfflineTasksAdding);
+                NetworkRelay.exeStatus = BasicEnum.enExeStatus.SETAUTOCONT;
                 // Only AT+AUTOCONT=1 is sent here. The chunk commands remain in
                 // NetworkRelay.offlineTaskList.
                 NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP,
-                    "AT+AUTOCONT=1\r\n", BasicEnum.enExeStatus.SetOfflineTaskAll, false);
+                    "AT+AUTOCONT=1\r\n", BasicEnum.enExeStatus.SETAUTOCONT, NetworkRelay.aesEN);
             }
             catch (Exception ex)
             {
                 Debug.Print("异常位置：FrmOfflineTasks ---->> OfflineTasksWrite，异常信息：" + ex.Message);
             }
+        }
+
+        /// <summary>
+        /// 一个任务的写入命令(不含回车换行)：cell 为 "[seg],[seg]"，按约400字节分段，每段加 [N:总数,序号]
+        /// </summary>
+        public static List<string> TaskChunks(string taskName, string cell)
+        {
+            // curTaskList holds the chunks of this task only.
+            List<string> curTaskList = new List<string>();
+            string msg = "AT+AUTOCONT=2," + taskName + ",";
+            byte[] data = Encoding.GetEncoding("GB2312").GetBytes(cell);
+
+            // Splitting "[V:a,b],[T:x]" on ']' yields "[V:a,b", ",[T:x" and a final empty
+            // string. Every element but the last gets its ']' back below.
+            string[] tasks = cell.Split(new char[] { ']' });
+            string strTask = string.Empty;
+            int idx = 0;
+            for (int k = 0; k < tasks.Length; k++)
+            {
+                // The last element is the empty text after the final ']'. A pending chunk
+                // is flushed here, and an empty one is never queued.
+                if (k == tasks.Length - 1)
+                {
+                    strTask += tasks[k];
+                    if (string.IsNullOrEmpty(strTask))
+                        break;
+                }
+                else
+                {
+                    strTask += tasks[k] + "]";
+                }
+                data = Encoding.GetEncoding("GB2312").GetBytes(strTask);
+                // A chunk is closed only after the segment that crosses the limit has been
+                // added, so one command can exceed 400 bytes of GB2312 by up to one
+                // segment. Example: segments of 150 bytes give 150, 300 and then 450, so
+                // the first chunk holds three segments and 450 bytes.
+                if (data.Length > 400 || (k + 1) == tasks.Length)
+                {
+                    // The first chunk starts with "[", so it follows msg with its trailing
+                    // comma. Later chunks start with ",[" left by the split on ']', so
+                    // that comma is dropped from msg to avoid a doubled one. Both forms
+                    // read "AT+AUTOCONT=2,name,[...]".
+                    if (idx > 0)
+                        curTaskList.Add(msg.Substring(0, msg.Length - 1) + strTask);
+                    else
+                        curTaskList.Add(msg + strTask);
+                    idx++;
+                    strTask = "";
+                }
+            }
+            int total = curTaskList.Count;
+            //同一个任务N配置相同
+            //[N:同一个任务配置总数(1，2，3)，当前配置的序号(0，1，2)]
+            for (int n = 0; n < curTaskList.Count; n++)
+            {
+                // Every chunk of a task gets [N:total,index], so two chunks end in [N:2,0]
+                // and [N:2,1]. SetGetAutocont reads the index back: 0 replaces the row,
+                // and any other value appends to it.
+                curTaskList[n] += string.Format(",[N:{0},{1}]", total, n);
+            }
+            return curTaskList;
         }
 
         protected override void Dispose(bool disposing)
