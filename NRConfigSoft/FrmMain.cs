@@ -43,6 +43,7 @@ namespace NRConfigSoft
             cmbSerialPort.Items.AddRange(SerialPort.GetPortNames());
             BindDeviceList(new List<CDeviceInfo>());
             InitParamPage();
+            InitOfflineTasksPage();
             MultiLanguage.LoadLanguage(this, NetworkRelay.LanguageIndex);
             tabPageParam.Text = xtraTabPage1.Text;
             ShowPage(tabPageDebug, frmMainTool = new FrmMainTool());
@@ -173,6 +174,7 @@ namespace NRConfigSoft
             if (NetworkRelay._currSelectDevInfo == null) return;
             var page = CurrPage();
             if (page == tabPageParam) ReadParam();
+            else if (page == tabPageOfflineTasks) NetworkRelay.GetOfflineTasks?.Invoke();
         }
 
         // 参数写入：写入显示中的页面
@@ -181,6 +183,7 @@ namespace NRConfigSoft
             if (NetworkRelay._currSelectDevInfo == null) return;
             var page = CurrPage();
             if (page == tabPageParam) NetworkRelay.StartSetDevInfo();
+            else if (page == tabPageOfflineTasks) frmOfflineTasks.OfflineTasksWrite();
         }
 
         // 保存当前页配置：页面有 WriteCfg(文件) 时
@@ -190,6 +193,7 @@ namespace NRConfigSoft
             using (var dlg = new SaveFileDialog { Filter = "*.csv|*.csv" })
             {
                 if (dlg.ShowDialog(this) != DialogResult.OK) return;
+                if (page == tabPageOfflineTasks) frmOfflineTasks.WriteCfg(dlg.FileName);
             }
         }
 
@@ -200,6 +204,7 @@ namespace NRConfigSoft
             using (var dlg = new OpenFileDialog { Filter = "*.csv|*.csv" })
             {
                 if (dlg.ShowDialog(this) != DialogResult.OK) return;
+                if (page == tabPageOfflineTasks) frmOfflineTasks.ReadCfg(dlg.FileName);
             }
         }
         #endregion
@@ -268,6 +273,7 @@ namespace NRConfigSoft
             NetworkRelay.LanguageIndex = index;
             MultiLanguage.LoadLanguage(this, index);
             tabPageParam.Text = xtraTabPage1.Text;
+            MultiLanguage.LoadLanguage(frmOfflineTasks, index);
         }
         #endregion
     }
