@@ -47,6 +47,7 @@ namespace NRConfigSoft
             InitFileUpgrade();
             InitDialogs();
             InitTaskPages();
+            InitOfflineTasksPage();
             MultiLanguage.LoadLanguage(this, NetworkRelay.LanguageIndex);
             tabPageParam.Text = xtraTabPage1.Text;
             ShowPage(tabPageDebug, frmMainTool = new FrmMainTool());
@@ -188,6 +189,7 @@ namespace NRConfigSoft
             else if (page == tabPageIfsw) { frmIfsw.InitDgv(); NetworkRelay.GetIFSWData(); }   //表格按所选设备的通道数
             else if (page == tabPageAdHocNetwork) NetworkRelay.GetAdHocParam();
             else if (page == tabPageEBox) ReadEBox();
+            else if (page == tabPageOfflineTasks) NetworkRelay.GetOfflineTasks?.Invoke();
         }
 
         // 参数写入：写入显示中的页面
@@ -199,6 +201,7 @@ namespace NRConfigSoft
             else if (page != null && page == tabPagePanel) frmPanelParam.PanelParamWrite();
             else if (page == tabPageAdHocNetwork) NetworkRelay.SetAdHocParam();
             else if (page == tabPageEBox) frmPlcSet2.EbInfoWrite();
+            else if (page == tabPageOfflineTasks) frmOfflineTasks.OfflineTasksWrite();
         }
 
         // 保存当前页配置：页面有 WriteCfg(文件) 时
@@ -210,6 +213,7 @@ namespace NRConfigSoft
                 if (dlg.ShowDialog(this) != DialogResult.OK) return;
                 if (page != null && page == tabPagePanel) frmPanelParam.WriteCfg(dlg.FileName);
                 if (page == tabPageAdHocNetwork) frmAdHocNetwork.WriteCfg(dlg.FileName);
+                if (page == tabPageOfflineTasks) frmOfflineTasks.WriteCfg(dlg.FileName);
             }
         }
 
@@ -222,6 +226,7 @@ namespace NRConfigSoft
                 if (dlg.ShowDialog(this) != DialogResult.OK) return;
                 if (page != null && page == tabPagePanel) frmPanelParam.ReadCfg(dlg.FileName);
                 if (page == tabPageAdHocNetwork) frmAdHocNetwork.ReadCfg(dlg.FileName);
+                if (page == tabPageOfflineTasks) frmOfflineTasks.ReadCfg(dlg.FileName);
             }
         }
         #endregion
@@ -292,6 +297,7 @@ namespace NRConfigSoft
             tabPageParam.Text = xtraTabPage1.Text;
             if (tabPagePanel != null) tabPagePanel.Text = btnIntelligentPanel.Caption;
             LoadTaskPagesLanguage();
+            MultiLanguage.LoadLanguage(frmOfflineTasks, index);
         }
         #endregion
     }

@@ -11,7 +11,7 @@ namespace MyLib2018
         /// </summary>
         public static void SetErrState()
         {
-            // Other reads, offline task operations and GwTaskDtSaveing have no case here, so a
+            // Other reads, the offline task controls and GwTaskDtSaveing have no case here, so a
             // failure during them reports nothing. This method does not assign eState itself.
             switch (MyLib2018.NetworkRelay.eState)
             {
@@ -93,6 +93,15 @@ namespace MyLib2018
                 case BasicEnum.EState.正在写入:
                     ShowState2Windows(BasicEnum.EState.CfgWriteErr);
                     EnabledTreeView?.Invoke();
+                    break;
+                case BasicEnum.EState.OfflineTasksReading:
+                    ShowState2Windows(BasicEnum.EState.OfflineTasksReadErr);
+                    break;
+                case BasicEnum.EState.OfflineTasksDeling:
+                    ShowState2Windows(BasicEnum.EState.OfflineTasksDelErr);
+                    break;
+                case BasicEnum.EState.OfflineTasksAdding:
+                    ShowState2Windows(BasicEnum.EState.OfflineTasksAddErr);
                     break;
                 // Any state without a case, including end or error states already reported, is a
                 // no-op.
