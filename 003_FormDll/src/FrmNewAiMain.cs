@@ -494,7 +494,7 @@ namespace FormDll
                 catch (Exception ex)
                 {
                     resultStr = "";
-                    Debug.Print("异常位置：FrmNewAiMain ---->>SetGetAIFML，异常信息：" + ex.Message);
+                    Debug.Print("异常位置：FrmNewAiMain ---->>SetGetNewAiUpload1，异常信息：" + ex.Message);
                 }
             }));
             return resultStr;
@@ -547,17 +547,16 @@ namespace FormDll
 
                 LoadAllControl();
             }));
-            NetworkRelay.ShowState2Windows(BasicEnum.EState.TxtCommandSending);
-            NetworkRelay.exeStatus = BasicEnum.enExeStatus.Repeat;//设置AT指令以及查询AT指令颜色区分
+            NetworkRelay.ShowState2Windows(BasicEnum.EState.AiParametersReading);
+            NetworkRelay.exeStatus = BasicEnum.enExeStatus.NEWGETAIMODE;//设置AT指令以及查询AT指令颜色区分
             NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac,
                             NetworkRelay._radioIP,
                           string.Format("AT+AIMODE{0}=?\r\n", NetworkRelay.SetGetAiCh),
-                          BasicEnum.enExeStatus.SingleGet,
+                          BasicEnum.enExeStatus.NEWGETAIMODE,
                           NetworkRelay.aesEN);
         }
         /// <summary>
-        /// Sends the same query as GetAiTypeRange, but leaves the all-channel controls untouched
-        /// and sends it as Repeat rather than SingleGet.
+        /// Sends the same query as GetAiTypeRange, but leaves the all-channel controls untouched.
         /// </summary>
         public void RefAiTypeRange()
         {
@@ -566,25 +565,25 @@ namespace FormDll
                 ClearAiCardInfo();
                 NetworkRelay.SetGetAiCh = 1;
             }));
-            NetworkRelay.ShowState2Windows(BasicEnum.EState.TxtCommandSending);
-            NetworkRelay.exeStatus = BasicEnum.enExeStatus.Repeat;//设置AT指令以及查询AT指令颜色区分
+            NetworkRelay.ShowState2Windows(BasicEnum.EState.AiParametersReading);
+            NetworkRelay.exeStatus = BasicEnum.enExeStatus.NEWGETAIMODE;//设置AT指令以及查询AT指令颜色区分
             NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac,
                             NetworkRelay._radioIP,
                           string.Format("AT+AIMODE{0}=?\r\n", NetworkRelay.SetGetAiCh),
-                          BasicEnum.enExeStatus.Repeat,
+                          BasicEnum.enExeStatus.NEWGETAIMODE,
                           NetworkRelay.aesEN);
         }
         //AT+AIMODE2=2,0
         public void SetAiTypeRange()//设置AI通道的AI类型和范围
         {
-            NetworkRelay.ShowState2Windows(BasicEnum.EState.TxtCommandSaving);
+            NetworkRelay.ShowState2Windows(BasicEnum.EState.AiParametersWriteing);
             if (NetworkRelay.NewAiAllChFlag)
             {
                 // In all-channel mode a single AIMODE0 command carries one value for every
                 // channel. That value comes from SetGetNewAiMode reading cbAllRange.
                 NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac,
                     NetworkRelay._radioIP,
-                    BasicEnum.enExeStatus.SingleSave,
+                    BasicEnum.enExeStatus.NEWSETAIMODE,
                     "AIMODE0",
                     NetworkRelay.SetGetNewAiMode1,
                     NetworkRelay.aesEN);
@@ -596,7 +595,7 @@ namespace FormDll
                 NetworkRelay.SetGetAiCh = 1;
                 NetworkRelay.SendSetCmd(NetworkRelay._currSelectMac,
                     NetworkRelay._radioIP,
-                    BasicEnum.enExeStatus.SingleSave,
+                    BasicEnum.enExeStatus.NEWSETAIMODE,
                     string.Format("AIMODE{0}", NetworkRelay.SetGetAiCh),
                     NetworkRelay.SetGetNewAiMode1,
                     NetworkRelay.aesEN);

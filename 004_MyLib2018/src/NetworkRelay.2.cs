@@ -7,7 +7,8 @@ namespace MyLib2018
     {
         /// <summary>
         /// Reports the failure matching the operation in progress held in eState. Only write, add,
-        /// delete and modify operations on config, timers, sequences and loops are mapped.
+        /// delete and modify operations on config, timers, sequences and loops, and the IO pages' reads
+        /// and writes, are mapped.
         /// </summary>
         public static void SetErrState()
         {
@@ -47,6 +48,30 @@ namespace MyLib2018
                     break;
                 case BasicEnum.EState.LoopModifying:
                     ShowState2Windows(BasicEnum.EState.LoopModifyErr);
+                    break;
+                case BasicEnum.EState.DoUploadReading:
+                    ShowState2Windows(BasicEnum.EState.DoUploadReadErr);
+                    break;
+                case BasicEnum.EState.DoUploadWriteing:
+                    ShowState2Windows(BasicEnum.EState.DoUploadWriteErr);
+                    break;
+                case BasicEnum.EState.DiUploadReading:
+                    ShowState2Windows(BasicEnum.EState.DiUploadReadErr);
+                    break;
+                case BasicEnum.EState.DiUploadWriteing:
+                    ShowState2Windows(BasicEnum.EState.DiUploadWriteErr);
+                    break;
+                case BasicEnum.EState.AiParametersReading:
+                    ShowState2Windows(BasicEnum.EState.AiParametersReadErr);
+                    break;
+                case BasicEnum.EState.AiParametersWriteing:
+                    ShowState2Windows(BasicEnum.EState.AiParametersWriteErr);
+                    break;
+                case BasicEnum.EState.KeySyncReading:
+                    ShowState2Windows(BasicEnum.EState.KeySyncReadErr);
+                    break;
+                case BasicEnum.EState.KeySyncWriteing:
+                    ShowState2Windows(BasicEnum.EState.KeySyncWriteErr);
                     break;
                 // Any state without a case, including end or error states already reported, is a
                 // no-op.
@@ -123,6 +148,30 @@ namespace MyLib2018
                     break;
                 case BasicEnum.EState.GwTaskDtSaveing:
                     ShowState2Windows(BasicEnum.EState.GwTaskDtSaveEnd);
+                    break;
+                case BasicEnum.EState.DoUploadReading:
+                    ShowState2Windows(BasicEnum.EState.DoUploadReadEnd);
+                    break;
+                case BasicEnum.EState.DoUploadWriteing:
+                    ShowState2Windows(BasicEnum.EState.DoUploadWriteEnd);
+                    break;
+                case BasicEnum.EState.DiUploadReading:
+                    ShowState2Windows(BasicEnum.EState.DiUploadReadEnd);
+                    break;
+                case BasicEnum.EState.DiUploadWriteing:
+                    ShowState2Windows(BasicEnum.EState.DiUploadWriteEnd);
+                    break;
+                case BasicEnum.EState.AiParametersReading:
+                    ShowState2Windows(BasicEnum.EState.AiParametersReadEnd);
+                    break;
+                case BasicEnum.EState.AiParametersWriteing:
+                    ShowState2Windows(BasicEnum.EState.AiParametersWriteEnd);
+                    break;
+                case BasicEnum.EState.KeySyncReading:
+                    ShowState2Windows(BasicEnum.EState.KeySyncReadEnd);
+                    break;
+                case BasicEnum.EState.KeySyncWriteing:
+                    ShowState2Windows(BasicEnum.EState.KeySyncWriteEnd);
                     break;
                 // States without an in-progress counterpart fall through without reporting.
                 default:

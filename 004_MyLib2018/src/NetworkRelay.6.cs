@@ -232,6 +232,7 @@ namespace MyLib2018
                 SetCmdErrorFlag(exeStatus);
             }
             if (ParamHandle(recCmd)) return;
+            if (IoHandle(recCmd)) return;
         }
 
         // 设备不支持的命令：记录对应的错误标志，页面据此改用其它命令或隐藏该项

@@ -306,8 +306,6 @@ namespace MyLib2018.BasicEnum
         MODIFY, //正在设置(DO保持参数)
         Query, //正在查询(DI输入使能)
         SetMult, //正在设置(DI输入使能)
-        TxtCommandSending, //正在读取AI类型范围
-        TxtCommandSaving, //正在设置AI类型范围
         eNewOrModifyIfswCommand, //正在新增或修改取反
         exe, //正在读取自组网参数
         正在读取, //正在读取(EB联动规则)
@@ -863,10 +861,6 @@ namespace MyLib2018.BasicEnum
        //系统日志
        GETNRCDASK,              //读取系统日志
        SETNRCDASK,              //清除系统日志
-       //AI类型范围(FrmNewAiMain)
-       SingleGet,               //读取AI类型范围
-       Repeat,                  //刷新AI类型范围
-       SingleSave,              //设置AI类型范围
 
     };
 
