@@ -133,15 +133,15 @@ namespace FormDll
                                 // index 1 goes out as "129,<interval>".
                                 int var = cbAllDoUpload.SelectedIndex == 1 ? 0x81 : cbAllDoUpload.SelectedIndex == 2 ? 0x42 : cbAllDoUpload.SelectedIndex == 3 ? 0xC3 : 0;
                                 string time = txtAllinterval.Text.Trim();
-                                resultStr = $"{var},{time}";
+                                resultStr = $"{var},{(string.IsNullOrEmpty(time) ? "0" : time)}";
                             }
                             else
                             {
                                 // Per-channel modes are sent as the raw index 0 to 3. For example,
-                                // timed upload with interval 10 gives "1,10".
+                                // timed upload with interval 10 gives "1,10"; an empty interval is sent as 0.
                                 int var = CbDoUploadList[NetworkRelay.DoUploadIndex - 1].SelectedIndex;
                                 string time = TxtDoIntervalList[NetworkRelay.DoUploadIndex - 1].Text;
-                                resultStr = $"{ var},{time}";
+                                resultStr = $"{ var},{(string.IsNullOrEmpty(time) ? "0" : time)}";
                             }
                         }
                         else if (!FlagPacker.CmdErrorFlag.IsKPUPLOADCmdErr)
@@ -346,7 +346,7 @@ namespace FormDll
         /// <summary>
         /// 设置Do上传
         /// </summary>
-        public void SetDiUpLoad()
+        public void SetDoUpLoad()
         {
             NetworkRelay.ShowState2Windows(BasicEnum.EState.DoUploadWriteing);
             if (!FlagPacker.CmdErrorFlag.IsDOUPLOADCmdErr)

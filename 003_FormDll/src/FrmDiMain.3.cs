@@ -2917,6 +2917,7 @@ namespace FormDll
             ckTigACh20.TabIndex = 19;
             ckTigACh20.Text = "所有通道";
             ckTigACh20.UseVisualStyleBackColor = true;
+            ckTigACh20.Click += ckTigSCh1_Click;
             // 
             // ckTimACh20
             // 
@@ -2938,6 +2939,7 @@ namespace FormDll
             ckTigSCh20.TabIndex = 19;
             ckTigSCh20.Text = "单个通道";
             ckTigSCh20.UseVisualStyleBackColor = true;
+            ckTigSCh20.Click += ckTigSCh1_Click;
             // 
             // lblTimUpload20
             // 

@@ -208,15 +208,17 @@ namespace FormDll
 
 
         /// <summary>
-        /// Builds the screen for whichever command set the device accepts. The older set is tried
-        /// first, and the newer set is used only when the older command failed. If both failed,
-        /// neither layout is set up, but the key and text handlers below are still attached.
+        /// Builds the screen for whichever command set the device accepts. The older set is used
+        /// only when the newer DIUPLOAD command failed, the flag GetDiUpload picks its command by.
+        /// If both failed, neither layout is set up, but the key and text handlers below are still
+        /// attached (once).
         /// </summary>
+        private bool handlersAdded = false;
         public void LoadAllControl()
         {
             // isFirst is set again on every call.
             this.isFirst = true;
-            if (!FlagPacker.CmdErrorFlag.IsOCMODCmdErr)
+            if (FlagPacker.CmdErrorFlag.IsDIUPLOADCmdErr && !FlagPacker.CmdErrorFlag.IsOCMODCmdErr)
             {
                 // Gives the whole height to row 0, which holds the older controls, and collapses
                 // the rows used by the newer layout.
@@ -225,6 +227,7 @@ namespace FormDll
                 this.tableLayoutPanel1.RowStyles[2].Height = 0;
                 this.tableLayoutPanel1.RowStyles[3].Height = 0;
 
+                this.LblOldChList.Clear();
                 this.LblOldChList.Add(this.lbloldCh1);
                 this.LblOldChList.Add(this.lbloldCh2);
                 this.LblOldChList.Add(this.lbloldCh3);
@@ -258,6 +261,7 @@ namespace FormDll
                 this.LblOldChList.Add(this.lbloldCh31);
                 this.LblOldChList.Add(this.lbloldCh32);
 
+                this.CbOldNPNList.Clear();
                 this.CbOldNPNList.Add(this.cboldNPN1);
                 this.CbOldNPNList.Add(this.cboldNPN2);
                 this.CbOldNPNList.Add(this.cboldNPN3);
@@ -355,7 +359,9 @@ namespace FormDll
                 this.AddAllControl();
 
             }
-            // Attached in both layouts, so every interval box only accepts digits and backspace.
+            // Attached once, in both layouts, so every interval box only accepts digits and backspace.
+            if (handlersAdded) return;
+            handlersAdded = true;
             this.txtOldInterval.KeyPress += new KeyPressEventHandler(TextBox_KeyPress);
             this.txtAllInterval.KeyPress += new KeyPressEventHandler(TextBox_KeyPress);
             this.txtInterval1.KeyPress += new KeyPressEventHandler(TextBox_KeyPress);
@@ -470,6 +476,7 @@ namespace FormDll
 
 
 
+            this.CbNPNList.Clear();
             this.CbNPNList.Add(this.cbNPN1);
             this.CbNPNList.Add(this.cbNPN2);
             this.CbNPNList.Add(this.cbNPN3);

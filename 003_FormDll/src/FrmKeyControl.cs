@@ -295,11 +295,12 @@ namespace FormDll
                         TbWaitTimes[num].Text = keyControl.WaitTime.ToString();
                         tbLoopNums[num].Text = keyControl.LoopNum.ToString();
 
-                        // Rows are shown only after the last channel has been read. KeyboardChNum
-                        // must not exceed the 32 rows, and rows past it stay hidden.
-                        if (NetworkRelay.KeySyncReadIndex == NetworkRelay.KeyboardChNum)
+                        // Rows are shown only after the last channel has been read; a KeyboardChNum
+                        // above the 32 rows is read and shown as 32.
+                        int count = Math.Min(NetworkRelay.KeyboardChNum, LaNums.Count);
+                        if (NetworkRelay.KeySyncReadIndex == count)
                         {
-                            for (int i = 0; i < NetworkRelay.KeyboardChNum; i++)
+                            for (int i = 0; i < count; i++)
                             {
                                 LaNums[i].Visible = NetworkRelay.KeyboardChNum > i;
                                 CmbActionModes[i].Visible = NetworkRelay.KeyboardChNum > i;
