@@ -43,6 +43,7 @@ namespace NRConfigSoft
             cmbSerialPort.Items.AddRange(SerialPort.GetPortNames());
             BindDeviceList(new List<CDeviceInfo>());
             InitParamPage();
+            InitIoPages();
             MultiLanguage.LoadLanguage(this, NetworkRelay.LanguageIndex);
             tabPageParam.Text = xtraTabPage1.Text;
             ShowPage(tabPageDebug, frmMainTool = new FrmMainTool());
@@ -158,6 +159,7 @@ namespace NRConfigSoft
             NetworkRelay.InputChNum = dev.InputChNum;
             NetworkRelay.KeyboardChNum = dev.KeyboardChNum;
             NetworkRelay.AudioChNum = dev.AudioChNum;
+            ShowIoPages();
             ReadCurrPage();
         }
         #endregion
@@ -173,6 +175,7 @@ namespace NRConfigSoft
             if (NetworkRelay._currSelectDevInfo == null) return;
             var page = CurrPage();
             if (page == tabPageParam) ReadParam();
+            else if (IsIoPage(page)) ReadIoPage(page);
         }
 
         // 参数写入：写入显示中的页面
@@ -181,6 +184,7 @@ namespace NRConfigSoft
             if (NetworkRelay._currSelectDevInfo == null) return;
             var page = CurrPage();
             if (page == tabPageParam) NetworkRelay.StartSetDevInfo();
+            else if (IsIoPage(page)) WriteIoPage(page);
         }
 
         // 保存当前页配置：页面有 WriteCfg(文件) 时
@@ -190,6 +194,7 @@ namespace NRConfigSoft
             using (var dlg = new SaveFileDialog { Filter = "*.csv|*.csv" })
             {
                 if (dlg.ShowDialog(this) != DialogResult.OK) return;
+                if (page == tabPageKey) frmKey.WriteCfg(dlg.FileName);
             }
         }
 
@@ -200,6 +205,7 @@ namespace NRConfigSoft
             using (var dlg = new OpenFileDialog { Filter = "*.csv|*.csv" })
             {
                 if (dlg.ShowDialog(this) != DialogResult.OK) return;
+                if (page == tabPageKey) frmKey.ReadCfg(dlg.FileName);
             }
         }
         #endregion
