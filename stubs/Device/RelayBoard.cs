@@ -152,6 +152,14 @@ namespace DeviceStub
             }
 
             if (name.Equals("MAC", StringComparison.OrdinalIgnoreCase)) return "ERROR\r\n";
+            // channel 0 of a per-channel command (DOUPLOAD0=v) sets every channel the board holds
+            var all = Regex.Match(name, @"^(.*\D)0$");
+            if (all.Success && !Values.ContainsKey(name) && Values.ContainsKey(all.Groups[1].Value + "1"))
+            {
+                var ch = new Regex("^" + Regex.Escape(all.Groups[1].Value) + "[1-9][0-9]*$", RegexOptions.IgnoreCase);
+                foreach (var k in Values.Keys.Where(k => ch.IsMatch(k)).ToList()) Values[k] = value;
+                return "OK\r\n";
+            }
             if (!Values.TryGetValue(name, out var old) && !AnySet) return "ERROR\r\n";
             if (name.Equals("WANN", StringComparison.OrdinalIgnoreCase) && old == "@auto")
             {
