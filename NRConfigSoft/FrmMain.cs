@@ -48,6 +48,7 @@ namespace NRConfigSoft
             InitDialogs();
             InitTaskPages();
             InitOfflineTasksPage();
+            InitIoPages();
             MultiLanguage.LoadLanguage(this, NetworkRelay.LanguageIndex);
             tabPageParam.Text = xtraTabPage1.Text;
             ShowPage(tabPageDebug, frmMainTool = new FrmMainTool());
@@ -169,6 +170,7 @@ namespace NRConfigSoft
             NetworkRelay.InputChNum = dev.InputChNum;
             NetworkRelay.KeyboardChNum = dev.KeyboardChNum;
             NetworkRelay.AudioChNum = dev.AudioChNum;
+            ShowIoPages();
             ReadCurrPage();
         }
         #endregion
@@ -190,6 +192,7 @@ namespace NRConfigSoft
             else if (page == tabPageAdHocNetwork) NetworkRelay.GetAdHocParam();
             else if (page == tabPageEBox) ReadEBox();
             else if (page == tabPageOfflineTasks) NetworkRelay.GetOfflineTasks?.Invoke();
+            else if (IsIoPage(page)) ReadIoPage(page);
         }
 
         // 参数写入：写入显示中的页面
@@ -202,6 +205,7 @@ namespace NRConfigSoft
             else if (page == tabPageAdHocNetwork) NetworkRelay.SetAdHocParam();
             else if (page == tabPageEBox) frmPlcSet2.EbInfoWrite();
             else if (page == tabPageOfflineTasks) frmOfflineTasks.OfflineTasksWrite();
+            else if (IsIoPage(page)) WriteIoPage(page);
         }
 
         // 保存当前页配置：页面有 WriteCfg(文件) 时
@@ -214,6 +218,7 @@ namespace NRConfigSoft
                 if (page != null && page == tabPagePanel) frmPanelParam.WriteCfg(dlg.FileName);
                 if (page == tabPageAdHocNetwork) frmAdHocNetwork.WriteCfg(dlg.FileName);
                 if (page == tabPageOfflineTasks) frmOfflineTasks.WriteCfg(dlg.FileName);
+                if (page == tabPageKey) frmKey.WriteCfg(dlg.FileName);
             }
         }
 
@@ -227,6 +232,7 @@ namespace NRConfigSoft
                 if (page != null && page == tabPagePanel) frmPanelParam.ReadCfg(dlg.FileName);
                 if (page == tabPageAdHocNetwork) frmAdHocNetwork.ReadCfg(dlg.FileName);
                 if (page == tabPageOfflineTasks) frmOfflineTasks.ReadCfg(dlg.FileName);
+                if (page == tabPageKey) frmKey.ReadCfg(dlg.FileName);
             }
         }
         #endregion

@@ -103,6 +103,30 @@ namespace MyLib2018
                 case BasicEnum.EState.OfflineTasksAdding:
                     ShowState2Windows(BasicEnum.EState.OfflineTasksAddErr);
                     break;
+                case BasicEnum.EState.DoUploadReading:
+                    ShowState2Windows(BasicEnum.EState.DoUploadReadErr);
+                    break;
+                case BasicEnum.EState.DoUploadWriteing:
+                    ShowState2Windows(BasicEnum.EState.DoUploadWriteErr);
+                    break;
+                case BasicEnum.EState.DiUploadReading:
+                    ShowState2Windows(BasicEnum.EState.DiUploadReadErr);
+                    break;
+                case BasicEnum.EState.DiUploadWriteing:
+                    ShowState2Windows(BasicEnum.EState.DiUploadWriteErr);
+                    break;
+                case BasicEnum.EState.AiParametersReading:
+                    ShowState2Windows(BasicEnum.EState.AiParametersReadErr);
+                    break;
+                case BasicEnum.EState.AiParametersWriteing:
+                    ShowState2Windows(BasicEnum.EState.AiParametersWriteErr);
+                    break;
+                case BasicEnum.EState.KeySyncReading:
+                    ShowState2Windows(BasicEnum.EState.KeySyncReadErr);
+                    break;
+                case BasicEnum.EState.KeySyncWriteing:
+                    ShowState2Windows(BasicEnum.EState.KeySyncWriteErr);
+                    break;
                 // Any state without a case, including end or error states already reported, is a
                 // no-op.
                 default:
@@ -220,6 +244,30 @@ namespace MyLib2018
                 case BasicEnum.EState.正在写入:
                     ShowState2Windows(BasicEnum.EState.CfgWriteEnd);
                     EnabledTreeView?.Invoke();
+                    break;
+                case BasicEnum.EState.DoUploadReading:
+                    ShowState2Windows(BasicEnum.EState.DoUploadReadEnd);
+                    break;
+                case BasicEnum.EState.DoUploadWriteing:
+                    ShowState2Windows(BasicEnum.EState.DoUploadWriteEnd);
+                    break;
+                case BasicEnum.EState.DiUploadReading:
+                    ShowState2Windows(BasicEnum.EState.DiUploadReadEnd);
+                    break;
+                case BasicEnum.EState.DiUploadWriteing:
+                    ShowState2Windows(BasicEnum.EState.DiUploadWriteEnd);
+                    break;
+                case BasicEnum.EState.AiParametersReading:
+                    ShowState2Windows(BasicEnum.EState.AiParametersReadEnd);
+                    break;
+                case BasicEnum.EState.AiParametersWriteing:
+                    ShowState2Windows(BasicEnum.EState.AiParametersWriteEnd);
+                    break;
+                case BasicEnum.EState.KeySyncReading:
+                    ShowState2Windows(BasicEnum.EState.KeySyncReadEnd);
+                    break;
+                case BasicEnum.EState.KeySyncWriteing:
+                    ShowState2Windows(BasicEnum.EState.KeySyncWriteEnd);
                     break;
                 // States without an in-progress counterpart fall through without reporting.
                 default:

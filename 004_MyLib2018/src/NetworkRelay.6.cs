@@ -239,6 +239,7 @@ namespace MyLib2018
             if (TaskPageHandle(recCmd)) return;
             if (EbHandle(recCmd)) return;
             if (OfflineTaskHandle(recCmd)) return;
+            if (IoHandle(recCmd)) return;
         }
 
         // 设备不支持的命令：记录对应的错误标志，页面据此改用其它命令或隐藏该项
