@@ -150,7 +150,6 @@ namespace MyLib2018
                 }
                 if (write || s.Flag == null)
                 {
-                    exeStatus = enExeStatus.FREE;
                     SetErrState();
                     return true;
                 }

@@ -56,7 +56,6 @@ namespace MyLib2018
                 case enExeStatus.GETIFSWASK:
                     if (err)
                     {
-                        exeStatus = enExeStatus.FREE;
                         SetErrState();
                     }
                     else if (exeStatus == enExeStatus.GETSCSWASK) AskGetList(recCmd, "+SCSW:", SetGetSCSW);
@@ -67,7 +66,6 @@ namespace MyLib2018
                     AskSendSetCmd(recCmd);
                     if (err)
                     {
-                        exeStatus = enExeStatus.FREE;
                         SetErrState();
                     }
                     // 修改时序：先删除再添加，删除的应答不结束
@@ -125,7 +123,6 @@ namespace MyLib2018
                         NextAdHocSet();
                         return true;
                     }
-                    exeStatus = enExeStatus.FREE;
                     SetErrState();
                     return true;
             }

@@ -71,7 +71,6 @@ namespace MyLib2018
         {
             if (err)
             {
-                exeStatus = enExeStatus.FREE;
                 SetErrState();
                 return;
             }

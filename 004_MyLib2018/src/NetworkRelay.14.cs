@@ -83,7 +83,6 @@ namespace MyLib2018
                 default:
                     return false;
             }
-            exeStatus = enExeStatus.FREE;
             SetErrState();
             return true;
         }

@@ -110,9 +110,8 @@ namespace MyLib2018
                     return true;
             }
             // 结束：空闲，显示结束(或失败)，左侧树可再用(SetEndState/SetErrState)
-            exeStatus = enExeStatus.FREE;
             if (err) SetErrState();
-            else SetEndState();
+            else CheckResult(recCmd);
             return true;
         }
     }

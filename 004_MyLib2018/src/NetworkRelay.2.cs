@@ -12,7 +12,9 @@ namespace MyLib2018
         public static void SetErrState()
         {
             // Other reads, the offline task controls and GwTaskDtSaveing have no case here, so a
-            // failure during them reports nothing. This method does not assign eState itself.
+            // failure during them reports nothing. This method does not assign eState itself; the
+            // failed chain ends and later replies find the engine free, as CheckResult does.
+            exeStatus = BasicEnum.enExeStatus.FREE;
             switch (MyLib2018.NetworkRelay.eState)
             {
                 case BasicEnum.EState.CfgReading:

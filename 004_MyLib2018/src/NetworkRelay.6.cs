@@ -294,7 +294,6 @@ namespace MyLib2018
                         CfgGetReSend.SendFlag = false;
                         CfgGetReSend.ReSendNum = 0;
                         DisplayMsg?.Invoke(GetMode("通讯超时") + "：" + CfgGetReSend.AtCmd);
-                        exeStatus = enExeStatus.FREE;
                         SetErrState();
                     }
                 }
@@ -311,7 +310,6 @@ namespace MyLib2018
                         CfgSetReSend.ReSendNum = 0;
                         WriteTimeOutCount++;
                         DisplayMsg?.Invoke(GetMode("通讯超时") + "：" + CfgSetReSend.AtFullCmd);
-                        exeStatus = enExeStatus.FREE;
                         SetErrState();
                     }
                 }

@@ -72,9 +72,7 @@ namespace MyLib2018
                 SendGetCmd(_currSelectMac, _currSelectIP, "AT+" + p.Cmd + "=?\r\n", p.GetStatus, aesEN);
                 return;
             }
-            oldDevIp = SetGetIP?.Invoke(null) ?? "";
-            oldDevMask = SetGetMask?.Invoke(null) ?? "";
-            oldDevGateWay = SetGetGateWay?.Invoke(null) ?? "";
+            KeepDevAddress();
             CheckResult(recCmd);
         }
 
@@ -88,19 +86,20 @@ namespace MyLib2018
                 return;
             }
             // 写入结束：记下设备的新地址，设备列表显示新的名称和IP
-            oldDevIp = SetGetIP?.Invoke(null) ?? "";
-            oldDevMask = SetGetMask?.Invoke(null) ?? "";
-            oldDevGateWay = SetGetGateWay?.Invoke(null) ?? "";
+            KeepDevAddress();
             if (_dicCDviceInfo.ContainsKey(_currSelectMac) && oldDevIp != "") _dicCDviceInfo[_currSelectMac].IP = oldDevIp;
             if (!FlagPacker.CmdErrorFlag.IsNameCmdErr && SetGetName != null) UpdateDeviceNameInfo(_currSelectMac, SetGetName(null));
             else ShowdgvDeviceList?.Invoke(_currSelectMac);
-            if (!paramWriteErr)
-            {
-                CheckResult(null);
-                return;
-            }
-            exeStatus = enExeStatus.FREE;
-            SetErrState();
+            if (paramWriteErr) SetErrState();
+            else CheckResult(null);
+        }
+
+        // 页面显示的IP、掩码、网关即设备现在的地址(GetSendIp 与之比较)
+        private static void KeepDevAddress()
+        {
+            oldDevIp = SetGetIP?.Invoke(null) ?? "";
+            oldDevMask = SetGetMask?.Invoke(null) ?? "";
+            oldDevGateWay = SetGetGateWay?.Invoke(null) ?? "";
         }
 
         // 恢复出厂设置
