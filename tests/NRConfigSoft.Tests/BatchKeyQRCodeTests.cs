@@ -29,22 +29,8 @@ namespace NRConfigSoft.Tests
                 { "KEY", key ?? Device3Key }, { "ENCRYPT", key == null ? "0" : "1" },
             }) { Verbose = false };
 
-        private static FrmMain OpenMain() => UiHost.Run(() => { var f = new FrmMain(); f.Show(); return f; });
-
-        private static void Search(FrmMain main, EState end)
-        {
-            UiHost.Run(() => UiHost.Field<BarItem>(main, "btnFindDevice").PerformClick());
-            Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == end));
-        }
-
         // The program started with the boards online: search, then the first board is selected and read.
-        private static FrmMain OpenAndSearch(params RelayBoard[] boards)
-        {
-            foreach (var b in boards) b.StartUdp(IPAddress.Loopback);
-            var main = OpenMain();
-            Search(main, EState.CfgReadEnd);
-            return main;
-        }
+        private static FrmMain OpenAndSearch(params RelayBoard[] boards) => UiHost.OpenAndSearch(null, EState.CfgReadEnd, boards);
 
         private static void Close(FrmMain main, params RelayBoard[] boards)
         {
@@ -193,7 +179,7 @@ namespace NRConfigSoft.Tests
         public void TheSavedKeyFindsTheEncryptedBoardWhoseParametersReadAndWrite() => KeepKey(() =>
         {
             var board = Board("AA:BB:CC:00:09:04", Device3Key);
-            var main = OpenMain();
+            var main = UiHost.OpenMain();
             try
             {
                 var before = NetworkRelay.aesKey;
@@ -202,7 +188,7 @@ namespace NRConfigSoft.Tests
                 Assert.Equal("保存成功！", SaveKey(main, Device3Key));
                 Assert.Equal(Device3Key, new CRegEditCtl().ReadRegedit("NRConfigSoft", "NRConfigSoft"));
                 board.StartUdp(IPAddress.Loopback);
-                Search(main, EState.CfgReadEnd);
+                UiHost.Search(main, EState.CfgReadEnd);
                 Assert.True(NetworkRelay.AllDevList.Single().EncryptyEN);
                 Assert.Equal("504", Row(main, "tbPort").Value);
                 UiHost.Run(() => Row(main, "tbPort").Value = "8080");
@@ -220,12 +206,12 @@ namespace NRConfigSoft.Tests
         public void AnotherKeyDoesNotFindTheEncryptedBoard() => KeepKey(() =>
         {
             var board = Board("AA:BB:CC:00:09:05", Device3Key);
-            var main = OpenMain();
+            var main = UiHost.OpenMain();
             try
             {
                 SaveKey(main, "AnotherKey012345");
                 board.StartUdp(IPAddress.Loopback);
-                Search(main, EState.FindEnd);
+                UiHost.Search(main, EState.FindEnd);
                 Assert.Empty(NetworkRelay.AllDevList);
             }
             finally

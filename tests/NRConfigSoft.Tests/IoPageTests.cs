@@ -23,10 +23,7 @@ namespace NRConfigSoft.Tests
         // The program with the board online: search, the board is selected (its parameters read), then the page is clicked.
         private static FrmMain Open(RelayBoard board, string tab, EState readEnd)
         {
-            board.StartUdp(IPAddress.Loopback);
-            var main = UiHost.Run(() => { var f = new FrmMain(); f.Show(); return f; });
-            Click(main, "btnFindDevice");
-            Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == EState.CfgReadEnd));
+            var main = UiHost.OpenAndSearch(null, EState.CfgReadEnd, board);
             UiHost.Run(() => UiHost.Field<XtraTabControl>(main, "xtraTabControl2").SelectedTabPage = UiHost.Field<XtraTabPage>(main, tab));
             Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == readEnd));
             Assert.Equal(enExeStatus.FREE, NetworkRelay.exeStatus);

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
 using DevExpress.XtraBars;
 using DeviceStub;
 using MyLib2018;
@@ -25,16 +24,8 @@ namespace NRConfigSoft.Tests
             return new RelayBoard(settings) { Verbose = false };
         }
 
-        // The program started with the board online: search, then the board is selected and its parameters read.
-        private static FrmMain OpenAndRead(params RelayBoard[] boards)
-        {
-            foreach (var board in boards) board.StartUdp(IPAddress.Loopback);
-            var main = UiHost.Run(() => { var f = new FrmMain(); f.Show(); return f; });
-            UiHost.Run(() => UiHost.Field<BarItem>(main, "btnFindDevice").PerformClick());
-            Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == EState.CfgReadEnd || NetworkRelay.eState == EState.CfgReadErr));
-            Assert.Equal(EState.CfgReadEnd, NetworkRelay.eState);
-            return main;
-        }
+        // The program started with the boards online: search, then the board is selected and its parameters read.
+        private static FrmMain OpenAndRead(params RelayBoard[] boards) => UiHost.OpenAndSearch(null, EState.CfgReadEnd, boards);
 
         private static Property Row(FrmMain main, string key) =>
             UiHost.Field<PropertyManageCls>(main, "paramProps").Cast<Property>().Single(p => p.CtrlName == key);

@@ -21,7 +21,6 @@ namespace NRConfigSoft.Tests
                 { "KEY", NetworkRelay.aesKey }, { "ENCRYPT", encrypt ? "1" : "0" },
             }) { Verbose = false };
 
-        private static FrmMain OpenMain() => UiHost.Run(() => { var f = new FrmMain(); f.Show(); return f; });
 
         private static void Click(FrmMain main, string item) => UiHost.Run(() => UiHost.Field<BarItem>(main, item).PerformClick());
 
@@ -32,7 +31,7 @@ namespace NRConfigSoft.Tests
         [Fact]
         public void SearchOnTheNetworkListsEveryBoardAndSortsThem()
         {
-            var main = OpenMain();
+            var main = UiHost.OpenMain();
             var boards = new[] { Board("AA:BB:CC:00:00:02", "Alpha"), Board("AA:BB:CC:00:00:01", "Zeta") };
             try
             {
@@ -65,7 +64,7 @@ namespace NRConfigSoft.Tests
         [Fact]
         public void SearchOnASerialPortFindsTheBoard()
         {
-            var main = OpenMain();
+            var main = UiHost.OpenMain();
             var board = Board("AA:BB:CC:00:00:07", "OnSerial");
             try
             {
@@ -89,7 +88,7 @@ namespace NRConfigSoft.Tests
         [Fact]
         public void AnEncryptedBoardIsFoundAndMarked()
         {
-            var main = OpenMain();
+            var main = UiHost.OpenMain();
             var board = Board("AA:BB:CC:00:00:03", "Secret", encrypt: true);
             try
             {

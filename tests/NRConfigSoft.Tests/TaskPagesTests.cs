@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -22,14 +21,7 @@ namespace NRConfigSoft.Tests
         private const string Ifsw1 = "2006/01/01 00:00:00,2006/01/01 00:00:00,8,00:00:00,00:00:00,10,0,1.1.0,1.1.100000,1.0.100000";
 
         // The board online, the program started with the tab in view: search, select, the page reads.
-        private static FrmMain Open(RelayBoard board, string tab, EState readEnd)
-        {
-            board.StartUdp(IPAddress.Loopback);
-            var main = UiHost.OpenMain(tab);
-            UiHost.Run(() => UiHost.Field<BarItem>(main, "btnFindDevice").PerformClick());
-            Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == readEnd));
-            return main;
-        }
+        private static FrmMain Open(RelayBoard board, string tab, EState readEnd) => UiHost.OpenAndSearch(tab, readEnd, board);
 
         private static RelayBoard Board(string mac, params (string, string)[] values)
         {

@@ -1,7 +1,12 @@
 using System;
+using System.Net;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DeviceStub;
+using MyLib2018;
+using MyLib2018.BasicEnum;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -71,6 +76,23 @@ namespace NRConfigSoft.Tests
             if (tab != null) Field<DevExpress.XtraTab.XtraTabControl>(main, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(main, tab);
             return main;
         });
+
+        /// <summary>设备搜索 clicked; waits until the state the search leads to (the read of the page in view).</summary>
+        public static void Search(FrmMain main, EState end)
+        {
+            Run(() => Field<BarItem>(main, "btnFindDevice").PerformClick());
+            Assert.True(WaitUntil(() => NetworkRelay.eState == end));
+        }
+
+        /// <summary>The boards online and the program started with a tab in view (null: 参数配置): a search, then
+        /// the first board found is selected and the page in view reads until <paramref name="end"/>.</summary>
+        public static FrmMain OpenAndSearch(string tab, EState end, params RelayBoard[] boards)
+        {
+            foreach (var b in boards) b.StartUdp(IPAddress.Loopback);
+            var main = OpenMain(tab);
+            Search(main, end);
+            return main;
+        }
 
         public static void Click(object owner, string buttonName) => Run(() => Field<Button>(owner, buttonName).PerformClick());
     }
