@@ -1299,9 +1299,8 @@ namespace DebugTools
                 MessageBox.Show("发送内容为空");
                 return;
             }
-            // Examples. Text "AT" is sent as the bytes of "AT\r\n\r\n", since CRLF is added here
-            // and again below. Hex "41 54" loses this CRLF in Trim and is sent as 41 54 0D 0A
-            // after the GB2312 round trip.
+            // Examples. Text "AT" is sent as the bytes of "AT\r\n". Hex "41 54" loses this CRLF
+            // in Trim and is sent as 41 54 0D 0A after the GB2312 round trip below.
             s = s.Trim() + "\r\n";
             byte[] buf = null;
             if (ckHexSend.Checked)
@@ -1318,14 +1317,14 @@ namespace DebugTools
                         MessageBox.Show("发送数据异常，请检查数据！"); return;
                     }
                 }
+                string msg = Encoding.GetEncoding("GB2312").GetString(buf) + "\r\n";
+                buf = Encoding.GetEncoding("GB2312").GetBytes(msg);
             }
             else
             {
                 buf = Encoding.GetEncoding("GB2312").GetBytes(s);
             }
             if (buf == null) return;
-            string msg = Encoding.GetEncoding("GB2312").GetString(buf) + "\r\n";
-            buf = Encoding.GetEncoding("GB2312").GetBytes(msg);
             if (cbModel.SelectedIndex == 0)
             {
                 if (cbRemoteIp.Text.Trim() == "")

@@ -14,16 +14,17 @@ namespace MyLib2018
     public partial class NetworkRelay
     {
         //IP排序
-        public static int OrderbyByIP(String ip)
+        public static long OrderbyByIP(String ip)
         {
-            int ipnum = 0;
+            long ipnum = 0;
             if (!string.IsNullOrEmpty(ip))
             {
                 // Expects at least four dot-separated decimal parts; any parts after the fourth
                 // are ignored. Fewer parts throw IndexOutOfRangeException and non-numeric parts
-                // throw FormatException, because nothing here catches them.
+                // throw FormatException, because nothing here catches them. The sum is a long, so
+                // addresses from 128.0.0.0 up sort after the lower ones.
                 string[] sip = ip.Split('.');
-                ipnum = Convert.ToInt32(sip[0]) * 256 * 256 * 256 +
+                ipnum = Convert.ToInt64(sip[0]) * 256 * 256 * 256 +
                             Convert.ToInt32(sip[1]) * 256 * 256 +
                                Convert.ToInt32(sip[2]) * 256 +
                                    Convert.ToInt32(sip[3]);

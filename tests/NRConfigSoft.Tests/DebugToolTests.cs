@@ -102,6 +102,13 @@ namespace NRConfigSoft.Tests
                     udpPeer.Client.ReceiveTimeout = 5000;
                     var from = new IPEndPoint(IPAddress.Any, 0);
                     Assert.Equal("udp out", Encoding.ASCII.GetString(udpPeer.Receive(ref from)));
+                    // 发送回车: one line end, typed as text or as hex.
+                    UiHost.Run(() => txtSend.Text = "AT");
+                    UiHost.Click(tcp, "btnSend1");
+                    Assert.Equal("AT\r\n", Encoding.ASCII.GetString(udpPeer.Receive(ref from)));
+                    UiHost.Run(() => UiHost.Field<CheckBox>(tcp, "ckHexSend").Checked = true);
+                    UiHost.Click(tcp, "btnSend1");
+                    Assert.Equal("AT\r\n", Encoding.ASCII.GetString(udpPeer.Receive(ref from)));
                     udpPeer.Send(Encoding.ASCII.GetBytes("udp in"), 6, new IPEndPoint(IPAddress.Loopback, localPort));
                     Assert.True(UiHost.WaitUntil(() => txtReceive.Text.Contains("udp in")), "step 5");
                 }
