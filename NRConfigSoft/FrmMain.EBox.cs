@@ -22,9 +22,11 @@ namespace NRConfigSoft
             NetworkRelay.ShowState = s => UiInvoke(() => lblState.Text = s);
         }
 
-        // 读取：当前模式与状态，再读第一项(键盘参数)
+        // 读取：当前模式与状态(先回到初始的"确认中"、"无法读取"，不留上一台设备的值)，再读第一项(键盘参数)
         private void ReadEBox()
         {
+            NetworkRelay.SetGetEbNm?.Invoke("0");
+            NetworkRelay.SetGetEbs?.Invoke("");
             NetworkRelay.GetEbHead(() => UiInvoke(frmPlcSet2.EbInfoRead));
         }
     }

@@ -842,9 +842,12 @@ namespace FormDll
             this.Invoke(new EventHandler((e, s) =>
             {
                 // Labels and lists are reset before the query. Values read back from the device
-                // then land on the rebuilt lists instead of being cleared by a later reset.
+                // then land on the rebuilt lists instead of being cleared by a later reset; the
+                // previous device's ID is cleared and its response rows hidden.
                 InitLanguage();
+                tbDevId.Text = "";
             }));
+            EnableRespControl(false);
             NetworkRelay.ShowState2Windows(BasicEnum.EState.AdHocReading);
             NetworkRelay.exeStatus = BasicEnum.enExeStatus.GETNWWID;
             NetworkRelay.SendGetCmd(NetworkRelay._currSelectMac, NetworkRelay._radioIP, "AT+WID=?\r\n", BasicEnum.enExeStatus.GETNWWID, NetworkRelay.aesEN);

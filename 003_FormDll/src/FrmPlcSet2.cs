@@ -105,8 +105,8 @@ namespace FormDll
                 {
                     if (val != null)
                     {
-                        // Matched as text, not as a number, so " 1" or "01" leaves the label
-                        // unchanged. The label starts as "无法读取".
+                        // Matched as text, not as a number, so any other text (" 1" or "01" too)
+                        // shows "无法读取", as the label starts.
                         switch (val)
                         {
                             case "0":
@@ -117,6 +117,9 @@ namespace FormDll
                                 break;
                             case "2":
                                 lblCurSta.Text = "急停";
+                                break;
+                            default:
+                                lblCurSta.Text = "无法读取";
                                 break;
                         }
                     }

@@ -75,7 +75,8 @@ namespace MyLib2018
                     if (!err && !recCmd.Contains("+WID:")) return true;
                     respChParamReadIndex = 0;
                     AskGetCmd(exeStatus, recCmd, "+WID:", SetGetNwWid);
-                    SendAdHocGet(enExeStatus.GETHOSTMODE, "HOSTMODE");
+                    if (err) SetErrState();   //设备ID是自组网写入的第一项：设备不支持自组网
+                    else SendAdHocGet(enExeStatus.GETHOSTMODE, "HOSTMODE");
                     return true;
                 case enExeStatus.GETHOSTMODE:
                     if (!err && !recCmd.Contains("+HOSTMODE:")) return true;

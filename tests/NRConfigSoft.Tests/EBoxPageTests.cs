@@ -51,6 +51,8 @@ namespace NRConfigSoft.Tests
         public void KeyRulesAndDiParametersAreReadChangedAndWritten()
         {
             var board = RelayBoard.FromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "device5.ini"));
+            var plain = RelayBoard.FromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "device2.ini"));
+            plain.Verbose = false;
             var (main, set) = OpenOnEBox(board);
             try
             {
@@ -80,9 +82,17 @@ namespace NRConfigSoft.Tests
                 UiHost.Run(() => UiHost.Field<Button>(set, "btnRest").PerformClick());
                 Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == EState.SetDefaultEnd));
                 Assert.Equal(("1,0|1,2,3,3,0", "3,100"), (board.Values["EBKFP1"], board.Values["EBDIUP1"]));
+
+                // a board without the electric box selected next: the header keeps nothing of this board
+                plain.StartUdp(IPAddress.Loopback);
+                UiHost.Search(main, EState.CfgReadEnd);
+                UiHost.Select(main, plain.Mac);
+                Assert.True(Ended(set, EState.CfgReadErr));
+                Assert.Equal(("确认中", "无法读取"), UiHost.Run(() => (UiHost.Field<Label>(set, "lblCurModel").Text, UiHost.Field<Label>(set, "lblCurSta").Text)));
             }
             finally
             {
+                plain.Stop();
                 board.Stop();
                 UiHost.Run(() => main.Close());
             }

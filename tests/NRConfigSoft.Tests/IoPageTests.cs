@@ -126,10 +126,12 @@ namespace NRConfigSoft.Tests
                     card(0, "txtFormula").Text, ((ComboBox)card(0, "cbDecPlace")).SelectedIndex, card(1, "txtFormula").Text, ((ComboBox)card(1, "cbDecPlace")).SelectedIndex)));
                 Assert.Equal(2, UiHost.Run(() => F<ComboBox>(main, "frmAi", "cbAllRange").Items.Count));   // filled from channel 1's ranges
 
+                Assert.True(UiHost.Run(() => card(1, "txtHigh2").Right <= cards[1].Parent.ClientSize.Width));   // the second threshold box inside its panel
                 UiHost.Run(() => { ((ComboBox)card(1, "cbAiTypeRange")).SelectedIndex = 0; card(1, "txtFormula").Text = "2*x"; ((ComboBox)card(1, "cbDecPlace")).SelectedIndex = 1; });
+                UiHost.Run(() => { card(1, "txtHighNum").Text = "2"; card(1, "txtHigh2").Text = "95"; });
                 Write(main, EState.AiParametersWriteEnd);
                 Assert.Equal(("0", "1,2*x", "0", "2,0.1*x"), (board.Values["AIMODE2"], board.Values["AIFML2"], board.Values["AIMODE1"], board.Values["AIFML1"]));
-                Assert.Contains(board.Received, l => l.EndsWith("AT+AIUPLOAD2=2,0,1,1,5,5,1,90,5\r\n"));
+                Assert.Contains(board.Received, l => l.EndsWith("AT+AIUPLOAD2=2,0,1,1,5,5,2,90,95\r\n"));
             }
             finally
             {
@@ -199,11 +201,7 @@ namespace NRConfigSoft.Tests
                 io.StartUdp(IPAddress.Loopback);
                 Click(main, "btnFindDevice");
                 Assert.True(UiHost.WaitUntil(() => NetworkRelay.AllDevList.Count == 2 && NetworkRelay.eState == EState.DiUploadReadEnd));
-                UiHost.Run(() =>
-                {
-                    var grid = UiHost.Field<DevExpress.XtraGrid.GridControl>(main, "gridControl1");
-                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => ((CDeviceInfo)r.DataBoundItem).MAC == io.Mac).Cells[1];
-                });
+                UiHost.Select(main, io.Mac);
                 Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == EState.DiUploadReadEnd));
                 Assert.Equal((true, 0f), UiHost.Run(() => (F<List<CheckBox>>(main, "frmDi", "CkTimSChList")[0].Checked,
                     F<TableLayoutPanel>(main, "frmDi", "tableLayoutPanel1").RowStyles[0].Height)));   // the older layout's row is collapsed

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -18,7 +19,6 @@ namespace NRConfigSoft.Tests
     public class TaskPagesTests
     {
         private const string Seq1 = "2006/01/01 00:00:00,2006/01/01 00:00:00,8,00:00:00,00:00:00,0,0,0,0,1,1,0,5,5,0";
-        private const string Ifsw1 = "2006/01/01 00:00:00,2006/01/01 00:00:00,8,00:00:00,00:00:00,10,0,1.1.0,1.1.100000,1.0.100000";
 
         // The board online, the program started with the tab in view: search, select, the page reads.
         private static FrmMain Open(RelayBoard board, string tab, EState readEnd) => UiHost.OpenAndSearch(tab, readEnd, board);
@@ -70,7 +70,7 @@ namespace NRConfigSoft.Tests
 
                 Call("playCallBack", 1);
                 Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == EState.SequencePlayEnd));
-                Call("deleteCallBack", 1);
+                UiHost.ClickAndAnswerYes(Cards()[0], "btnDel");
                 Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == EState.SequenceDelEnd));
                 Assert.Equal("7", List(board, "SCSW").Single().Split(',')[12]);
                 Assert.Equal(enExeStatus.FREE, NetworkRelay.exeStatus);
@@ -100,33 +100,22 @@ namespace NRConfigSoft.Tests
                 UiHost.Click(page, "btnAdd");
                 Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == EState.IfswReadEnd && Cards().Count == 1));
                 Assert.Equal(("1.0.1", "2.0.100000"), (List(board, "IFSW").Single().Split(',')[7], List(board, "IFSW").Single().Split(',')[8]));
+                string[] Durations() => List(board, "IFSW").Select(r => r.Split(',')[5]).ToArray();
+
+                UiHost.Run(() => UiHost.Field<TextBox>(page, "tbDuration").Text = "30");   // a second rule: the list read gives two records, two cards
+                UiHost.Click(page, "btnAdd");
+                Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == EState.IfswReadEnd && Cards().Count == 2));
+                Assert.Equal(Durations(), UiHost.Run(() => UiHost.Field<List<MyLib2018.BasicClass.Ifsw>>(page, "ifsws").Select(r => r.Duration).ToArray()));
 
                 UiHost.Run(() => UiHost.Field<CallBack>(Cards()[0], "selectCallBack")(1));
                 UiHost.Run(() => UiHost.Field<TextBox>(page, "tbDuration").Text = "20");
                 UiHost.Click(page, "btnUpdate");
+                Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == EState.IfswReadEnd && Cards().Count == 2));
+                Assert.Equal(new[] { "30", "20" }, Durations());
+
+                UiHost.ClickAndAnswerYes(Cards()[0], "btnDel");
                 Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == EState.IfswReadEnd && Cards().Count == 1));
-                Assert.Equal("20", List(board, "IFSW").Single().Split(',')[5]);
-
-                UiHost.Run(() => UiHost.Field<CallBack>(Cards()[0], "deleteCallBack")(1));
-                Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == EState.IfswReadEnd && Cards().Count == 0));
-                Assert.Empty(List(board, "IFSW"));
-            }
-            finally
-            {
-                Close(board, main);
-            }
-        }
-
-        [Fact]
-        public void AListReplyOfSeveralRecordsFillsAsManyCards()
-        {
-            var recs = new[] { Ifsw1, Ifsw1.Replace(",10,", ",20,"), Ifsw1.Replace(",10,", ",30,") };
-            var board = Board("AA:BB:CC:00:12:03", ("IFSW", string.Join(";", recs)));
-            var main = Open(board, "tabPageIfsw", EState.IfswReadEnd);
-            try
-            {
-                var rules = UiHost.Field<List<MyLib2018.BasicClass.Ifsw>>(UiHost.Field<FrmIfsw>(main, "frmIfsw"), "ifsws");
-                Assert.Equal(new[] { "10", "20", "30" }, UiHost.Run(() => rules.Select(r => r.Duration).ToArray()));
+                Assert.Equal(new[] { "20" }, Durations());
             }
             finally
             {
@@ -139,6 +128,7 @@ namespace NRConfigSoft.Tests
         {
             var board = Board("AA:BB:CC:00:12:04", ("OUTCHNUM", "3,0"), ("WID", "12345678"), ("HOSTMODE", "1"), ("SLAVEMODE", "0"),
                 ("RESPCH1PARAM", "1,11111111,100000"), ("RESPCH2PARAM", "2,12345678,5"), ("RESPCH3PARAM", "0,12345678,100000,7"), ("RESPCH4PARAM", "4,1,100000"));
+            var other = Board("AA:BB:CC:00:12:06");
             var main = Open(board, "tabPageAdHocNetwork", EState.AdHocReadEnd);
             try
             {
@@ -153,9 +143,17 @@ namespace NRConfigSoft.Tests
                 Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == EState.AdHocWriteEnd));
                 Assert.Equal(("87654321", "1", "1", "2,22222222,5", "0,12345678,100000,7", "4,1,100000"), (board.Values["WID"], board.Values["HOSTMODE"],
                     board.Values["SLAVEMODE"], board.Values["RESPCH2PARAM"], board.Values["RESPCH3PARAM"], board.Values["RESPCH4PARAM"]));
+
+                // a board without 自组网 (ERROR to every command) selected next: its read fails and shows nothing of this board
+                other.StartUdp(IPAddress.Loopback);
+                UiHost.Search(main, EState.AdHocReadEnd);
+                UiHost.Select(main, other.Mac);
+                Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == EState.AdHocReadErr));
+                Assert.Equal(("", false), UiHost.Run(() => (F<TextBox>("tbDevId").Text, F<TextBox>("tbRespId1").Visible)));
             }
             finally
             {
+                other.Stop();
                 Close(board, main);
             }
         }

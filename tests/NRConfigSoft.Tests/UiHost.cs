@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Net;
 using System.Reflection;
 using System.Threading;
@@ -95,5 +96,23 @@ namespace NRConfigSoft.Tests
         }
 
         public static void Click(object owner, string buttonName) => Run(() => Field<Button>(owner, buttonName).PerformClick());
+
+        /// <summary>A button that lies inside its control (so a user can click it) clicked, and its question answered 是.</summary>
+        public static void ClickAndAnswerYes(Control owner, string buttonName)
+        {
+            var button = Field<Button>(owner, buttonName);
+            Assert.True(Run(() => owner.ClientRectangle.Contains(button.Bounds)), buttonName + " lies outside");
+            Run(() => owner.BeginInvoke(new Action(button.PerformClick)));
+            Form box = null;
+            Assert.True(WaitUntil(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm")) != null));
+            Run(() => box.DialogResult = DialogResult.Yes);
+        }
+
+        /// <summary>The device's row clicked in the device list.</summary>
+        public static void Select(FrmMain main, string mac) => Run(() =>
+        {
+            var grid = Field<DevExpress.XtraGrid.GridControl>(main, "gridControl1");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => ((CDeviceInfo)r.DataBoundItem).MAC == mac).Cells[1];
+        });
     }
 }
