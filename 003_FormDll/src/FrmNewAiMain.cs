@@ -638,14 +638,15 @@ namespace FormDll
                         // second one when a later channel's reply calls this method again.
                         if (gInfo.DisplayFlag) continue;
                         //在pMain上创建面板，以容纳卡片，根据每个卡片信息创建相应的UC，显示卡片
-
+                        //面板取卡片自身(按字体缩放后)的大小
+                        var card = new UcNewAiInfoGroup(gInfo);
+                        panelW = card.Width;
+                        panelH = card.Height;
                         CreatePanels(gInfo.AiCh);
 
-                        UcNewAiInfoGroups.Add(new UcNewAiInfoGroup(gInfo)
-                        {
-                            Parent = panels[gInfo.AiCh],
-                            Dock = DockStyle.Fill,
-                        });
+                        card.Parent = panels[gInfo.AiCh];
+                        card.Dock = DockStyle.Fill;
+                        UcNewAiInfoGroups.Add(card);
                         gInfo.DisplayFlag = true;
                     }
                 }));

@@ -53,7 +53,6 @@ namespace DeviceStub
 
         readonly Dictionary<string, string> defaults;
         readonly List<string> received = new List<string>();
-        readonly List<string> sent = new List<string>();
         /// <summary>Raised with each request line addressed to this board (decrypted, header included).</summary>
         public event Action<RelayBoard, string> LineReceived;
 
@@ -98,21 +97,7 @@ namespace DeviceStub
         #region log
         /// <summary>Request lines received so far (snapshot).</summary>
         public string[] Received { get { lock (received) return received.ToArray(); } }
-        /// <summary>Reply payloads sent so far, header included (snapshot).</summary>
-        public string[] Sent { get { lock (sent) return sent.ToArray(); } }
-        public void ClearLog() { lock (received) received.Clear(); lock (sent) sent.Clear(); }
-
-        /// <summary>Waits until a received line contains the text; true when one did within the time.</summary>
-        public bool WaitForReceived(string contains, int timeoutMs = 5000)
-        {
-            var end = DateTime.Now.AddMilliseconds(timeoutMs);
-            do
-            {
-                if (Received.Any(l => l.Contains(contains))) return true;
-                Thread.Sleep(20);
-            } while (DateTime.Now < end);
-            return false;
-        }
+        public void ClearLog() { lock (received) received.Clear(); }
 
         void LogIn(string via, string line)
         {
@@ -123,7 +108,6 @@ namespace DeviceStub
 
         void LogOut(string via, string line)
         {
-            lock (sent) sent.Add(line);
             if (Verbose) Console.WriteLine("[{0} {1}] -> {2}", Mac, via, Show(line));
         }
 
@@ -217,9 +201,6 @@ namespace DeviceStub
         /// Values["AUTOCONT"] separated by ';'. OFLTASKMEM=total answers "total,free" (free = total - records).</summary>
         public List<string> AutoCont() => Get("AUTOCONT").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).ToList();
 
-        /// <summary>Task control codes (3 start .. 7 exit) last sent per task name.</summary>
-        public ConcurrentDictionary<string, string> TaskControl { get; } = new ConcurrentDictionary<string, string>();
-
         // "?" one "+AUTOCONT:rec" line per record, then OK; "1" clears, "1,name" removes the task,
         // "2,name,...,[N:t,0]" replaces it (index > 0 appends a chunk), "3..7,name" controls a task the board holds
         string AnswerAutoCont(string value)
@@ -241,7 +222,6 @@ namespace DeviceStub
                     break;
                 case "3": case "4": case "5": case "6": case "7":
                     if (task == null || !list.Any(r => r.StartsWith(task))) return "ERROR\r\n";
-                    TaskControl[f[1]] = f[0];
                     break;
                 default:
                     return "ERROR\r\n";
@@ -444,8 +424,6 @@ namespace DeviceStub
             using (var rm = NewAes()) using (var t = rm.CreateEncryptor())
                 return t.TransformFinalBlock(plain, 0, plain.Length);
         }
-
-        public string Decrypt(byte[] data, int offset, int count) => Gb.GetString(DecryptBytes(data, offset, count));
 
         public byte[] DecryptBytes(byte[] data, int offset, int count)
         {

@@ -32,14 +32,10 @@ namespace ModbusStub
         /// <summary>Optional log sink (requests and replies as hex); called from worker threads.</summary>
         public Action<string> Log { get; set; }
 
-        /// <summary>Number of requests answered or executed (all transports).</summary>
-        public int RequestCount => requestCount;
-
         /// <summary>Port actually bound by StartTcpServer / StartUdp (useful with port 0).</summary>
         public int TcpPort { get; private set; }
         public int UdpPort { get; private set; }
 
-        private int requestCount;
         private volatile bool running = true;
         private readonly List<Thread> threads = new List<Thread>();
         private readonly List<IDisposable> resources = new List<IDisposable>();
@@ -60,7 +56,6 @@ namespace ModbusStub
         {
             if (pdu == null || pdu.Length == 0) return null;
             byte fc = pdu[0];
-            Interlocked.Increment(ref requestCount);
             try
             {
                 lock (SyncRoot)

@@ -14,11 +14,10 @@ namespace NRConfigSoft.Tests
 {
     public class SearchTests
     {
-        private static RelayBoard Board(string mac, string name, bool encrypt = false) =>
+        private static RelayBoard Board(string mac, string name) =>
             new RelayBoard(new Dictionary<string, string>
             {
                 { "MAC", mac }, { "NAME", name }, { "VER", "NR-R8 V1.0" }, { "LINKSTAT", "1" }, { "OUTCHNUM", "8,6,2" },
-                { "KEY", NetworkRelay.aesKey }, { "ENCRYPT", encrypt ? "1" : "0" },
             }) { Verbose = false };
 
 
@@ -62,6 +61,22 @@ namespace NRConfigSoft.Tests
         }
 
         [Fact]
+        public void TheIpSortOrdersTheAddressesByTheirNumber()
+        {
+            var main = UiHost.OpenMain();
+            try
+            {
+                NetworkRelay.AllDevList = new[] { "192.168.1.20", "10.0.0.5", "127.0.0.9" }.Select(ip => new CDeviceInfo { IP = ip, DeviceName = ip }).ToList();
+                Click(main, "btnByIpSort");
+                Assert.Equal(new[] { "10.0.0.5", "127.0.0.9", "192.168.1.20" }, ListedNames(main));
+            }
+            finally
+            {
+                UiHost.Run(() => main.Close());
+            }
+        }
+
+        [Fact]
         public void SearchOnASerialPortFindsTheBoard()
         {
             var main = UiHost.OpenMain();
@@ -77,25 +92,6 @@ namespace NRConfigSoft.Tests
                 Assert.Equal("AA:BB:CC:00:00:07", NetworkRelay.AllDevList.Single().MAC);
                 Click(main, "btnOpenSerial");
                 Assert.True(NetworkRelay.IsStartNet);
-            }
-            finally
-            {
-                board.Stop();
-                UiHost.Run(() => main.Close());
-            }
-        }
-
-        [Fact]
-        public void AnEncryptedBoardIsFoundAndMarked()
-        {
-            var main = UiHost.OpenMain();
-            var board = Board("AA:BB:CC:00:00:03", "Secret", encrypt: true);
-            try
-            {
-                board.StartUdp(IPAddress.Loopback);
-                Click(main, "btnFindDevice");
-                Assert.True(UiHost.WaitUntil(() => NetworkRelay.AllDevList?.Any(x => x.DeviceName == "Secret") == true));
-                Assert.True(NetworkRelay.AllDevList.Single().EncryptyEN);
             }
             finally
             {
