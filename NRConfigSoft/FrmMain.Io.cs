@@ -56,8 +56,9 @@ namespace NRConfigSoft
                 else if (!(n > 0) && shown) xtraTabControl2.TabPages.Remove(page);
                 if (n > 0) at++;
             }
-            // 仍显示的页面保持选中
+            // 仍显示的页面保持选中；已移除时显示此时选中的相邻页面
             if (xtraTabControl2.TabPages.Contains(sel)) xtraTabControl2.SelectedTabPage = sel;
+            else xtraTabControl2.SelectedTabPage?.Show();
             NetworkRelay._currSelectDevInfo = dev;
         }
 

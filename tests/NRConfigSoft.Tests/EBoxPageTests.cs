@@ -52,7 +52,8 @@ namespace NRConfigSoft.Tests
         {
             var board = RelayBoard.FromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "device5.ini"));
             var plain = RelayBoard.FromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "device2.ini"));
-            plain.Verbose = false;
+            var io = RelayBoard.FromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "device-io.ini"));
+            plain.Verbose = io.Verbose = false;
             var (main, set) = OpenOnEBox(board);
             try
             {
@@ -85,14 +86,28 @@ namespace NRConfigSoft.Tests
 
                 // a board without the electric box selected next: the header keeps nothing of this board
                 plain.StartUdp(IPAddress.Loopback);
+                io.StartUdp(IPAddress.Loopback);
                 UiHost.Search(main, EState.CfgReadEnd);
                 UiHost.Select(main, plain.Mac);
                 Assert.True(Ended(set, EState.CfgReadErr));
                 Assert.Equal(("确认中", "无法读取"), UiHost.Run(() => (UiHost.Field<Label>(set, "lblCurModel").Text, UiHost.Field<Label>(set, "lblCurSta").Text)));
+
+                // from the IO board's AI or key page, which this board lacks: the page is shown and read at once
+                foreach (var (page, end) in new[] { ("tabPageAI", EState.AiParametersReadEnd), ("tabPageKey", EState.KeySyncReadEnd) })
+                {
+                    UiHost.Select(main, io.Mac);
+                    Assert.True(Ended(set, EState.CfgReadErr));
+                    UiHost.Run(() => UiHost.Field<XtraTabControl>(main, "xtraTabControl2").SelectedTabPage = UiHost.Field<XtraTabPage>(main, page));
+                    Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == end));
+                    UiHost.Select(main, board.Mac);
+                    Assert.True(Ended(set, EState.CfgReadEnd));
+                    Assert.True(UiHost.Run(() => Shown<FrmEbkfp0Set>(set).Visible));
+                }
             }
             finally
             {
                 plain.Stop();
+                io.Stop();
                 board.Stop();
                 UiHost.Run(() => main.Close());
             }
