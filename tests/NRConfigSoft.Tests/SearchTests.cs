@@ -119,8 +119,8 @@ namespace NRConfigSoft.Tests
         {
             var messages = new List<string>();
             var (interval, max) = (CfgGetReSend.Interval, CfgGetReSend.MaxReSendNum);
-            // No command of an earlier test's chain is still waiting to be resent, in plain text.
-            (CfgGetReSend.SendFlag, CfgSetReSend.SendFlag, NetworkRelay.aesEN) = (false, false, false);
+            // No command of an earlier test's chain is still waiting to be resent, in plain text, to the board selected at 127.0.0.1.
+            (CfgGetReSend.SendFlag, CfgSetReSend.SendFlag, NetworkRelay.aesEN, NetworkRelay._currSelectIP) = (false, false, false, "127.0.0.1");
             using (var silent = new UdpClient(new IPEndPoint(IPAddress.Loopback, 5000)))
             {
                 NetworkRelay.DisplayMsg = m => { lock (messages) messages.Add(m); };
