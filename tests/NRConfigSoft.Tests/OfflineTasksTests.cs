@@ -66,6 +66,8 @@ namespace NRConfigSoft.Tests
                     UiHost.Field<DateTimePicker>(cond, "dtpExecTime").Value = new DateTime(2026, 1, 1, 8, 30, 0);
                     UiHost.Field<Button>(cond, "btnAddCondition").PerformClick();
                 });
+                // the condition dialog is gone and its row listed before the next dialog opens
+                Assert.True(UiHost.WaitUntil(() => UiHost.Run(() => UiHost.Field<DataGridView>(add, "dgvCondition").Rows.Count) == 1));
                 var act = OpenDialog<FrmAddAction>(main, () => UiHost.Field<Button>(add, "btnAddAction").PerformClick());
                 UiHost.Run(() =>
                 {
