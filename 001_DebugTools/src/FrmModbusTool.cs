@@ -1635,7 +1635,7 @@ namespace DebugTools
                         // order, so GroupId − 1 is the list index. A curCardId of −1 means no card
                         // is selected, and the data is then only shown in the receive pane.
                         int index = curCardId - 1;
-                        if (index < 0)
+                        if (index < 0 || index >= UcTaskCards.Count)
                             continue;
                         UcTaskCards[index].ShowReadMsgs(str2);
                     }
@@ -1668,12 +1668,18 @@ namespace DebugTools
                         tcpClient.Connect(ipEndPoint); //向服务器发出连接请求
                         Debug.WriteLine("开始");
                         tcpRunFlag = true;
-                        NetImglamp.Image = Properties.Resources.Open;
+                        this.Invoke(new EventHandler(delegate
+                        {
+                            NetImglamp.Image = Properties.Resources.Open;
+                        }));
                     }
                     catch (Exception ex) //链接失败
                     {
                         tcpRunFlag = false;
-                        NetImglamp.Image = Properties.Resources.ShutDown;
+                        this.Invoke(new EventHandler(delegate
+                        {
+                            NetImglamp.Image = Properties.Resources.ShutDown;
+                        }));
                         Debug.Print("异常位置：FrmTcpIpTool ---->> TcpClientConnect，错误信息：{0}", ex.Message);
                     }
                     // The receive thread is started even when Connect fails. With tcpRunFlag false
@@ -1708,6 +1714,15 @@ namespace DebugTools
                     if (reqCount <= 0)
                     {
                         tcpRunFlag = false;
+                        this.Invoke(new EventHandler(delegate
+                        {
+                            if (tcpClient == client)
+                            {
+                                tcpClient.Close();
+                                tcpClient = null;
+                                tcpClientThread = null;
+                            }
+                        }));
                         RemoteHostDisconnected();
                         return;
                     }
@@ -1739,7 +1754,7 @@ namespace DebugTools
                         }
                         Debug.Print("接收：" + str2);
                         int index = curCardId - 1;
-                        if (index < 0)
+                        if (index < 0 || index >= UcTaskCards.Count)
                             continue;
                         UcTaskCards[index].ShowReadMsgs(str2);
                     }

@@ -705,12 +705,12 @@ namespace DebugTools
                         tcpClient.Connect(ip, port);
                         Debug.Print("开始");
                         tcpRunFlag = true;
-                        Imglamp.Image = DebugTools.Properties.Resources.Open;
+                        Invoke(new EventHandler((c, e) => Imglamp.Image = DebugTools.Properties.Resources.Open));
                     }
                     catch (Exception ex)
                     {
                         tcpRunFlag = false;
-                        Imglamp.Image = DebugTools.Properties.Resources.ShutDown;
+                        Invoke(new EventHandler((c, e) => Imglamp.Image = DebugTools.Properties.Resources.ShutDown));
                         Debug.Print("异常位置：FrmTcpIpTool ---->> TcpClientConnect，错误信息：{0}", ex.Message);
                     }
                     // Started even when Connect failed. In that case tcpRunFlag is false, so the
