@@ -24,9 +24,9 @@ namespace FormDll
         /// </summary>
         public int Compare(object x, object y)
         {
-            // Stays -1 when either object is not a DataGridViewRow or either cell value is not a
-            // whole number, whatever the direction.
-            int result = -1;
+            // Stays 0 when either object is not a DataGridViewRow. Cells that are not whole numbers
+            // sort after whole numbers and are equal to each other.
+            int result = 0;
 
             // 將兩個物件轉型為要比較的物件型別
             var DataGridViewRowx = x as DataGridViewRow;
@@ -38,15 +38,21 @@ namespace FormDll
                 int intx = 0;
                 int inty = 0;
 
-                if (int.TryParse(Convert.ToString(DataGridViewRowx.Cells[col].Value), out intx))
+                bool okx = int.TryParse(Convert.ToString(DataGridViewRowx.Cells[col].Value), out intx);
+                bool oky = int.TryParse(Convert.ToString(DataGridViewRowy.Cells[col].Value), out inty);
+
+                if (okx && oky)
                 {
-                    if (int.TryParse(Convert.ToString(DataGridViewRowy.Cells[col].Value), out inty))
-                    {
-                        // Descending flips the sign: comparing 3 with 7 gives -1 ascending and 1
-                        // descending.
-                        result = intx.CompareTo(inty) * (direction == ListSortDirection.Ascending ? 1 : -1);
-                    }
+                    result = intx.CompareTo(inty);
                 }
+                else
+                {
+                    result = oky.CompareTo(okx);
+                }
+
+                // Descending flips the sign: comparing 3 with 7 gives -1 ascending and 1
+                // descending.
+                result = result * (direction == ListSortDirection.Ascending ? 1 : -1);
                
             }
 
