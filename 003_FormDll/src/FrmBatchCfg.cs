@@ -238,7 +238,7 @@ namespace FormDll
                 batchSetInfo.DevIp = GetDevIp(tbDevStartIp.Text.Trim(), ipSumIndex++, out result);
                 // This stops before anything is sent. Entries added for earlier devices stay in
                 // the map.
-                if (!result)
+                if (!result && !batchSetInfo.IsDhcpEn)
                 {
                     ShowTip("IP<" + batchSetInfo.DevIp + ">超范围，请重新设置起始IP。");
                     return;
@@ -263,15 +263,20 @@ namespace FormDll
 
         /// <summary>
         /// Only the last octet is raised, with no carry. For example, a start of .250 with six
-        /// devices reaches 255 and fails. Non-numeric input makes int.Parse throw, and fewer than
-        /// four parts make the index throw. The address is returned even on failure so the tip can
+        /// devices reaches 255 and fails. Non-numeric input or fewer than four parts also fail, and
+        /// the input is returned as given. The address is returned even on failure so the tip can
         /// show it.
         /// </summary>
         private string GetDevIp(string startIp, int count, out bool result)
         {
             string devIp = "";
             var ipSum = startIp.Split('.');
-            var fin = int.Parse(ipSum[3]);
+            int fin;
+            if (ipSum.Length < 4 || !int.TryParse(ipSum[3], out fin))
+            {
+                result = false;
+                return startIp;
+            }
             fin = fin + count;
             if (fin < 255) result = true;
             else result = false;

@@ -108,7 +108,7 @@ namespace NRConfigSoft.Tests
                 UiHost.Run(() => { Row(main, "tbPort").Value = "7777"; Row(main, "tbName").Value = "FromPage"; });
                 RunBatch(main, true, 1, "127.0.0.31", 0, "9000");
                 Assert.Equal(("1", "127.0.0.1", "9000", "B03"), (board.Values["DHCP"], board.Values["IP"], board.Values["PORT"], board.Values["NAME"]));
-                RunBatch(main, false, 1, "127.0.0.31", 0, "9001");
+                RunBatch(main, false, 1, "", 0, "9001");   // with DHCP on the start IP is not used and may be left empty
                 Assert.Equal(("9001", "FromPage"), (board.Values["PORT"], board.Values["NAME"]));
             }
             finally
