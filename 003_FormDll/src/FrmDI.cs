@@ -430,13 +430,13 @@ namespace FormDll
         public List<ComboBox> CbNPNList = new List<ComboBox>();
 
         /// <summary>
-        /// If the OCMOD command did not fail, the older layout is used. Otherwise the per-channel
-        /// layout is used if DIUPLOAD did not fail. If both failed, neither branch runs, and row
-        /// heights and lists stay as they were.
+        /// If DIUPLOAD failed and the OCMOD command did not, the older layout is used. Otherwise the
+        /// per-channel layout is used if DIUPLOAD did not fail. If both failed, neither branch runs,
+        /// and row heights and lists stay as they were.
         /// </summary>
         public void LoadAllControl()
         {
-            if (!FlagPacker.CmdErrorFlag.IsOCMODCmdErr)
+            if (FlagPacker.CmdErrorFlag.IsDIUPLOADCmdErr && !FlagPacker.CmdErrorFlag.IsOCMODCmdErr)
             {
                 // 567 matches the designer's row height. An Absolute row of height 0 hides its
                 // panel.
