@@ -380,13 +380,15 @@ namespace FormDll
             if (!FlagPacker.CmdErrorFlag.IsDOUPLOADCmdErr)
             {
                 // Row 0 holds the legacy controls and row 1 holds the mode checkboxes. The heights
-                // of rows 2 and 3 come from the checkbox handlers.
+                // of rows 2 and 3 match the single-channel layout set below.
                 tableLayoutPanel1.RowStyles[0].Height = 0f;
                 tableLayoutPanel1.RowStyles[1].Height = 39f;
 
-                // CheckedChanged fires only when the value actually changes. If single-channel was
-                // already checked, rows 2 and 3 keep their previous heights.
+                // CheckedChanged fires only when the value actually changes, so rows 2 and 3 are
+                // also set here for the case where single-channel was already checked.
                 ckSingleCh.Checked = true;
+                tableLayoutPanel1.RowStyles[2].Height = 0f;
+                tableLayoutPanel1.RowStyles[3].Height = 567f;
 
                 if (cbAllDoUpload.Items.Count > 0)
                     cbAllDoUpload.Items.Clear();

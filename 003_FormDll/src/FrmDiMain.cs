@@ -340,8 +340,11 @@ namespace FormDll
                 this.tableLayoutPanel1.RowStyles[1].Height = 40;
                 
                 // Starts in single-channel mode, and the all-channel controls are reset to no mode
-                // with an empty, disabled interval.
+                // with an empty, disabled interval. Rows 2 and 3 are set here too, as
+                // CheckedChanged does not fire when single-channel was already checked.
                 this.ckSingleCh.Checked=true;
+                this.tableLayoutPanel1.RowStyles[2].Height = 0;
+                this.tableLayoutPanel1.RowStyles[3].Height = this.Height;
                 if (this.cbAllNPN.Items.Count > 0) this.cbAllNPN.Items.Clear();
                 // As with the older set, item index 0 or 1 is the value sent.
                 this.cbAllNPN.Items.AddRange(new object[] { "禁止", "使能" });

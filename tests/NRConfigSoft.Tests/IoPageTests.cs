@@ -205,6 +205,19 @@ namespace NRConfigSoft.Tests
                 Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == EState.DiUploadReadEnd));
                 Assert.Equal((true, 0f), UiHost.Run(() => (F<List<CheckBox>>(main, "frmDi", "CkTimSChList")[0].Checked,
                     F<TableLayoutPanel>(main, "frmDi", "tableLayoutPanel1").RowStyles[0].Height)));   // the older layout's row is collapsed
+
+                // older board, then newer again, on each page: the newer layout's per-channel rows show again
+                foreach (var (tab, end, page) in new[] { ("tabPageDI", EState.DiUploadReadEnd, "frmDi"), ("tabPageDO", EState.DoUploadReadEnd, "frmDO") })
+                {
+                    UiHost.Run(() => UiHost.Field<XtraTabControl>(main, "xtraTabControl2").SelectedTabPage = UiHost.Field<XtraTabPage>(main, tab));
+                    foreach (var mac in new[] { board.Mac, io.Mac })
+                    {
+                        Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == end));
+                        UiHost.Select(main, mac);
+                    }
+                    Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == end));
+                    Assert.NotEqual(0f, UiHost.Run(() => F<TableLayoutPanel>(main, page, "tableLayoutPanel1").RowStyles[3].Height));
+                }
             }
             finally
             {
