@@ -701,6 +701,7 @@ namespace FormDll
                     foreach (var g in UcNewAiInfoGroups)
                     {
                         g.Parent = null;
+                        g.Dispose();
                     }
                     UcNewAiInfoGroups.Clear();
                 }
@@ -709,6 +710,7 @@ namespace FormDll
                     foreach (var p in panels.Values)
                     {
                         p.Parent = null;
+                        p.Dispose();
                     }
                     panels.Clear();
                 }
