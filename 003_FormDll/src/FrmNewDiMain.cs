@@ -247,6 +247,7 @@ namespace FormDll
                         // Clearing Parent takes the control off pMain. The lists are then emptied
                         // so the next query rebuilds every row.
                         tempUcMyDateTimeInfoGroup.Parent = null;
+                        tempUcMyDateTimeInfoGroup.Dispose();
                     }
 
                     this.UcNewDiInfoGroups.Clear();
@@ -257,6 +258,7 @@ namespace FormDll
                     foreach (var tempPanel in this.panels.Values)
                     {
                         tempPanel.Parent = null;
+                        tempPanel.Dispose();
                     }
 
                     this.panels.Clear();
