@@ -163,7 +163,10 @@ namespace FormDll
             // With no DI channels, show the notice and send no command.
             if (NetworkRelay.InputChNum == 0)
             {
-                this.lblStr.Visible = true;
+                this.Invoke(new EventHandler((object e, EventArgs s) =>
+                {
+                    this.lblStr.Visible = true;
+                }));
 
                 //当获取结果没有DI参数时，才刷新树结构
                 NetworkRelay.EnabledTreeView?.Invoke();
