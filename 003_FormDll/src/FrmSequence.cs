@@ -826,6 +826,7 @@ namespace FormDll
 
             foreach (var cb in this.checkBoxs)
             {
+                if (cb == chbBookControl) continue;
                 if (cb.Checked) return true;
             }
 
@@ -973,6 +974,8 @@ namespace FormDll
             }
             else
             {
+                if (!this.CheckParam()) return;
+
                 // An update is sent as a delete of the selected group followed by an add of the
                 // form contents. Thread.Sleep blocks the UI thread for 300 ms between the two
                 // sends.

@@ -62,6 +62,11 @@ namespace NRConfigSoft.Tests
                 Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == EState.SequenceReadEnd && Cards().Count == 2));
 
                 Call("selectCallBack", 2);
+                var channels = UiHost.Run(() => UiHost.Field<DataGridView>(page, "dgv").Rows[0].Cells);
+                UiHost.Run(() => { for (var i = 1; i <= 32; i++) channels["col" + i].Value = false; });   // no output: refused with a message, the board keeps the group
+                UiHost.ClickAndAnswerYes(page, "btnUpdate");
+                Assert.Equal(2, List(board, "SCSW").Length);
+                UiHost.Run(() => channels["col2"].Value = true);
                 UiHost.Run(() => UiHost.Field<TextBox>(page, "tbOnDly").Text = "7");
                 UiHost.Click(page, "btnUpdate");
                 Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == EState.SequenceModifyEnd));
