@@ -248,7 +248,7 @@ namespace FormDll.UserControllers
                             s = "不启用";
                             break;
                         case 1://英文
-                            s = "Enable";
+                            s = "Disable";
                             break;
                         case 2://繁体中文
                             s = "不啟用";
