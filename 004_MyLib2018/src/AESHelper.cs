@@ -45,7 +45,7 @@ namespace MyLib2018
             rm.Padding = PaddingMode.Zeros;
             ICryptoTransform cTransform = rm.CreateDecryptor();
             byte[] arr = cTransform.TransformFinalBlock(encryptArr1, 0, encryptArr1.Length);
-            return System.Text.Encoding.GetEncoding("GB2312").GetString(arr);
+            return System.Text.Encoding.GetEncoding("GB2312").GetString(arr).TrimEnd('\0');
         }
     }
 }

@@ -135,7 +135,7 @@ namespace MyLib2018
             try
             {
                 recCmd = encrypted
-                    ? AESHelper.AESDecrypt2(buf.Skip(5).ToArray(), aesKey).TrimEnd('\0')
+                    ? AESHelper.AESDecrypt2(buf.Skip(5).ToArray(), aesKey)
                     : Encoding.GetEncoding("GB2312").GetString(buf);
             }
             catch (Exception ex)
