@@ -63,6 +63,8 @@ namespace MyLib2018.BasicClass
                 }
             }
 
+            if (packetEndIndex >= validIndex) return null;
+
             // The frame includes the flag byte.
             int packetLen = packetEndIndex - readIndex + 1;
             byte[] packetData = new byte[packetLen];
@@ -70,7 +72,7 @@ namespace MyLib2018.BasicClass
             if (packetEndIndex < bufferMaxNum)
             {
                 Array.Copy(buffer, readIndex, packetData, 0, packetLen);
-                ClearBuffer(readIndex, packetEndIndex);
+                ClearBuffer(readIndex, packetEndIndex + 1);
             }
             else
             {
@@ -78,7 +80,7 @@ namespace MyLib2018.BasicClass
                 Array.Copy(buffer, readIndex, packetData, 0, bufferMaxNum - readIndex);
                 Array.Copy(buffer, 0, packetData, bufferMaxNum - readIndex, packetEndIndex - bufferMaxNum + 1);
                 ClearBuffer(readIndex, bufferMaxNum);
-                ClearBuffer(0, packetEndIndex % bufferMaxNum);
+                ClearBuffer(0, packetEndIndex % bufferMaxNum + 1);
             }
 
             readIndex = (ushort)((packetEndIndex + 1) % bufferMaxNum);
