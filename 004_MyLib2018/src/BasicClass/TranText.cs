@@ -24,7 +24,7 @@ namespace MyLib2018.BasicClass
                 hexText = "";
                 if (text.Trim().Contains(" "))
                 {
-                    string[] strNum = text.Split(' ');
+                    string[] strNum = text.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                     byte[] bNum = new byte[strNum.Length];
 
                     try
