@@ -89,7 +89,7 @@ namespace MyLib2018
         public static string[] UploadStyleUk = new string[] { "Passive Upload", "Active Upload" };
         public static string[] KpkeepStyleUk = new string[] { "Forbade", "Enable" };
         public static string[] PowerOnStateStyleUk = new string[] { "Disconnect (Close)", "Actuation(Open)" };
-        public static string[] timeFormatUk = new string[] { "100 milliseconds", "1 second" };
+        public static string[] timeFormatUk = new string[] { "1 second", "100 milliseconds" };
         public static string[] LinkageModeUk = new string[] { "Linkage prohibition", "Real-time linkage", "Point linkage", "Contact linkage" };
         public static string[] switchModeUk = new string[] { "Passive Upload", "Timing Upload", "Trigger Upload(all channels)", "Trigger Upload(Single Channel)" };
         public string[] MqttEnUk = new string[] { "Enable", "Disability" };
@@ -120,7 +120,7 @@ namespace MyLib2018
 
         public string[] UploadStyleTrad = new string[] { "被動上傳", "主動上傳" };
         public string[] KpkeepStyleTrad = new string[] { "禁用", "啟用" };
-        public string[] timeFormatTrad = new string[] { "100毫秒", "1秒" };
+        public string[] timeFormatTrad = new string[] { "1秒", "100毫秒" };
         public string[] LinkageModeTrad = new string[] { "聯動禁止", "實時聯動", "點動聯動", "觸點聯動" };
         public string[] switchModeTrad = new string[] { "被動上傳", "定時上傳", "觸發上傳(所有通道)", "觸發上傳(單個通道)" };
         public static string[] IsActiveModeTrad = new string[] { "禁止", "啟用" };
