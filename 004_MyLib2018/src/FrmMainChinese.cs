@@ -26,8 +26,8 @@ namespace MyLib2018
             // _currnFrmMainVersion.
             hashtable.Add("FormText", "参数配置 " + NetworkRelay._currnFrmMainVersion);
             hashtable.Add("DeviceManaMenuItem", "设备管理");
-            hashtable.Add("chineseToolStripMenuItem", "英文");
-            hashtable.Add("englishToolStripMenuItem", "设备管理");
+            hashtable.Add("chineseToolStripMenuItem", "中文");
+            hashtable.Add("englishToolStripMenuItem", "英文");
             hashtable.Add("languageToolStripMenuItem", "语言");
 
             hashtable.Add("xtraTabPage1", "参数配置");
