@@ -190,8 +190,8 @@ namespace MyLib2018
 		/// <returns></returns>
 		public PropertyDescriptorCollection GetProperties(Attribute[] attributes)
 		{
-			// Sized to the whole list so each descriptor keeps its Property's index; entries with
-			// Visible false leave their slot unset.
+			// Sized to the whole list; entries with Visible false leave their slot unset and are
+			// left out of the collection.
 			PropertyDescriptor[] props = new PropertyDescriptor[this.Count];
 			PropertyDescriptorCollection propCollection;
 			for (int i = 0; i < this.Count; i++)
@@ -204,7 +204,7 @@ namespace MyLib2018
 				props[i] = new CustomPropertyDescriptor(ref prty, attributes);
 			}
 
-			propCollection = new PropertyDescriptorCollection(props);
+			propCollection = new PropertyDescriptorCollection(Array.FindAll(props, p => p != null));
 
 			return propCollection;
 		}
