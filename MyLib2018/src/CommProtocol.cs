@@ -1,4 +1,4 @@
-// NetworkRelay.4.cs names this namespace; nothing in it is used.
+// NetworkRelay.Delegates.cs names this namespace; nothing in it is used.
 namespace CommProtocol
 {
 }

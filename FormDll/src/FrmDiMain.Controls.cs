@@ -8,7 +8,7 @@ using MyLib2018.BasicEnum;
 namespace FormDll
 {
     /// <summary>
-    /// DI页面：FrmDiMain.cs/.2.cs/.3.cs 之外的部分——控件字段、通道控件列表、构造函数、
+    /// DI页面：FrmDiMain.cs、FrmDiMain.Handlers.cs 与 FrmDiMain.Designer.cs 之外的部分——控件字段、通道控件列表、构造函数、
     /// Load(登记 NetworkRelay 回调)与间隔输入框的检查
     /// </summary>
     public partial class FrmDiMain : Form
@@ -85,7 +85,7 @@ namespace FormDll
             }
         }
 
-        #region 控件(由 FrmDiMain.3.cs 的 InitializeComponent 创建)
+        #region 控件(由 FrmDiMain.Designer.cs 的 InitializeComponent 创建)
         private TableLayoutPanel tableLayoutPanel1;
         private Panel panel2;
         private CheckBox ckSingleCh;
