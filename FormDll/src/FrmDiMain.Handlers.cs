@@ -70,8 +70,8 @@ namespace FormDll
  
             // The active layout's row gets the form height and the other row gets zero: row 3 for
             // single channel, row 2 for all channels.
-            this.tableLayoutPanel1.RowStyles[3].Height = ckSingleCh.Checked ? (int)this.Height : 0;
-            this.tableLayoutPanel1.RowStyles[2].Height = ckSingleCh.Checked ? 0 : (int)this.Height;
+            this.tableLayoutPanel1.RowStyles[3].Height = ckSingleCh.Checked ? this.Height : 0;
+            this.tableLayoutPanel1.RowStyles[2].Height = ckSingleCh.Checked ? 0 : this.Height;
          }
  
          private void ckAllCh_CheckedChanged(object sender, EventArgs e)
@@ -81,8 +81,8 @@ namespace FormDll
             cbAllNPN.Enabled = !FlagPacker.CmdErrorFlag.IsNEWDIPUENCmdErr;
             
             ckSingleCh.Checked = !ckAllCh.Checked;
-            this.tableLayoutPanel1.RowStyles[2].Height = ckAllCh.Checked ? (int)this.Height : 0;
-            this.tableLayoutPanel1.RowStyles[3].Height = ckAllCh.Checked ? 0 : (int)this.Height;
+            this.tableLayoutPanel1.RowStyles[2].Height = ckAllCh.Checked ? this.Height : 0;
+            this.tableLayoutPanel1.RowStyles[3].Height = ckAllCh.Checked ? 0 : this.Height;
          }
         /// <summary>
         /// 单通道 时间定时和间隔定时 选择方式

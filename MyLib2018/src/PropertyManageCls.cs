@@ -65,7 +65,7 @@ namespace MyLib2018
 				}
 				else
 				{
-					this.List.Add((object)value);
+					this.List.Add(value);
 				}
 			}
 		}
@@ -78,7 +78,7 @@ namespace MyLib2018
 		{
 			if (value != null &&
 				this.List.Count > 0)
-				this.List.Remove((object)value);
+				this.List.Remove(value);
 		}
 		#endregion
 
@@ -93,7 +93,7 @@ namespace MyLib2018
 			}
 			set
 			{
-				this.List[index] = (object)value;
+				this.List[index] = value;
 			}
 		}
 
