@@ -69,8 +69,8 @@ namespace NRConfigSoft.Tests
                 UiHost.Field<TextBox>(dlg, "tbDPort").Text = "7000";
             });
             UiHost.Click(dlg, "btnBatchCfg");
-            Assert.True(UiHost.WaitUntil(() => UiHost.Field<Label>(dlg, "laTip").Text == "批量配置完成!"));
-            Assert.Equal(EState.CfgWriteEnd, NetworkRelay.eState);
+            // the tip shows just before the engine ends the chain
+            Assert.True(UiHost.WaitUntil(() => UiHost.Field<Label>(dlg, "laTip").Text == "批量配置完成!" && NetworkRelay.eState == EState.CfgWriteEnd));
             UiHost.Run(() => dlg.Close());
             return dlg;
         }
