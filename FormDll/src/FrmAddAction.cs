@@ -154,6 +154,7 @@ namespace FormDll
                     // Voice fields: 1 channel, 2 audio file number (the Num of a fileNameInfos
                     // entry), 3 volume index, 4 loop count (100000 means infinite), 5 wait delay.
                     var arrVo = cMsg.Replace("VO:", "").Replace("[", "").Replace("]", "").Split(',');
+                    if (cbVO.Items.Count > 0) cbVO.SelectedIndex = Convert.ToInt32(arrVo[1]) - 1;
                     // FirstOrDefault gives null when no file has this number, so the next line
                     // throws. The catch below then ends the load, and the remaining voice fields
                     // keep their defaults.

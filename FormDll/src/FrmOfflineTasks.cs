@@ -58,6 +58,7 @@ namespace FormDll
             {
                 if (dgvDevice.Rows.Count > 0)
                     dgvDevice.Rows.Clear();
+                curRowIndex = 0;
                 lblTaskNum.Visible = false;
                 lblTaskNum.Text = "存储数量：0/0";
             }));
@@ -390,7 +391,8 @@ namespace FormDll
             int i = e.RowIndex;
             // A negative row index comes from a header click and is ignored. curRowIndex keeps the
             // last clicked row, and the start, restart, wait-stop, stop and exit buttons act on
-            // it. It stays 0 until a cell is clicked.
+            // it. It is 0 until a cell is clicked, and again once the rows are cleared or one is
+            // removed.
             if (i > 99999 || i < 0) return;
             curRowIndex = i;
             string cell = dgvDevice.Columns[e.ColumnIndex].Name;
@@ -411,6 +413,7 @@ namespace FormDll
                             break;
                         case "Import":
                             dgvDevice.Rows.RemoveAt(i);
+                            curRowIndex = 0;
                             break;
                     }
                     break;
@@ -451,7 +454,7 @@ namespace FormDll
 
         /// <summary>
         /// Sends AT+AUTOCONT=3,name for the row at curRowIndex. The other state buttons differ only
-        /// in the code, 4 to 7. curRowIndex must still be within the grid.
+        /// in the code, 4 to 7.
         /// </summary>
         private void btnStartTask_Click(object sender, EventArgs e)
         {
@@ -544,8 +547,8 @@ namespace FormDll
             }
             catch (Exception ex)
             {
-                // Errors are only written to the console, and the caller gets no result.
-                Console.WriteLine("发生错误: " + ex.Message);
+                // The caller gets no result, so the error is shown here.
+                MessageBox.Show("发生错误: " + ex.Message);
             }
         }
 
@@ -553,6 +556,7 @@ namespace FormDll
         {
             // 清空DataGridView
             dgv.Rows.Clear();
+            curRowIndex = 0;
             ReadCsvToDataTable(csvFilePath);
         }
         public void ReadCsvToDataTable(string filePath)

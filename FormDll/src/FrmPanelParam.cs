@@ -308,7 +308,7 @@ namespace FormDll
             }
             catch (Exception ex)
             {
-                Console.WriteLine("发生错误: " + ex.Message);
+                MessageBox.Show("发生错误: " + ex.Message);
             }
         }
 

@@ -18,7 +18,7 @@ namespace NRConfigSoft.Tests
         private static RelayBoard Board(string mac, string tasks, bool encrypt) =>
             new RelayBoard(new Dictionary<string, string>
             {
-                { "MAC", mac }, { "NAME", "Tasks" }, { "VER", "NR-R8 V1.0" }, { "LINKSTAT", "1" }, { "OUTCHNUM", "8,6,2" },
+                { "MAC", mac }, { "NAME", "Tasks" }, { "VER", "NR-R8 V1.0" }, { "LINKSTAT", "1" }, { "OUTCHNUM", "8,6,2,0,2" },
                 { "KEY", NetworkRelay.aesKey }, { "ENCRYPT", encrypt ? "1" : "0" }, { "OFLTASKMEM", "20" }, { "AUTOCONT", tasks },
             }) { Verbose = false };
 
@@ -43,18 +43,31 @@ namespace NRConfigSoft.Tests
             return UiHost.Run(find);
         }
 
+        // A user's click on a grid cell.
+        private static void RaiseCellEvent(DataGridView grid, string handler, int column, int row) =>
+            typeof(DataGridView).GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, row) });
+
         private static string[] Cells(DataGridView grid, string column) =>
             UiHost.Run(() => grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value?.ToString()).ToArray());
 
         [Fact]
         public void ATaskIsAddedListedAndDeleted()
         {
-            var board = Board("AA:BB:CC:00:13:01", "B,[DI:3,1,1],[DY:0,5],[N:1,0]", false);
+            const string b = "B,[DI:3,1,1],[DY:0,5],[VO:0,2,1,10,1,0],[N:1,0]";
+            var board = Board("AA:BB:CC:00:13:01", b, false);
             var (main, page, grid) = OpenAndRead(board);
             try
             {
                 Assert.Equal(new[] { "B" }, Cells(grid, "cTaskName"));
                 Assert.Equal("存储数量：19/20", UiHost.Run(() => UiHost.Field<Label>(page, "lblTaskNum").Text));
+
+                // B's voice step opened for editing shows its own channel.
+                var edit = OpenDialog<FrmAddOfflineTask>(main, () => RaiseCellEvent(grid, "OnCellClick", grid.Columns["cEdit"].Index, 0));
+                var run = UiHost.Field<DataGridView>(edit, "dgvRun");
+                var voice = OpenDialog<FrmAddAction>(main, () => RaiseCellEvent(run, "OnCellDoubleClick", 0, 1));
+                Assert.Equal("VO2", UiHost.Run(() => UiHost.Field<ComboBox>(voice, "cbVO").Text));
+                UiHost.Run(() => { voice.Close(); edit.Close(); });
 
                 var add = OpenDialog<FrmAddOfflineTask>(main, () => UiHost.Field<Button>(page, "btnAddTask").PerformClick());
                 UiHost.Run(() => UiHost.Field<TextBox>(add, "txtTaskName").Text = "T1");
@@ -78,15 +91,23 @@ namespace NRConfigSoft.Tests
                 board.ClearLog();
                 UiHost.Run(() => UiHost.Field<Button>(add, "btnSave").PerformClick());
                 Assert.True(UiHost.WaitUntil(() => Cells(grid, "cTaskName").Length == 2 && NetworkRelay.eState == EState.OfflineTasksReadEnd));
-                Assert.Equal(new[] { "B,[DI:3,1,1],[DY:0,5],[N:1,0]", "T1,[CYC:1],[T:3,1,08:30:00],[DO:0,1,1,100000,100000,1000000],[N:1,0]" }, board.AutoCont());
+                Assert.Equal(new[] { b, "T1,[CYC:1],[T:3,1,08:30:00],[DO:0,1,1,100000,100000,1000000],[N:1,0]" }, board.AutoCont());
                 Assert.Contains(board.Received, l => l.EndsWith("AT+OFLTASKMEM=?\r\n"));   // the list was read again
 
                 // Delete T1: the board drops it and the list reads again.
-                var dialog = OpenDialog<Form>(main, () => typeof(DataGridView).GetMethod("OnCellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["cDel"].Index, 1) }), "MessageBoxForm");
+                var dialog = OpenDialog<Form>(main, () => RaiseCellEvent(grid, "OnCellClick", grid.Columns["cDel"].Index, 1), "MessageBoxForm");
                 UiHost.Run(() => dialog.DialogResult = DialogResult.Yes);
                 Assert.True(UiHost.WaitUntil(() => Cells(grid, "cTaskName").SequenceEqual(new[] { "B" }) && NetworkRelay.eState == EState.OfflineTasksReadEnd));
-                Assert.Equal(new[] { "B,[DI:3,1,1],[DY:0,5],[N:1,0]" }, board.AutoCont());
+                Assert.Equal(new[] { b }, board.AutoCont());
+
+                // 启动任务 after the shorter list: the task left, not the deleted row.
+                UiHost.Click(page, "btnStartTask");
+                Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == EState.StartTaskOk));
+                Assert.Contains(board.Received, l => l.EndsWith("AT+AUTOCONT=3,B\r\n"));
+
+                // An export that can't be written says so.
+                var error = OpenDialog<Form>(main, () => page.WriteCfg(Path.Combine(Path.GetTempPath(), "no-such-dir", "tasks.csv")), "MessageBoxForm");
+                UiHost.Run(() => error.Close());
             }
             finally
             {

@@ -96,6 +96,12 @@ namespace NRConfigSoft.Tests
                 Assert.True(UiHost.WaitUntil(() => NetworkRelay.eState == EState.PanelParamDelEnd));
                 Assert.Equal("@hex", board.Values["SWEXTCONF1"]);
                 Assert.Equal(new[] { "9" }, Rows(main).Select(r => r.Split('|')[0]));
+
+                // an export that can't be written says so
+                UiHost.Run(() => main.BeginInvoke(new Action(() => Page(main).WriteCfg(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "no-such-dir", "panel.csv")))));
+                Form error = null;
+                Assert.True(UiHost.WaitUntil(() => (error = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm")) != null));
+                UiHost.Run(() => error.Close());
             }
             finally
             {
