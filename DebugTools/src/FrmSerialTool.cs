@@ -289,11 +289,21 @@ namespace DebugTools
 
             if (!GetIsOpen())//如果串口未打开
             {
-                SetSerialPortParam(cbSerialPort.Text.Trim(),
-                    Convert.ToInt32(cbBaudRate.Text.Trim()),
-                    Convert.ToInt32(cbDataBit.Text.Trim()),
-                    GetStopBits(cbStopBit.Text.Trim()),
-                    GetParity(cbParityBit.Text.Trim()));
+                // SerialPort refuses some settings (StopBits.None on .NET Framework) as it is
+                // built; that shows the same message as a failed open.
+                try
+                {
+                    SetSerialPortParam(cbSerialPort.Text.Trim(),
+                        Convert.ToInt32(cbBaudRate.Text.Trim()),
+                        Convert.ToInt32(cbDataBit.Text.Trim()),
+                        GetStopBits(cbStopBit.Text.Trim()),
+                        GetParity(cbParityBit.Text.Trim()));
+                }
+                catch
+                {
+                    MessageBox.Show("串口打开失败，请检查是否存在或已被打开！");
+                    return;
+                }
                 // When the chosen port is the one held by NetworkRelay._sPort, its ShutSerialPort
                 // callback runs before this form tries to open the port.
                 if (NetworkRelay._sPort.PortName.Equals(cbSerialPort.Text))
@@ -530,9 +540,15 @@ namespace DebugTools
         /// </summary>
         private void SendThread()
         {
-            // The interval is read once when the thread starts, so edits to the box apply only
-            // after loop sending is restarted.
-            int mSeconds = Convert.ToInt32(txtIntervaltime.Text.Trim());
+            // The interval is read once, on the UI thread, when the thread starts, so edits to the
+            // box apply only after loop sending is restarted. A box that is empty or not a number
+            // unchecks loop sending.
+            int mSeconds;
+            if (!int.TryParse((string)Invoke(new Func<string>(() => txtIntervaltime.Text.Trim())), out mSeconds))
+            {
+                Invoke(new EventHandler(delegate { ckTimeLoopSend.Checked = false; }));
+                return;
+            }
             bool sendFlag1 = false;
             sendFlag = true;
             while (sendFlag)
@@ -675,11 +691,11 @@ namespace DebugTools
                         }
                     }
                     SendCount = SendCount + byteTemp.Length;
-                    // The bytes go through GB2312 text so a CRLF can be added. For example "41 42"
-                    // is sent as 41 42 0D 0A. SendCount grew by the byte count before the CRLF was
-                    // added.
-                    string mibStr = Encoding.GetEncoding("GB2312").GetString(byteTemp) + "\r\n";
-                    byteTemp = Encoding.GetEncoding("GB2312").GetBytes(mibStr);
+                    // The bytes go through Latin-1 text, which keeps every byte as it is, so a CRLF
+                    // can be added. For example "41 42" is sent as 41 42 0D 0A. SendCount grew by
+                    // the byte count before the CRLF was added.
+                    string mibStr = Encoding.GetEncoding("ISO-8859-1").GetString(byteTemp) + "\r\n";
+                    byteTemp = Encoding.GetEncoding("ISO-8859-1").GetBytes(mibStr);
                     SendByte(byteTemp);
                     ShowSendCount();
                 }

@@ -1181,8 +1181,15 @@ namespace DebugTools
             if (ckTimeLoopSend.Checked)
             {
                 // The interval is in milliseconds and read when the box is checked. Editing
-                // txtIntervaltime afterwards has no effect until it is rechecked.
-                timer1.Interval = Convert.ToInt32(txtIntervaltime.Text);
+                // txtIntervaltime afterwards has no effect until it is rechecked. A box that is
+                // empty or not a number unchecks it again.
+                int interval;
+                if (!int.TryParse(txtIntervaltime.Text, out interval))
+                {
+                    ckTimeLoopSend.Checked = false;
+                    return;
+                }
+                timer1.Interval = interval;
                 timer1.Enabled = true;
             }
             else
@@ -1300,7 +1307,8 @@ namespace DebugTools
                 return;
             }
             // Examples. Text "AT" is sent as the bytes of "AT\r\n". Hex "41 54" loses this CRLF
-            // in Trim and is sent as 41 54 0D 0A after the GB2312 round trip below.
+            // in Trim and is sent as 41 54 0D 0A after the Latin-1 round trip below, which keeps
+            // every byte as it is.
             s = s.Trim() + "\r\n";
             byte[] buf = null;
             if (ckHexSend.Checked)
@@ -1317,8 +1325,8 @@ namespace DebugTools
                         MessageBox.Show("发送数据异常，请检查数据！"); return;
                     }
                 }
-                string msg = Encoding.GetEncoding("GB2312").GetString(buf) + "\r\n";
-                buf = Encoding.GetEncoding("GB2312").GetBytes(msg);
+                string msg = Encoding.GetEncoding("ISO-8859-1").GetString(buf) + "\r\n";
+                buf = Encoding.GetEncoding("ISO-8859-1").GetBytes(msg);
             }
             else
             {

@@ -109,6 +109,16 @@ namespace NRConfigSoft.Tests
                     UiHost.Run(() => UiHost.Field<CheckBox>(tcp, "ckHexSend").Checked = true);
                     UiHost.Click(tcp, "btnSend1");
                     Assert.Equal("AT\r\n", Encoding.ASCII.GetString(udpPeer.Receive(ref from)));
+                    UiHost.Run(() => txtSend.Text = "A1 41");
+                    UiHost.Click(tcp, "btnSend1");
+                    Assert.Equal(new byte[] { 0xA1, 0x41, 0x0D, 0x0A }, udpPeer.Receive(ref from));
+                    // 定时循环发送 with an interval that is no number unchecks itself.
+                    UiHost.Run(() =>
+                    {
+                        UiHost.Field<TextBox>(tcp, "txtIntervaltime").Text = "";
+                        UiHost.Field<CheckBox>(tcp, "ckTimeLoopSend").Checked = true;
+                    });
+                    Assert.False(UiHost.Run(() => UiHost.Field<CheckBox>(tcp, "ckTimeLoopSend").Checked));
                     udpPeer.Send(Encoding.ASCII.GetBytes("udp in"), 6, new IPEndPoint(IPAddress.Loopback, localPort));
                     Assert.True(UiHost.WaitUntil(() => txtReceive.Text.Contains("udp in")), "step 5");
                 }

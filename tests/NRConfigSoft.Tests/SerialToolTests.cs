@@ -108,7 +108,18 @@ namespace NRConfigSoft.Tests
                     Assert.True(UiHost.WaitUntil(() => txtReceive.Text.EndsWith("END\r\n")));
                     Assert.Equal(1000, UiHost.Run(() => txtReceive.Text.Length));
 
-                    // Periodic send repeats the frame until unchecked.
+                    // 发送回车 in hex sends the bytes entered, those that are no GB2312 text too.
+                    UiHost.Run(() => txtSend.Text = "A1 41");
+                    UiHost.Click(fs, "btnSend1");
+                    Assert.Equal(new byte[] { 0xA1, 0x41, 0x0D, 0x0A }, Read(peer, 4));
+
+                    // An interval that is no number unchecks periodic send; a number repeats the frame until unchecked.
+                    UiHost.Run(() =>
+                    {
+                        UiHost.Field<TextBox>(fs, "txtIntervaltime").Text = "";
+                        UiHost.Field<CheckBox>(fs, "ckTimeLoopSend").Checked = true;
+                    });
+                    Assert.True(UiHost.WaitUntil(() => !UiHost.Field<CheckBox>(fs, "ckTimeLoopSend").Checked));
                     UiHost.Run(() =>
                     {
                         UiHost.Field<TextBox>(fs, "txtIntervaltime").Text = "50";
