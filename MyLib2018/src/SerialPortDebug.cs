@@ -133,9 +133,10 @@ namespace MyLib2018
 			try
 			{
 				if (this.sp == null) return false;
-				if (this.sp.IsOpen) this.sp.Close();
-				// The thread is stopped before sp is cleared, since its loop reads this.sp.
+				// The thread is stopped before the port closes and sp is cleared, since its loop
+				// reads this.sp.
 				this.StopReceiveThread();
+				if (this.sp.IsOpen) this.sp.Close();
 				// After this, SetSerialPortParam must run again before the port can be reopened.
 				this.sp = null;//取消引用，GC回收内存
 				return true;
@@ -285,10 +286,11 @@ namespace MyLib2018
 				{
 					int nb = this.sp.Read(buffer, 0, bytes);
 					this.ReceiveCount += nb;
+					Array.Resize(ref buffer, nb);
 				}
 				catch
 				{
-
+					continue;
 				}
 				// Runs on the background receive thread: ReceiveMsgShow must be set before the
 				// port is opened, and handlers must marshal to the UI thread before touching
