@@ -41,8 +41,8 @@ namespace FormDll.UserControllers
         private void CreateGwTaskCard()
         {
             // StrCmd must read "GWTASK<n>:f0,f1,...,f14". Without a colon, Split(':')[1] throws,
-            // and with fewer than 15 comma fields the later strArray lookups throw. Fields 0 and 1
-            // are never shown.
+            // and with fewer than 15 comma fields the later strArray lookups throw. Field 0 is
+            // never shown.
             string recStr = GwTaskCard.StrCmd;
             // Replace strips every "GWTASK" in the prefix, leaving only the task number, for
             // example "GWTASK3" gives "3".
@@ -57,8 +57,7 @@ namespace FormDll.UserControllers
             //数据类型
             index = dataGridView1.Rows.Add();
             dataGridView1.Rows[index].Cells["colCaption"].Value = NetworkRelay.GetMode("数据类型");
-            // The data type row is always added with empty text, so the row order stays fixed.
-            dataGridView1.Rows[index].Cells["colText"].Value = "";
+            dataGridView1.Rows[index].Cells["colText"].Value = strArray[1];
             dataGridView1.Rows[index].Cells["colRecCmd"].Value = recStr;
 
             //数据长度
