@@ -34,15 +34,6 @@ namespace NRConfigSoft.Tests
             return (main, page, UiHost.Field<DataGridView>(page, "dgvDevice"));
         }
 
-        // Clicks that open a modal dialog run later on the UI thread; the test waits for the dialog.
-        private static T OpenDialog<T>(Form owner, Action click, string typeName = null) where T : Form
-        {
-            UiHost.Run(() => owner.BeginInvoke(click));
-            Func<T> find = () => Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (typeName == null || f.GetType().Name == typeName));
-            Assert.True(UiHost.WaitUntil(() => find() != null));
-            return UiHost.Run(find);
-        }
-
         // A user's click on a grid cell.
         private static void RaiseCellEvent(DataGridView grid, string handler, int column, int row) =>
             typeof(DataGridView).GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
@@ -63,15 +54,15 @@ namespace NRConfigSoft.Tests
                 Assert.Equal("存储数量：19/20", UiHost.Run(() => UiHost.Field<Label>(page, "lblTaskNum").Text));
 
                 // B's voice step opened for editing shows its own channel.
-                var edit = OpenDialog<FrmAddOfflineTask>(main, () => RaiseCellEvent(grid, "OnCellClick", grid.Columns["cEdit"].Index, 0));
+                var edit = UiHost.OpenDialog<FrmAddOfflineTask>(main, () => RaiseCellEvent(grid, "OnCellClick", grid.Columns["cEdit"].Index, 0));
                 var run = UiHost.Field<DataGridView>(edit, "dgvRun");
-                var voice = OpenDialog<FrmAddAction>(main, () => RaiseCellEvent(run, "OnCellDoubleClick", 0, 1));
+                var voice = UiHost.OpenDialog<FrmAddAction>(main, () => RaiseCellEvent(run, "OnCellDoubleClick", 0, 1));
                 Assert.Equal("VO2", UiHost.Run(() => UiHost.Field<ComboBox>(voice, "cbVO").Text));
                 UiHost.Run(() => { voice.Close(); edit.Close(); });
 
-                var add = OpenDialog<FrmAddOfflineTask>(main, () => UiHost.Field<Button>(page, "btnAddTask").PerformClick());
+                var add = UiHost.OpenDialog<FrmAddOfflineTask>(main, () => UiHost.Field<Button>(page, "btnAddTask").PerformClick());
                 UiHost.Run(() => UiHost.Field<TextBox>(add, "txtTaskName").Text = "T1");
-                var cond = OpenDialog<FrmAddCondition>(main, () => UiHost.Field<Button>(add, "btnAddCondition").PerformClick());
+                var cond = UiHost.OpenDialog<FrmAddCondition>(main, () => UiHost.Field<Button>(add, "btnAddCondition").PerformClick());
                 UiHost.Run(() =>
                 {
                     UiHost.Field<RadioButton>(cond, "rbweekly").Checked = true;
@@ -81,7 +72,7 @@ namespace NRConfigSoft.Tests
                 });
                 // the condition dialog is gone and its row listed before the next dialog opens
                 Assert.True(UiHost.WaitUntil(() => UiHost.Run(() => UiHost.Field<DataGridView>(add, "dgvCondition").Rows.Count) == 1));
-                var act = OpenDialog<FrmAddAction>(main, () => UiHost.Field<Button>(add, "btnAddAction").PerformClick());
+                var act = UiHost.OpenDialog<FrmAddAction>(main, () => UiHost.Field<Button>(add, "btnAddAction").PerformClick());
                 UiHost.Run(() =>
                 {
                     UiHost.Field<RadioButton>(act, "rbDO").Checked = true;
@@ -95,7 +86,7 @@ namespace NRConfigSoft.Tests
                 Assert.Contains(board.Received, l => l.EndsWith("AT+OFLTASKMEM=?\r\n"));   // the list was read again
 
                 // Delete T1: the board drops it and the list reads again.
-                var dialog = OpenDialog<Form>(main, () => RaiseCellEvent(grid, "OnCellClick", grid.Columns["cDel"].Index, 1), "MessageBoxForm");
+                var dialog = UiHost.OpenDialog<Form>(main, () => RaiseCellEvent(grid, "OnCellClick", grid.Columns["cDel"].Index, 1), "MessageBoxForm");
                 UiHost.Run(() => dialog.DialogResult = DialogResult.Yes);
                 Assert.True(UiHost.WaitUntil(() => Cells(grid, "cTaskName").SequenceEqual(new[] { "B" }) && NetworkRelay.eState == EState.OfflineTasksReadEnd));
                 Assert.Equal(new[] { b }, board.AutoCont());
@@ -106,7 +97,7 @@ namespace NRConfigSoft.Tests
                 Assert.Contains(board.Received, l => l.EndsWith("AT+AUTOCONT=3,B\r\n"));
 
                 // An export that can't be written says so.
-                var error = OpenDialog<Form>(main, () => page.WriteCfg(Path.Combine(Path.GetTempPath(), "no-such-dir", "tasks.csv")), "MessageBoxForm");
+                var error = UiHost.OpenDialog<Form>(main, () => page.WriteCfg(Path.Combine(Path.GetTempPath(), "no-such-dir", "tasks.csv")), "MessageBoxForm");
                 UiHost.Run(() => error.Close());
             }
             finally

@@ -98,9 +98,7 @@ namespace NRConfigSoft.Tests
                 Assert.Equal(new[] { "9" }, Rows(main).Select(r => r.Split('|')[0]));
 
                 // an export that can't be written says so
-                UiHost.Run(() => main.BeginInvoke(new Action(() => Page(main).WriteCfg(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "no-such-dir", "panel.csv")))));
-                Form error = null;
-                Assert.True(UiHost.WaitUntil(() => (error = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm")) != null));
+                var error = UiHost.OpenDialog<Form>(main, () => Page(main).WriteCfg(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "no-such-dir", "panel.csv")), "MessageBoxForm");
                 UiHost.Run(() => error.Close());
             }
             finally

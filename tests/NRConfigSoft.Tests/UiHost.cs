@@ -97,6 +97,15 @@ namespace NRConfigSoft.Tests
 
         public static void Click(object owner, string buttonName) => Run(() => Field<Button>(owner, buttonName).PerformClick());
 
+        /// <summary>Clicks that open a modal dialog run later on the UI thread; the test waits for the dialog.</summary>
+        public static T OpenDialog<T>(Form owner, Action click, string typeName = null) where T : Form
+        {
+            Run(() => owner.BeginInvoke(click));
+            Func<T> find = () => Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (typeName == null || f.GetType().Name == typeName));
+            Assert.True(WaitUntil(() => find() != null));
+            return Run(find);
+        }
+
         /// <summary>A button that lies inside its control (so a user can click it) clicked, and its question answered 是.</summary>
         public static void ClickAndAnswerYes(Control owner, string buttonName)
         {
